@@ -14,8 +14,9 @@ using Infragistics.Win.UltraWinGrid;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Transactions;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
+using BradeVia.Cargo;
 
 namespace CargoBase
 {
@@ -111,7 +112,7 @@ namespace CargoBase
         {
             try
             {
-                frmFlashPlay frm = new frmFlashPlay();
+                frmFlashPlay2 frm = new frmFlashPlay2();
                 frm.key = key;
                 frm.caption = Caption;
                 frm.Owner = Owner;
@@ -1604,7 +1605,7 @@ namespace CargoBase
 
                     byte[] buffer = new byte[fs.Length];
                     fs.Read(buffer, 0, buffer.Length);
-                    string tempfile = file.Substring(staticFile.LastIndexOf("\\") + 1);
+                    string tempfile = file.Substring(staticFile.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     ZipEntry entry = new ZipEntry(tempfile);
 
                     entry.DateTime = DateTime.Now;

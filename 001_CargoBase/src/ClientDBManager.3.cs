@@ -18,7 +18,7 @@ namespace CargoBase
         /// <param name="dtRemindTime"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public List<RENRILIA.CargoCRM.Common.Customer> GetCustomerDevelopingByRemindTime(DateTime dtRemindTime, string operatorID)
+        public List<Customer> GetCustomerDevelopingByRemindTime(DateTime dtRemindTime, string operatorID)
         {
             // Each method opens its own session, and the using block disposes it on return.
             using (var session = _documentStore.OpenSession())
@@ -26,7 +26,7 @@ namespace CargoBase
                 // A NextPlanTime that is null or default(DateTime) counts as never planned, so
                 // such a customer is always due along with those planned at or before
                 // dtRemindTime.
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.Status == "Developing" && x.CreaterID == operatorID && (x.NextPlanTime == null || x.NextPlanTime == new DateTime() || x.NextPlanTime <= dtRemindTime)
                                select x;
                 // ToList must run inside the using block, because the query cannot be enumerated
@@ -41,11 +41,11 @@ namespace CargoBase
         /// <param name="topNum"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public List<RENRILIA.CargoCRM.Common.Customer> GetCustomerDevelopingByTopNum(int topNum,string operatorID)
+        public List<Customer> GetCustomerDevelopingByTopNum(int topNum,string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.Status == "Developing" && x.CreaterID == operatorID
                                select x;
                 // Take is part of the query, so the limit is applied before results are loaded.
@@ -59,11 +59,11 @@ namespace CargoBase
         /// <param name="contacter"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public IList<RENRILIA.CargoCRM.Common.Customer> GetCustomerByContacter(string contacter, string operatorID)
+        public IList<Customer> GetCustomerByContacter(string contacter, string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.Contacter == contacter
                                && x.CreaterID == operatorID
                                select x;
@@ -77,11 +77,11 @@ namespace CargoBase
         /// <param name="TelNum"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public List<RENRILIA.CargoCRM.Common.Customer> GetCustomerByTelNum(string TelNum, string operatorID)
+        public List<Customer> GetCustomerByTelNum(string TelNum, string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.CreaterID == operatorID
                                select x;
                 // Every customer of the operator is loaded first, and the match runs in memory.
@@ -98,11 +98,11 @@ namespace CargoBase
         /// <param name="tel"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public List<RENRILIA.CargoCRM.Common.Customer> GetCustomerByQueryString(string queryString,string tel,string operatorID)
+        public List<Customer> GetCustomerByQueryString(string queryString,string tel,string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.CreaterID == operatorID && x.Status!="InValid"
                                select x;
                 // queryString must not be null, or ToLower throws before any match is tried.
@@ -129,11 +129,11 @@ namespace CargoBase
         /// <param name="corpName"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public IList<RENRILIA.CargoCRM.Common.Customer> GetCustomerByContacterANDCorpName(string contacter,string corpName, string operatorID)
+        public IList<Customer> GetCustomerByContacterANDCorpName(string contacter,string corpName, string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.Contacter == contacter && x.CorpName == corpName
                                && x.CreaterID == operatorID
                                select x;
@@ -148,13 +148,13 @@ namespace CargoBase
         /// <param name="customerID"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public IList<RENRILIA.CargoCRM.Common.Customer> GetCustomerByContacterNoCustomerID(string contacter, string customerID, string operatorID)
+        public IList<Customer> GetCustomerByContacterNoCustomerID(string contacter, string customerID, string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
                 // The customer with the given customerID is excluded, so a record being edited is
                 // never reported as a duplicate of itself.
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.Contacter == contacter 
                                && x.CreaterID == operatorID
                                && x.CustomerID!=customerID
@@ -171,11 +171,11 @@ namespace CargoBase
         /// <param name="customerID"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public IList<RENRILIA.CargoCRM.Common.Customer> GetCustomerByContacterANDCorpNameNoCustomerID(string contacter, string corpName,string customerID, string operatorID)
+        public IList<Customer> GetCustomerByContacterANDCorpNameNoCustomerID(string contacter, string corpName,string customerID, string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
-                var results1 = from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                var results1 = from x in session.Query<Customer>()
                                where x.Contacter == contacter && x.CorpName == corpName
                                && x.CreaterID == operatorID
                                && x.CustomerID!=customerID
@@ -192,22 +192,22 @@ namespace CargoBase
         /// <param name="querystr"></param>
         /// <param name="operatorID"></param>
         /// <returns></returns>
-        public List<RENRILIA.CargoCRM.Common.Customer> GetCustomerTrackingByQueryString(string querystr,string operatorID)
+        public List<Customer> GetCustomerTrackingByQueryString(string querystr,string operatorID)
         {
             using (var session = _documentStore.OpenSession())
             {
-                List<RENRILIA.CargoCRM.Common.Customer> results1 = null;
+                List<Customer> results1 = null;
 
                 // A null or empty querystr returns every tracked customer of the operator.
                 if (string.IsNullOrEmpty(querystr))
                 {
-                    results1 = (from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                    results1 = (from x in session.Query<Customer>()
                                 where x.Status == "Tracking" && x.CreaterID == operatorID
                                 select x).ToList();
                 }
                 else
                 {
-                    var allresult = (from x in session.Query<RENRILIA.CargoCRM.Common.Customer>()
+                    var allresult = (from x in session.Query<Customer>()
                                 where x.Status == "Tracking" && x.CreaterID == operatorID
                                 select x).ToList();
 

@@ -415,12 +415,11 @@ namespace CargoBase
                     queryString = queryString.ToLower();
 
                     // Each field is checked for null or empty before use, so an opportunity with
-                    // no customer can still match on its number or description.
+                    // no company name can still match on its number or description.
                     List<Opportunity> result = result1.Where(x =>
-                        (x.Customer != null && !string.IsNullOrEmpty(x.Customer.CompanyFullName) && x.Customer.CompanyFullName.ToLower().Contains(queryString)) ||
-                        (x.Customer != null && !string.IsNullOrEmpty(x.Customer.CompanyShortName) && x.Customer.CompanyShortName.ToLower().Contains(queryString)) ||
+                        (!string.IsNullOrEmpty(x.CorpName) && x.CorpName.ToLower().Contains(queryString)) ||
                         (!string.IsNullOrEmpty(x.OpportunityID) && x.OpportunityID.ToLower().Contains(queryString)) ||
-                        (!string.IsNullOrEmpty(x.Description) && x.Description.ToLower().Contains(queryString))
+                        (!string.IsNullOrEmpty(x.OpportunityDesc) && x.OpportunityDesc.ToLower().Contains(queryString))
                         ).ToList();
 
                     return result;

@@ -4,11 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Transactions;
 
-using RENRILIA.CargoCRM.Common.Temp;
 using Raven.Client.Document;
 using Raven.Client.Embedded;
 using Raven.Client.Linq;
-using SyncData;
 using Raven.Client;
 
 namespace CargoBase
@@ -291,7 +289,7 @@ namespace CargoBase
             }
             catch (Exception e)
             {
-                RENRILIA.Base.Common.Logger.ClientLog(e);
+                Logger.ClientLog(e);
                 return false;
             }
         }
@@ -322,7 +320,7 @@ namespace CargoBase
             }
             catch (Exception e)
             {
-                RENRILIA.Base.Common.Logger.ClientLog(e);
+                Logger.ClientLog(e);
             }
         }
 
@@ -353,7 +351,7 @@ namespace CargoBase
                 // The address must match exactly, compared in memory. If the same address appears
                 // twice for this operator, no account is returned.
                 var ows = session.Query<Email>().Where(x => x.OperatorID == operatorID).ToList().Where(
-                    x => x.Email == email
+                    x => x.EmailAdd == email
                     ).ToList();
                 if (ows.Count == 1)
                 {
@@ -377,10 +375,11 @@ namespace CargoBase
         {
             using (var session = _documentStore.OpenSession())
             {
-                // This keeps accounts whose DayOfMaxChangeOfSignature is at least days. For
-                // example, with days = 7, a value of 7 is kept and 6 is dropped.
+                // This keeps accounts whose last send is at least days ago; an account never sent
+                // to counts as long ago. For example, with days = 7, a send 7 days ago is kept and
+                // one 6 days ago is dropped.
                 var ows = session.Query<Email>().Where(x => x.OperatorID == operatorID).ToList().Where(
-                                        x => x.DayOfMaxChangeOfSignature - days >= 0
+                                        x => (DateTime.Now.Date - (x.LastSendTime ?? DateTime.MinValue).Date).Days - days >= 0
                     ).ToList();
                 return ows;
             }
@@ -414,7 +413,7 @@ namespace CargoBase
             }
             catch (Exception e)
             {
-                RENRILIA.Base.Common.Logger.ClientLog(e);
+                Logger.ClientLog(e);
                 return false;
             }
         }

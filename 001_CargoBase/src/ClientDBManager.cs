@@ -7,9 +7,7 @@ using Raven.Client;
 using Raven.Client.Document;
 using Raven.Client.Embedded;
 using Raven.Database;
-using Raven.Database.Plugins;
 using Raven.Database.Server;
-using Raven.Database.Util;
 using Raven.Client.Linq;
 using CargoBase;
 using RENRILIA.Base.Common;
@@ -97,11 +95,12 @@ namespace CargoBase
                 Dispose();
                 System.IO.DirectoryInfo olddir = new System.IO.DirectoryInfo(CargoHelper.ClientDBPath);
                 // The backup folder name adds "Back" and a fourteen-digit timestamp to the data
-                // path, so it is unique only to the second.
+                // path, so it is unique only to the second; an older folder of the same name is
+                // replaced.
                 string bakDir = CargoHelper.ClientDBPath + "Back" + System.DateTime.Now.ToString("yyyyMMddHHmmss");
                 if (System.IO.Directory.Exists(bakDir))
                 {
-                    olddir.Delete(true);
+                    System.IO.Directory.Delete(bakDir, true);
                 }
                 // The current data is moved aside before unzipping, so the restored files land in
                 // an empty directory.

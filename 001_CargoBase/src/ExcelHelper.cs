@@ -986,15 +986,15 @@ namespace CargoBase
             // The read path checks for fill index 2 when resetting old marks, so these two numbers
             // must change together.
             cellStyle.FillForegroundColor = (short)2;
-            cellStyle.FillPattern = FillPatternType.SOLID_FOREGROUND;
-            cellStyle.BorderLeft = CellBorderType.THIN;
-            cellStyle.BorderRight = CellBorderType.THIN;
-            cellStyle.BorderTop = CellBorderType.THIN;
-            cellStyle.BorderBottom = CellBorderType.THIN;
-            cellStyle.LeftBorderColor = HSSFColor.GREY_25_PERCENT.index;
-            cellStyle.TopBorderColor = HSSFColor.GREY_25_PERCENT.index;
-            cellStyle.RightBorderColor = HSSFColor.GREY_25_PERCENT.index;
-            cellStyle.BottomBorderColor = HSSFColor.GREY_25_PERCENT.index;
+            cellStyle.FillPattern = FillPattern.SolidForeground;
+            cellStyle.BorderLeft = BorderStyle.Thin;
+            cellStyle.BorderRight = BorderStyle.Thin;
+            cellStyle.BorderTop = BorderStyle.Thin;
+            cellStyle.BorderBottom = BorderStyle.Thin;
+            cellStyle.LeftBorderColor = HSSFColor.Grey25Percent.Index;
+            cellStyle.TopBorderColor = HSSFColor.Grey25Percent.Index;
+            cellStyle.RightBorderColor = HSSFColor.Grey25Percent.Index;
+            cellStyle.BottomBorderColor = HSSFColor.Grey25Percent.Index;
             return cellStyle;
         }
         #endregion
@@ -1006,15 +1006,15 @@ namespace CargoBase
             // 12 is the same index the read path sets on valid cells that still had the error
             // fill.
             cellStyle.FillForegroundColor = (short)12;
-            cellStyle.FillPattern = FillPatternType.SOLID_FOREGROUND;
-            cellStyle.BorderLeft = CellBorderType.THIN;
-            cellStyle.BorderRight = CellBorderType.THIN;
-            cellStyle.BorderTop = CellBorderType.THIN;
-            cellStyle.BorderBottom = CellBorderType.THIN;
-            cellStyle.LeftBorderColor = HSSFColor.GREY_25_PERCENT.index;
-            cellStyle.TopBorderColor = HSSFColor.GREY_25_PERCENT.index;
-            cellStyle.RightBorderColor = HSSFColor.GREY_25_PERCENT.index;
-            cellStyle.BottomBorderColor = HSSFColor.GREY_25_PERCENT.index;
+            cellStyle.FillPattern = FillPattern.SolidForeground;
+            cellStyle.BorderLeft = BorderStyle.Thin;
+            cellStyle.BorderRight = BorderStyle.Thin;
+            cellStyle.BorderTop = BorderStyle.Thin;
+            cellStyle.BorderBottom = BorderStyle.Thin;
+            cellStyle.LeftBorderColor = HSSFColor.Grey25Percent.Index;
+            cellStyle.TopBorderColor = HSSFColor.Grey25Percent.Index;
+            cellStyle.RightBorderColor = HSSFColor.Grey25Percent.Index;
+            cellStyle.BottomBorderColor = HSSFColor.Grey25Percent.Index;
             return cellStyle;
         }
         #endregion

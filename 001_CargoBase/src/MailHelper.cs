@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.Mail;
 using System.IO;
 using RENRILIA.CargoCRM.Common.Data;
+using BradeVia.Cargo;
 using System.Data;
 using System.Threading;
 using System.Collections;

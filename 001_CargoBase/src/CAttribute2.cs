@@ -1,0 +1,15 @@
+namespace CargoBase
+{
+    /// <summary>
+    /// 属性对象
+    /// </summary>
+    public class CAttribute2
+    {
+        private string m_Text;
+        private string m_OwnerID;
+        public CAttribute2()
+        { }
+        public string Text { get { return this.m_Text; } set { this.m_Text = value; } }
+        public string OwnerID { get { return this.m_OwnerID; } set { this.m_OwnerID = value; } }
+    }
+}

@@ -1,0 +1,751 @@
+// Stand-in for Infragistics' WinForms controls (Infragistics.Win.UltraWinGrid): UltraGrid over a plain
+// DataGridView and UltraCombo over a plain ComboBox, both bound through the same band/column/row model.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum UltraComboStyle { DropDown, DropDownList }
+
+    /// <summary>Binding shared by the grid and the combo: the list, band 0's columns and the rows.</summary>
+    public abstract class UltraGridBase : UltraControlBase
+    {
+        private readonly UltraGridLayout displayLayout;
+        private readonly RowsCollection rows;
+        private readonly Dictionary<object, UltraGridRow> rowCache = new Dictionary<object, UltraGridRow>();
+        private object dataSource;
+        private string dataMember = "";
+        private bool inInitializeRow;
+        internal IList List;
+
+        protected UltraGridBase()
+        {
+            displayLayout = new UltraGridLayout(this);
+            rows = new RowsCollection(this);
+        }
+
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
+
+        public UltraGridLayout DisplayLayout { get { return displayLayout; } }
+        public RowsCollection Rows { get { return rows; } }
+        protected bool Binding { get; private set; }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Bind(); }
+        }
+
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? ""; if (dataSource != null) Bind(); }
+        }
+
+        /// <summary>Binds to the data source again: columns from its fields, InitializeLayout, InitializeRow per row.</summary>
+        public void DataBind() { Bind(); }
+
+        protected override void OnEndInit()
+        {
+            if (dataSource != null) Bind();
+        }
+
+        private void Bind()
+        {
+            if (Initializing) return;
+            IBindingList old = List as IBindingList;
+            if (old != null) old.ListChanged -= OnListChanged;
+            List = DataHelper.Resolve(dataSource, dataMember);
+            rowCache.Clear();
+            UltraGridBand band = displayLayout.Bands[0];
+            foreach (UltraGridColumn c in band.Columns) c.Property = null;
+            foreach (PropertyDescriptor p in DataHelper.Fields(List))
+            {
+                if (typeof(IList).IsAssignableFrom(p.PropertyType)) continue;
+                UltraGridColumn c = band.Columns.Find(p.Name) ?? band.Columns.Add(new UltraGridColumn(p.Name, band.Columns.Count));
+                c.Property = p;
+            }
+            Binding = true;
+            try
+            {
+                OnBound();
+                if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(displayLayout));
+                OnLayoutInitialized();
+                for (int i = 0; i < rows.Count; i++) RaiseInitializeRow(RowAt(i), false);
+            }
+            finally
+            {
+                Binding = false;
+            }
+            IBindingList bl = List as IBindingList;
+            if (bl != null) bl.ListChanged += OnListChanged;
+        }
+
+        /// <summary>After the columns are known, before InitializeLayout: the view takes the list.</summary>
+        protected abstract void OnBound();
+
+        /// <summary>After InitializeLayout: the view takes the settings the handlers made.</summary>
+        protected virtual void OnLayoutInitialized() { }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (Binding || inInitializeRow) return;
+            if ((e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemChanged)
+                && e.NewIndex >= 0 && e.NewIndex < rows.Count)
+                RaiseInitializeRow(RowAt(e.NewIndex), e.ListChangedType == ListChangedType.ItemChanged);
+            else if (e.ListChangedType == ListChangedType.Reset)
+                OnListReset();
+        }
+
+        protected virtual void OnListReset() { }
+
+        private void RaiseInitializeRow(UltraGridRow row, bool reInitialize)
+        {
+            if (InitializeRow == null || inInitializeRow) return;
+            inInitializeRow = true;
+            try
+            {
+                InitializeRow(this, new InitializeRowEventArgs(row, reInitialize));
+            }
+            finally
+            {
+                inInitializeRow = false;
+            }
+        }
+
+        internal UltraGridRow RowAt(int index)
+        {
+            object item = List[index];
+            DataRowView drv = item as DataRowView;
+            object key = drv != null ? drv.Row : item;
+            UltraGridRow row;
+            if (!rowCache.TryGetValue(key, out row)) rowCache[key] = row = new UltraGridRow(this, key);
+            return row;
+        }
+
+        internal UltraGridRow RowOf(object item)
+        {
+            if (item == null || List == null) return null;
+            DataRowView drv = item as DataRowView;
+            object key = drv != null ? drv.Row : item;
+            UltraGridRow row;
+            return rowCache.TryGetValue(key, out row) ? row : null;
+        }
+
+        internal int IndexOf(UltraGridRow row)
+        {
+            if (List == null) return -1;
+            DataView dv = List as DataView;
+            if (dv == null) return List.IndexOf(row.Key);
+            for (int i = 0; i < dv.Count; i++)
+                if (dv[i].Row == row.Key) return i;
+            return -1;
+        }
+
+        internal virtual UltraGridRow ActiveRowCore { get { return null; } }
+        internal virtual void ActivateRow(UltraGridRow row) { }
+        internal virtual void ActivateCell(UltraGridCell cell) { ActivateRow(cell.Row); }
+        internal virtual void SelectCellText(UltraGridCell cell) { ActivateCell(cell); }
+        internal virtual void RowChanged(UltraGridRow row) { }
+        internal virtual void ColumnChanged(UltraGridColumn column) { }
+        public virtual void UpdateData() { }
+
+        /// <summary>The delete confirmation, with the prompts the code customised.</summary>
+        internal static bool ConfirmDelete()
+        {
+            string prompt = Resources.Customizer.GetCustomizedString("DeleteSingleRowPrompt") ?? "Delete the selected row?";
+            string title = Resources.Customizer.GetCustomizedString("DeleteRowsMessageTitle") ?? "Delete Rows";
+            return MessageBox.Show(prompt, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        internal virtual bool DeleteRow(UltraGridRow row)
+        {
+            DataRow dr = row.Key as DataRow;
+            if (dr != null) dr.Delete();
+            else if (!List.IsFixedSize && !List.IsReadOnly) List.Remove(row.Key);
+            else return false;
+            rowCache.Remove(row.Key);
+            if (!(List is IBindingList)) OnListReset();
+            return true;
+        }
+    }
+
+    /// <summary>The data grid: a DataGridView showing band 0 of the bound list.</summary>
+    public class UltraGrid : UltraGridBase
+    {
+        private readonly DataGridView view;
+        private readonly Label caption;
+        private UltraGridRow activeRow;
+        private bool suppress;
+
+        public UltraGrid()
+        {
+            caption = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleCenter, Visible = false };
+            view = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                RowHeadersVisible = false,
+                BackgroundColor = SystemColors.Window,
+                BorderStyle = System.Windows.Forms.BorderStyle.None,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = true,
+                BindingContext = new BindingContext()
+            };
+            Controls.Add(view);
+            Controls.Add(caption);
+            Size = new Size(300, 200);
+
+            view.CellFormatting += OnCellFormatting;
+            view.CellParsing += OnCellParsing;
+            view.CurrentCellChanged += (s, e) => OnCurrentCellChanged();
+            view.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && ClickCell != null) ClickCell(this, new ClickCellEventArgs(CellAt(e.RowIndex, e.ColumnIndex))); };
+            view.CellContentClick += OnCellContentClick;
+            view.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) RaiseDoubleClickRow(e.RowIndex); };
+            view.RowHeaderMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) RaiseDoubleClickRow(e.RowIndex); };
+            view.CellValueChanged += (s, e) =>
+            {
+                if (!suppress && e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.RowIndex < Rows.Count && AfterCellUpdate != null)
+                    AfterCellUpdate(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+            };
+            view.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (view.IsCurrentCellDirty && view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            view.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
+            view.DefaultValuesNeeded += OnDefaultValuesNeeded;
+            view.UserDeletingRow += (s, e) => { e.Cancel = !ConfirmDelete(); };
+            view.KeyDown += (s, e) => OnKeyDown(e);
+            view.KeyPress += (s, e) => OnKeyPress(e);
+            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.Click += (s, e) => OnClick(e);
+            view.DoubleClick += (s, e) => OnDoubleClick(e);
+            view.MouseDown += (s, e) => OnMouseDown(e);
+            view.MouseUp += (s, e) => OnMouseUp(e);
+        }
+
+        public event EventHandler AfterRowActivate;
+        public event ClickCellEventHandler ClickCell;
+        public event CellEventHandler ClickCellButton;
+        public event CellEventHandler AfterCellUpdate;
+        public event DoubleClickRowEventHandler DoubleClickRow;
+
+        /// <summary>The row the user or the code activated; null until one is.</summary>
+        public UltraGridRow ActiveRow
+        {
+            get { return ActiveRowCore; }
+            set { ActivateRow(value); }
+        }
+
+        public Selected Selected
+        {
+            get
+            {
+                List<UltraGridRow> list = new List<UltraGridRow>();
+                foreach (DataGridViewRow r in view.SelectedRows)
+                    if (r.Index >= 0 && r.Index < Rows.Count) list.Add(RowAt(r.Index));
+                list.Sort((a, b) => a.Index.CompareTo(b.Index));
+                return new Selected(new SelectedRowsCollection(list));
+            }
+        }
+
+        internal override UltraGridRow ActiveRowCore
+        {
+            get
+            {
+                if (activeRow != null && activeRow.Index >= 0) return activeRow;
+                DataGridViewRow r = view.CurrentRow;
+                return activeRow = r != null && r.Index >= 0 && r.Index < Rows.Count ? RowAt(r.Index) : null;
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            UpdateCaption();
+        }
+
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            view.ContextMenuStrip = ContextMenuStrip;
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            view.Focus();
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            view.Enabled = Enabled;
+        }
+
+        private void UpdateCaption()
+        {
+            DefaultableBoolean v = DisplayLayout.CaptionVisible;
+            caption.Text = Text;
+            caption.Visible = v == DefaultableBoolean.True || (v == DefaultableBoolean.Default && !string.IsNullOrEmpty(Text));
+            DisplayLayout.CaptionAppearance.ApplyTo(caption, Font);
+        }
+
+        #region Binding
+        protected override void OnBound()
+        {
+            suppress = true;
+            try
+            {
+                activeRow = null;
+                view.DataSource = null;
+                view.Columns.Clear();
+                foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
+                {
+                    if (!c.IsBound) continue;
+                    DataGridViewColumn vc = MakeColumn(c);
+                    vc.Name = c.Key;
+                    vc.DataPropertyName = c.Property.Name;
+                    vc.Tag = c;
+                    view.Columns.Add(vc);
+                    Apply(c, vc);
+                }
+                ApplyOrder();
+                ApplyBehaviour();
+                UpdateCaption();
+                if (List != null) view.DataSource = List;
+                view.ClearSelection();
+            }
+            finally
+            {
+                suppress = false;
+            }
+        }
+
+        protected override void OnLayoutInitialized()
+        {
+            ApplyBehaviour();
+            UpdateCaption();
+        }
+
+        protected override void OnListReset()
+        {
+            if (List is IBindingList) return;
+            suppress = true;
+            view.DataSource = null;
+            view.DataSource = List;
+            suppress = false;
+        }
+
+        private static DataGridViewColumn MakeColumn(UltraGridColumn c)
+        {
+            if (c.Style == ColumnStyle.CheckBox || (c.Style == ColumnStyle.Default && c.DataType == typeof(bool)))
+                return new DataGridViewCheckBoxColumn { ThreeState = c.Property.PropertyType != typeof(bool) };
+            if (c.Style == ColumnStyle.Button)
+                return new DataGridViewButtonColumn();
+            return new DataGridViewTextBoxColumn();
+        }
+
+        private void Apply(UltraGridColumn c, DataGridViewColumn vc)
+        {
+            vc.HeaderText = c.Header.Caption;
+            vc.Visible = !c.Hidden;
+            if (c.Width > 0) vc.Width = c.Width;
+            vc.ReadOnly = c.CellActivation != Activation.AllowEdit;
+            DataGridViewCellStyle st = vc.DefaultCellStyle;
+            Appearance a = c.CellAppearance;
+            st.Alignment = a.GridAlignment();
+            if (!a.ForeColor.IsEmpty) st.ForeColor = a.ForeColor;
+            if (!a.BackColor.IsEmpty) st.BackColor = a.BackColor;
+            if (!a.FontData.IsEmpty) st.Font = a.FontData.Apply(Font);
+            st.Format = c.Format ?? "";
+            DataGridViewContentAlignment ha = c.Header.Appearance.GridAlignment();
+            if (ha != DataGridViewContentAlignment.NotSet) vc.HeaderCell.Style.Alignment = ha;
+            IBindingList bl = List as IBindingList;
+            bool sortable = bl != null && bl.SupportsSorting && DisplayLayout.Override.HeaderClickAction != HeaderClickAction.Select;
+            vc.SortMode = sortable && !(vc is DataGridViewButtonColumn) ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+        }
+
+        private void ApplyOrder()
+        {
+            List<UltraGridColumn> order = new List<UltraGridColumn>();
+            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
+                if (c.IsBound) order.Add(c);
+            List<UltraGridColumn> stable = new List<UltraGridColumn>(order);
+            order.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition
+                ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : stable.IndexOf(a).CompareTo(stable.IndexOf(b)));
+            for (int i = 0; i < order.Count; i++)
+            {
+                DataGridViewColumn vc = ViewColumn(order[i]);
+                if (vc != null) vc.DisplayIndex = i;
+            }
+        }
+
+        private void ApplyBehaviour()
+        {
+            UltraGridLayout l = DisplayLayout;
+            UltraGridOverride o = l.Override;
+            UltraGridBand band = l.Bands[0];
+            IBindingList bl = List as IBindingList;
+            view.AllowUserToAddRows = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No && bl != null && bl.AllowNew;
+            view.AllowUserToDeleteRows = o.AllowDelete == DefaultableBoolean.True;
+            view.ReadOnly = o.AllowUpdate == DefaultableBoolean.False || o.CellClickAction == CellClickAction.RowSelect;
+            view.EditMode = o.CellClickAction == CellClickAction.Edit || o.CellClickAction == CellClickAction.EditAndSelectText
+                ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditOnKeystrokeOrF2;
+            view.RowHeadersVisible = o.RowSelectors == DefaultableBoolean.True;
+            view.ColumnHeadersVisible = band.ColHeadersVisible;
+            view.AllowUserToResizeColumns = o.AllowColSizing != AllowColSizing.None;
+            view.AllowUserToOrderColumns = o.AllowColMoving == AllowColMoving.WithinBand || o.AllowColMoving == AllowColMoving.WithinGroup;
+            if (o.DefaultRowHeight > 0) view.RowTemplate.Height = o.DefaultRowHeight;
+            Appearance cells = Appearance.Merge(o.RowAppearance, o.CellAppearance);
+            if (!cells.BackColor.IsEmpty) view.DefaultCellStyle.BackColor = cells.BackColor;
+            if (!cells.ForeColor.IsEmpty) view.DefaultCellStyle.ForeColor = cells.ForeColor;
+            if (!o.RowAlternateAppearance.BackColor.IsEmpty) view.AlternatingRowsDefaultCellStyle.BackColor = o.RowAlternateAppearance.BackColor;
+            if (!o.ActiveRowAppearance.BackColor.IsEmpty) view.DefaultCellStyle.SelectionBackColor = o.ActiveRowAppearance.BackColor;
+            if (!o.ActiveRowAppearance.ForeColor.IsEmpty) view.DefaultCellStyle.SelectionForeColor = o.ActiveRowAppearance.ForeColor;
+            DataGridViewContentAlignment ha = o.HeaderAppearance.GridAlignment();
+            if (ha != DataGridViewContentAlignment.NotSet) view.ColumnHeadersDefaultCellStyle.Alignment = ha;
+            if (!l.Appearance.BackColor.IsEmpty) view.BackgroundColor = l.Appearance.BackColor;
+            foreach (DataGridViewColumn vc in view.Columns)
+                Apply((UltraGridColumn)vc.Tag, vc);
+        }
+
+        internal override void ColumnChanged(UltraGridColumn column)
+        {
+            DataGridViewColumn vc = ViewColumn(column);
+            if (vc == null) return;
+            Apply(column, vc);
+            ApplyOrder();
+        }
+
+        private DataGridViewColumn ViewColumn(UltraGridColumn column)
+        {
+            foreach (DataGridViewColumn vc in view.Columns)
+                if (vc.Tag == column) return vc;
+            return null;
+        }
+
+        private UltraGridCell CellAt(int rowIndex, int columnIndex)
+        {
+            return RowAt(rowIndex).Cells[(UltraGridColumn)view.Columns[columnIndex].Tag];
+        }
+        #endregion
+
+        #region View events
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || List == null || e.RowIndex >= List.Count) return;
+            UltraGridColumn c = view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
+            if (c != null && c.ValueList != null && e.Value != null && e.Value != DBNull.Value)
+            {
+                string text = c.ValueList.GetText(e.Value);
+                if (text != null)
+                {
+                    e.Value = text;
+                    e.FormattingApplied = true;
+                }
+            }
+            UltraGridRow row = RowOf(List[e.RowIndex]);
+            Appearance a = row == null ? null : row.AppearanceIfSet;
+            if (a != null)
+            {
+                if (!a.BackColor.IsEmpty) e.CellStyle.BackColor = a.BackColor;
+                if (!a.ForeColor.IsEmpty) e.CellStyle.ForeColor = a.ForeColor;
+            }
+        }
+
+        private void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        {
+            UltraGridColumn c = view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
+            ValueList vl = c == null ? null : c.ValueList as ValueList;
+            if (vl == null || e.Value == null) return;
+            foreach (ValueListItem i in vl.ValueListItems)
+                if (i.ToString() == e.Value.ToString())
+                {
+                    e.Value = i.DataValue;
+                    e.ParsingApplied = true;
+                    return;
+                }
+        }
+
+        private void OnCurrentCellChanged()
+        {
+            if (suppress) return;
+            DataGridViewRow r = view.CurrentRow;
+            UltraGridRow row = r != null && r.Index >= 0 && r.Index < Rows.Count ? RowAt(r.Index) : null;
+            if (row == null || row == activeRow) return;
+            activeRow = row;
+            if (AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+        }
+
+        private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+            if (ClickCellButton != null) ClickCellButton(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
+        }
+
+        private void RaiseDoubleClickRow(int rowIndex)
+        {
+            if (rowIndex >= Rows.Count) return;
+            UltraGridRow row = RowAt(rowIndex);
+            activeRow = row;
+            if (DoubleClickRow != null) DoubleClickRow(this, new DoubleClickRowEventArgs(row));
+        }
+
+        private void OnDefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        {
+            foreach (DataGridViewColumn vc in view.Columns)
+            {
+                UltraGridColumn c = (UltraGridColumn)vc.Tag;
+                if (c.DefaultCellValue != null) e.Row.Cells[vc.Index].Value = c.DefaultCellValue;
+            }
+        }
+
+        #endregion
+
+        #region Row operations
+        internal override void ActivateRow(UltraGridRow row)
+        {
+            if (row == null) { activeRow = null; return; }
+            int i = row.Index;
+            if (i < 0) return;
+            bool changed = row != activeRow;
+            activeRow = row;
+            suppress = true;
+            try
+            {
+                if (i < view.Rows.Count)
+                {
+                    DataGridViewCell first = null;
+                    foreach (DataGridViewCell cell in view.Rows[i].Cells)
+                        if (cell.Visible && (first == null || cell.OwningColumn.DisplayIndex < first.OwningColumn.DisplayIndex)) first = cell;
+                    if (first != null) view.CurrentCell = first;
+                    view.ClearSelection();
+                    view.Rows[i].Selected = true;
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // the view refuses to move while a cell cannot leave edit mode; the row stays active in the model
+            }
+            finally
+            {
+                suppress = false;
+            }
+            if (changed && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+        }
+
+        internal override void ActivateCell(UltraGridCell cell)
+        {
+            ActivateRow(cell.Row);
+            DataGridViewColumn vc = ViewColumn(cell.Column);
+            int i = cell.Row.Index;
+            if (vc != null && vc.Visible && i >= 0 && i < view.Rows.Count) view.CurrentCell = view.Rows[i].Cells[vc.Index];
+        }
+
+        internal override void SelectCellText(UltraGridCell cell)
+        {
+            ActivateCell(cell);
+            if (view.CurrentCell != null && !view.CurrentCell.ReadOnly) view.BeginEdit(true);
+        }
+
+        internal override void RowChanged(UltraGridRow row)
+        {
+            int i = row.Index;
+            if (i >= 0 && i < view.Rows.Count) view.InvalidateRow(i);
+        }
+
+        /// <summary>Commits the cell being edited to the data source.</summary>
+        public override void UpdateData()
+        {
+            view.EndEdit();
+            if (List != null && view.BindingContext != null) view.BindingContext[List].EndCurrentEdit();
+        }
+        #endregion
+    }
+
+    /// <summary>Display and value fields of a drop-down over a bound list.</summary>
+    public class UltraDropDownBase : UltraGridBase
+    {
+        private string displayMember = "", valueMember = "";
+
+        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; Refill(); } }
+        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Refill(); } }
+
+        protected override void OnBound() { Refill(); }
+        protected override void OnListReset() { Refill(); }
+        protected virtual void Refill() { }
+    }
+
+    /// <summary>A combo over a bound list: the items show DisplayMember, Value gives ValueMember.</summary>
+    public class UltraCombo : UltraDropDownBase
+    {
+        private readonly ComboBox box;
+        private bool filling;
+        private object lastValue;
+        private Appearance appearance;
+
+        public UltraCombo()
+        {
+            box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
+            Controls.Add(box);
+            Size = new Size(120, 21);
+            box.SelectedIndexChanged += (s, e) => { if (!filling) RaiseValueChanged(); };
+            box.TextChanged += (s, e) => { if (!filling) { OnTextChanged(e); RaiseValueChanged(); } };
+            box.Leave += (s, e) => CheckInList();
+            box.KeyDown += (s, e) => OnKeyDown(e);
+            box.KeyPress += (s, e) => OnKeyPress(e);
+            box.KeyUp += (s, e) => OnKeyUp(e);
+        }
+
+        public event EventHandler ValueChanged;
+        public event ItemNotInListEventHandler ItemNotInList;
+
+        public CheckedListSettings CheckedListSettings { get; } = new CheckedListSettings();
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public Size PreferredDropDownSize { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean AllowNull { get; set; }
+        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+        public bool LimitToList { get; set; }
+        public string NullText { get; set; }
+
+        public Appearance Appearance
+        {
+            get { return Make(ref appearance); }
+            set { Assign(ref appearance, value); }
+        }
+
+        public UltraComboStyle DropDownStyle
+        {
+            get { return box.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
+            set { box.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        /// <summary>The row of the selected item.</summary>
+        public UltraGridRow SelectedRow
+        {
+            get
+            {
+                ValueListItem i = box.SelectedItem as ValueListItem;
+                return i == null ? null : RowOf(i.ListObject);
+            }
+            set
+            {
+                box.SelectedIndex = value == null ? -1 : value.Index;
+            }
+        }
+
+        public UltraGridRow ActiveRow { get { return SelectedRow; } set { SelectedRow = value; } }
+
+        public override string Text
+        {
+            get { return box.Text; }
+            set
+            {
+                foreach (ValueListItem i in box.Items)
+                    if (i.ToString() == value) { box.SelectedItem = i; return; }
+                if (box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value;
+                else box.SelectedIndex = -1;
+            }
+        }
+
+        /// <summary>The selected row's ValueMember; the typed text when it matches no row; null when empty.</summary>
+        public object Value
+        {
+            get
+            {
+                ValueListItem i = box.SelectedItem as ValueListItem;
+                if (i != null && i.ToString() == box.Text) return i.DataValue;
+                foreach (ValueListItem v in box.Items)
+                    if (v.ToString() == box.Text) return v.DataValue;
+                return string.IsNullOrEmpty(box.Text) ? null : box.Text;
+            }
+            set
+            {
+                ValueListItem match = null;
+                if (value != null && value != DBNull.Value)
+                {
+                    foreach (ValueListItem i in box.Items)
+                        if (Equals(i.DataValue, value) || (i.DataValue != null && i.DataValue.ToString() == value.ToString())) { match = i; break; }
+                }
+                if (match != null) box.SelectedItem = match;
+                else
+                {
+                    box.SelectedIndex = -1;
+                    if (box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                }
+            }
+        }
+
+        protected override void OnAppearanceChanged()
+        {
+            base.OnAppearanceChanged();
+            if (appearance != null) appearance.ApplyTo(box, Font);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            box.Focus();
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            box.Enabled = Enabled;
+        }
+
+        /// <summary>One item per row; the display field defaults to the first visible column.</summary>
+        protected override void Refill()
+        {
+            if (List == null) return;
+            object current = box.Items.Count > 0 ? Value : null;
+            string display = DisplayMember;
+            if (display.Length == 0)
+                foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
+                    if (c.IsBound && !c.Hidden) { display = c.Key; break; }
+            filling = true;
+            try
+            {
+                box.BeginUpdate();
+                box.Items.Clear();
+                foreach (ValueListItem i in DataHelper.Items(List, null, ValueMember, display)) box.Items.Add(i);
+                box.EndUpdate();
+                if (current != null) Value = current;
+            }
+            finally
+            {
+                filling = false;
+            }
+        }
+
+        private void RaiseValueChanged()
+        {
+            object v = Value;
+            if (Equals(v, lastValue)) return;
+            lastValue = v;
+            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
+        }
+
+        private void CheckInList()
+        {
+            if (string.IsNullOrEmpty(box.Text) || box.SelectedItem != null) return;
+            foreach (ValueListItem i in box.Items)
+                if (i.ToString() == box.Text) return;
+            ValidationErrorEventArgs e = new ValidationErrorEventArgs(box.Text, box.Text);
+            if (ItemNotInList != null) ItemNotInList(this, e);
+            if (LimitToList && !e.RetainFocus) box.Text = "";
+        }
+    }
+}
