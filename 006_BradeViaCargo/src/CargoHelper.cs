@@ -256,7 +256,7 @@ namespace BradeVia.Cargo
             {
                 fs = new FileStream(FilePath, FileMode.Open, FileAccess.Read);
                 HSSFWorkbook workbook = new HSSFWorkbook(fs);
-                Sheet sheet = workbook.GetSheetAt(0);
+                ISheet sheet = workbook.GetSheetAt(0);
                 if (sheet == null)
                 {
                     fs.Close();
@@ -361,7 +361,7 @@ namespace BradeVia.Cargo
                 //机器人接入的MSN
                 //
                 var cons = from c in contactManager.ContactsList
-                           where c.Owner.Credentials.Username.ToLower().Equals(account)
+                           where c.Owner.Credentials.Username.ToLower().Equals(account.ToLower())
                            select c;
 
                 //一列保存当前MSN，另外一列保存已经加入的用户列表，用分号分开
@@ -520,6 +520,7 @@ namespace BradeVia.Cargo
             {
                 if (DSGloable != null)
                 {
+                    Directory.CreateDirectory(Environment.CurrentDirectory + "\\Default");
                     string xmlFile = Environment.CurrentDirectory + "\\" + xmlDataDefaultFile;
                     DSGloable.WriteXml(xmlFile);
                     if (!string.IsNullOrEmpty(LastGetDataFromServerTime))
@@ -811,7 +812,7 @@ namespace BradeVia.Cargo
             {
                 fs = new FileStream(modleFileName, FileMode.Open, FileAccess.Read);
                 HSSFWorkbook workbook = new HSSFWorkbook(fs);
-                Sheet sheet = workbook.GetSheetAt(0);
+                ISheet sheet = workbook.GetSheetAt(0);
                 if (sheet == null)
                 {
                     fs.Close();
@@ -923,7 +924,7 @@ namespace BradeVia.Cargo
             {
                 fs = new FileStream(templateFilePath, FileMode.Open, FileAccess.Read);
                 HSSFWorkbook workbook = new HSSFWorkbook(fs);
-                Sheet sheet = workbook.GetSheetAt(0);
+                ISheet sheet = workbook.GetSheetAt(0);
                 if (sheet == null)
                 {
                     fs.Close();
@@ -939,7 +940,7 @@ namespace BradeVia.Cargo
                     {
                         for (int i = 0; i <= sheet.GetRow(rowIndex).LastCellNum; i++)
                         {
-                            NPOI.SS.UserModel.Cell value = sheet.GetRow(rowIndex).GetCell(i);
+                            NPOI.SS.UserModel.ICell value = sheet.GetRow(rowIndex).GetCell(i);
                             if (value != null &&
                                 value.ToString().StartsWith("$"))
                             {
@@ -1001,7 +1002,7 @@ namespace BradeVia.Cargo
             {
                 fs1 = new FileStream(excelFilePath, FileMode.Open, FileAccess.Read);
                 HSSFWorkbook workbook = new HSSFWorkbook(fs1);
-                Sheet sheet = workbook.GetSheetAt(0);
+                ISheet sheet = workbook.GetSheetAt(0);
                 if (sheet == null)
                 {
                     fs1.Close();
@@ -1037,7 +1038,7 @@ namespace BradeVia.Cargo
                             {
                                 if (sheet.GetRow(rowIndex + i) != null)
                                 {
-                                    NPOI.SS.UserModel.Cell cell = sheet.GetRow(rowIndex + i).GetCell(cellIndex);
+                                    NPOI.SS.UserModel.ICell cell = sheet.GetRow(rowIndex + i).GetCell(cellIndex);
                                     if (cell == null)
                                     {
                                         htRet.Add(strArrayName[0] + ":" + i.ToString(), "");
@@ -1053,7 +1054,7 @@ namespace BradeVia.Cargo
                         {
                             if (sheet.GetRow(rowIndex) != null)
                             {
-                                NPOI.SS.UserModel.Cell cell = sheet.GetRow(rowIndex).GetCell(cellIndex);
+                                NPOI.SS.UserModel.ICell cell = sheet.GetRow(rowIndex).GetCell(cellIndex);
                                 if (cell == null)
                                 {
                                     htRet.Add(strCellName, "");
@@ -1083,7 +1084,7 @@ namespace BradeVia.Cargo
                         {
                             if (sheet.GetRow(rowIndex + i) != null)
                             {
-                                NPOI.SS.UserModel.Cell cell = sheet.GetRow(rowIndex + i).GetCell(cellIndex);
+                                NPOI.SS.UserModel.ICell cell = sheet.GetRow(rowIndex + i).GetCell(cellIndex);
                                 if (cell == null)
                                 {
                                     htRet.Add(strCellName + ":" + i.ToString(), "");

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BradeVia.Extensibility.Interfaces;
 using System.Windows;
-using BradeVia.Common;
 using BradeVia.Extensibility;
-using BradeVia.Utils;
 using System.Windows.Input;
 
 namespace BradeVia.Cargo

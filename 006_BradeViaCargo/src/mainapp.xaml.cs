@@ -20,6 +20,30 @@ namespace BradeVia.Cargo
         public MainApp()
         {
             InitializeComponent();
+
+            // 登录56Price：用保存的帐户登录，没有保存的帐户时先弹出登录窗口
+            string userID = string.Empty, password = string.Empty;
+            CargoHelper.GetClientUsers(ref userID, ref password);
+            if (string.IsNullOrEmpty(userID))
+            {
+                AccountSet accountSet = new AccountSet();
+                accountSet.type = "56Price";
+                accountSet.ShowDialog();
+                CargoHelper.GetClientUsers(ref userID, ref password);
+            }
+            string sysparm = string.Empty, exceptionInfo = string.Empty, clientIP = string.Empty;
+            bool isCallSucc = true;
+            CargoHelper.sessionID = CargoLayer.LoginWebClient(userID, password, System.Net.Dns.GetHostName(), CargoHelper.GetClientVersion(),
+                CargoHelper.GetProcessorId(), ref CargoHelper.operatorID, ref sysparm, ref exceptionInfo, ref clientIP, ref isCallSucc);
+
+            // 同步服务端数据、定时发送邮件、定时发送机器人消息
+            CargoHelper.synServerUpdateData.StartTimer();
+            MailSender.ProcessHistorySendData();
+            CargoHelper.mailSender.StartMailSendThread();
+            System.Windows.Threading.DispatcherTimer msgTimer = new System.Windows.Threading.DispatcherTimer();
+            msgTimer.Interval = System.TimeSpan.FromSeconds(CargoHelper.CheckMsgInterval);
+            msgTimer.Tick += (s, e) => CargoHelper.SendMsg(connectionManager, contactManager);
+            msgTimer.Start();
         }
 
         private void btnAddUser_Click(object sender, RoutedEventArgs e)

@@ -2,8 +2,6 @@ namespace BradeVia.Cargo.WCFService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="WCFService.Service"), 
     System.ServiceModel.ServiceKnownTypeAttribute(typeof(RENRILIA.Base.Common.Data.OperatorData)), 
     System.ServiceModel.ServiceKnownTypeAttribute(typeof(RENRILIA.Base.Common.Data.OperatorDefaultWindowData)), 
@@ -272,6 +270,7 @@ namespace BradeVia.Cargo.WCFService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ServiceClient : System.ServiceModel.ClientBase<Service>, Service {
         
         public ServiceClient() {
