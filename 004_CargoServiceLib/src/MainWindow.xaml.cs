@@ -412,14 +412,14 @@ namespace CargoServiceLib
                 Dictionary<string, string> dicParm = new Dictionary<string, string>();
                 string clientVer = CargoHelper.GetClientVersion();
                 string ErrMsg = string.Empty;
-                string ErrType = string.Empty;
+                string clientIP = string.Empty;
 
                 if (string.IsNullOrEmpty(CargoHelper.ClientGuidID))
                 {
                     CargoHelper.ClientGuidID = CargoHelper.GetClientGuidId();
                 }
                 string sessionId = CargoLayer.LoginWebClient(acctEmail, emailPswd, Dns.GetHostName(), clientVer,
-                    CargoHelper.ClientGuidID, ref CargoHelper.operatorID, ref dicParm, ref ErrMsg, ref ErrType);
+                    CargoHelper.ClientGuidID, ref CargoHelper.operatorID, ref dicParm, ref ErrMsg, ref clientIP);
                 if (string.IsNullOrEmpty(sessionId))
                 {
                     dicDisplayUpdate("AddUpdate", DISPLAY_TYPE_ACCOUNT, "[提示]：" + ErrMsg);
