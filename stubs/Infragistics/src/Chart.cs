@@ -176,7 +176,6 @@ namespace Infragistics.UltraChart.Resources.Appearance
     public class BorderAppearance
     {
         public int Thickness { get; set; } = 1;
-        public Color Color { get; set; } = Color.Gray;
     }
 }
 
@@ -322,7 +321,7 @@ namespace Infragistics.Win.UltraWinChart
             if (funnel) DrawFunnel(g, area);
             else DrawSeries(g, area, ChartType == ChartType.SplineAreaChart || ChartType == ChartType.AreaChart
                 || ChartType == ChartType.LineChart || ChartType == ChartType.SplineChart);
-            if (Border.Thickness > 0) ControlPaint.DrawBorder(g, ClientRectangle, Border.Color, ButtonBorderStyle.Solid);
+            if (Border.Thickness > 0) ControlPaint.DrawBorder(g, ClientRectangle, Color.Gray, ButtonBorderStyle.Solid);
         }
 
         private void DrawLegend(Graphics g, Rectangle r)

@@ -33,8 +33,6 @@ namespace Infragistics.Win.UltraWinForm
     public class CaptionButtonsAppearances
     {
         public CaptionButtonAppearances CloseButtonAppearances { get; } = new CaptionButtonAppearances();
-        public CaptionButtonAppearances MinimizeButtonAppearances { get; } = new CaptionButtonAppearances();
-        public CaptionButtonAppearances MaximizeButtonAppearances { get; } = new CaptionButtonAppearances();
     }
 
     /// <summary>The form's caption and frame settings; the caption (markup stripped) becomes the form's title.</summary>
@@ -168,22 +166,18 @@ namespace Infragistics.Win.UltraWinToolTip
 {
     public class UltraToolTipInfo
     {
-        public UltraToolTipInfo() { }
-
         public UltraToolTipInfo(string toolTipText, ToolTipImage toolTipImage, string toolTipTitle, DefaultableBoolean enabled)
         {
             ToolTipText = toolTipText;
-            ToolTipImage = toolTipImage;
             ToolTipTitle = toolTipTitle;
             Enabled = enabled;
         }
 
-        public string ToolTipText { get; set; }
+        internal string ToolTipText { get; set; }
+        internal DefaultableBoolean Enabled { get; set; }
         /// <summary>Tool tip text with markup; shown with the markup stripped.</summary>
         public string ToolTipTextFormatted { get; set; }
         public string ToolTipTitle { get; set; }
-        public ToolTipImage ToolTipImage { get; set; }
-        public DefaultableBoolean Enabled { get; set; }
 
         internal string PlainText
         {
@@ -197,7 +191,15 @@ namespace Infragistics.Win.UltraWinToolTip
         private readonly ToolTip tip = new ToolTip();
         private readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
 
-        public UltraToolTipManager() { }
+        public UltraToolTipManager()
+        {
+            tip.Popup += (s, e) =>
+            {
+                UltraToolTipInfo info;
+                tip.ToolTipTitle = e.AssociatedControl != null && infos.TryGetValue(e.AssociatedControl, out info) ? info.ToolTipTitle ?? "" : "";
+            };
+        }
+
         public UltraToolTipManager(IContainer container) : this() { if (container != null) container.Add(this); }
 
         public Control ContainingControl { get; set; }
@@ -206,17 +208,7 @@ namespace Infragistics.Win.UltraWinToolTip
         {
             infos[control] = info;
             tip.SetToolTip(control, info == null || info.Enabled == DefaultableBoolean.False ? null : info.PlainText);
-            if (info != null && !string.IsNullOrEmpty(info.ToolTipTitle)) tip.ToolTipTitle = info.ToolTipTitle;
         }
-
-        public UltraToolTipInfo GetUltraToolTip(Control control)
-        {
-            UltraToolTipInfo info;
-            if (!infos.TryGetValue(control, out info)) SetUltraToolTip(control, info = new UltraToolTipInfo());
-            return info;
-        }
-
-        public void ShowToolTip(Control control) { ShowToolTip(control, new Point(0, control.Height)); }
 
         public void ShowToolTip(Control control, Point location)
         {
@@ -225,8 +217,6 @@ namespace Infragistics.Win.UltraWinToolTip
             Point p = control.PointToClient(location);
             tip.Show(info.PlainText, control, p.X, p.Y, 5000);
         }
-
-        public void HideToolTip() { if (ContainingControl != null) tip.Hide(ContainingControl); }
 
         protected override void Dispose(bool disposing)
         {
@@ -283,9 +273,8 @@ namespace Infragistics.Win.UltraWinDataSource
 {
     public class UltraDataColumn
     {
-        public UltraDataColumn(string key) { Key = key; DataType = typeof(string); }
+        public UltraDataColumn(string key) { Key = key; }
         public string Key { get; private set; }
-        public Type DataType { get; set; }
     }
 
     public class UltraDataColumnsCollection : IEnumerable<UltraDataColumn>, IEnumerable
@@ -295,15 +284,6 @@ namespace Infragistics.Win.UltraWinDataSource
 
         public int Count { get { return columns.Count; } }
         public UltraDataColumn this[int index] { get { return columns[index]; } }
-        public UltraDataColumn this[string key] { get { return columns.Find(c => c.Key == key); } }
-
-        public UltraDataColumn Add(string key)
-        {
-            UltraDataColumn c = new UltraDataColumn(key);
-            columns.Add(c);
-            if (Changed != null) Changed(this, EventArgs.Empty);
-            return c;
-        }
 
         public void AddRange(object[] range)
         {
@@ -321,7 +301,7 @@ namespace Infragistics.Win.UltraWinDataSource
     public class UltraDataBand
     {
         public UltraDataColumnsCollection Columns { get; } = new UltraDataColumnsCollection();
-        public string Key { get; set; } = "Band 0";
+        internal string Key { get { return "Band 0"; } }
     }
 
     /// <summary>A row of fixed designer data; its values are read by column key.</summary>
@@ -332,19 +312,15 @@ namespace Infragistics.Win.UltraWinDataSource
 
         public UltraDataRow(object[] values) { this.values = values ?? new object[0]; }
 
-        public object this[int index]
+        internal object this[int index]
         {
-            get { return index < values.Length ? values[index] : null; }
-            set { if (index < values.Length) values[index] = value; }
+            get { return index >= 0 && index < values.Length ? values[index] : null; }
         }
 
         public object this[string key]
         {
             get { return this[Owner == null ? -1 : Owner.Band.Columns.IndexOf(key)]; }
-            set { this[Owner == null ? -1 : Owner.Band.Columns.IndexOf(key)] = value; }
         }
-
-        internal object[] Values { get { return values; } }
     }
 
     public class UltraDataRowsCollection : IEnumerable<UltraDataRow>, IEnumerable
@@ -358,14 +334,6 @@ namespace Infragistics.Win.UltraWinDataSource
         public int Count { get { return rows.Count; } }
         public UltraDataRow this[int index] { get { return rows[index]; } }
 
-        public UltraDataRow Add(object[] values)
-        {
-            UltraDataRow r = new UltraDataRow(values) { Owner = owner };
-            rows.Add(r);
-            if (Changed != null) Changed(this, EventArgs.Empty);
-            return r;
-        }
-
         public void AddRange(object[] range)
         {
             foreach (object o in range)
@@ -375,12 +343,6 @@ namespace Infragistics.Win.UltraWinDataSource
                 r.Owner = owner;
                 rows.Add(r);
             }
-            if (Changed != null) Changed(this, EventArgs.Empty);
-        }
-
-        public void Clear()
-        {
-            rows.Clear();
             if (Changed != null) Changed(this, EventArgs.Empty);
         }
 
@@ -417,14 +379,14 @@ namespace Infragistics.Win.UltraWinDataSource
             if (table == null)
             {
                 table = new DataTable(band.Key);
-                foreach (UltraDataColumn c in band.Columns) table.Columns.Add(c.Key, c.DataType ?? typeof(string));
+                foreach (UltraDataColumn c in band.Columns) table.Columns.Add(c.Key, typeof(string));
                 foreach (UltraDataRow r in rows)
                 {
                     object[] values = new object[table.Columns.Count];
                     for (int i = 0; i < values.Length; i++)
                     {
                         object v = r[i];
-                        values[i] = v == null ? DBNull.Value : table.Columns[i].DataType == typeof(string) ? v.ToString() : v;
+                        values[i] = v == null ? (object)DBNull.Value : v.ToString();
                     }
                     table.Rows.Add(values);
                 }

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinEditors
 {
     public enum NumericType { Default, Integer, Decimal, Double }
-    public enum EditorWithTextDisplayStyle { Default }
 
     #region Editor buttons and event arguments
     public class EditorButton
@@ -20,13 +19,7 @@ namespace Infragistics.Win.UltraWinEditors
         private bool enabled = true;
         internal Button View;
 
-        public EditorButton() { }
-        public EditorButton(string key) { Key = key; }
-
-        public string Key { get; set; }
-        public object Tag { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
-        public Appearance Appearance { get; set; }
 
         public string Text
         {
@@ -48,7 +41,6 @@ namespace Infragistics.Win.UltraWinEditors
 
         public int Count { get { return buttons.Count; } }
         public EditorButton this[int index] { get { return buttons[index]; } }
-        public EditorButton this[string key] { get { return buttons.Find(b => b.Key == key); } }
 
         public EditorButton Add(EditorButton button)
         {
@@ -63,9 +55,8 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class EditorButtonEventArgs : EventArgs
     {
-        public EditorButtonEventArgs(EditorButton button, object context) { Button = button; Context = context; }
+        public EditorButtonEventArgs(EditorButton button) { Button = button; }
         public EditorButton Button { get; private set; }
-        public object Context { get; private set; }
     }
 
     public delegate void EditorButtonEventHandler(object sender, EditorButtonEventArgs e);
@@ -73,17 +64,6 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>Raised when the text typed into a combo is not one of its items.</summary>
     public class ValidationErrorEventArgs : EventArgs
     {
-        public ValidationErrorEventArgs(object invalidValue, string invalidText)
-        {
-            InvalidValue = invalidValue;
-            InvalidText = invalidText;
-            RetainFocus = false;
-        }
-        public object InvalidValue { get; private set; }
-        public string InvalidText { get; private set; }
-        public bool RetainFocus { get; set; }
-        public bool Beep { get; set; }
-        public string ErrorText { get; set; }
     }
     #endregion
 
@@ -106,6 +86,7 @@ namespace Infragistics.Win.UltraWinEditors
             inner.MouseLeave += (s, e) => OnMouseLeave(e);
             Controls.Add(inner);
             Size = new Size(100, 21);
+            TabStop = false;
         }
 
         public Appearance Appearance
@@ -129,12 +110,6 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnGotFocus(e);
             Inner.Focus();
         }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            Inner.Enabled = Enabled;
-        }
     }
 
     /// <summary>A text box, with optional editor buttons at its right.</summary>
@@ -145,18 +120,13 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraTextEditor() : base(new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle })
         {
-            Box.TextChanged += (s, e) =>
-            {
-                OnTextChanged(e);
-                if (ValueChanged != null) ValueChanged(this, e);
-            };
+            Box.TextChanged += (s, e) => OnTextChanged(e);
             buttonsRight.Changed += (s, e) => BuildButtons();
         }
 
         private TextBox Box { get { return (TextBox)Inner; } }
 
         public event EditorButtonEventHandler EditorButtonClick;
-        public event EventHandler ValueChanged;
 
         public override string Text
         {
@@ -173,8 +143,6 @@ namespace Infragistics.Win.UltraWinEditors
         public bool Multiline { get { return Box.Multiline; } set { Box.Multiline = value; } }
         public bool ReadOnly { get { return Box.ReadOnly; } set { Box.ReadOnly = value; } }
         public ScrollBars Scrollbars { get { return Box.ScrollBars; } set { Box.ScrollBars = value; } }
-        public char PasswordChar { get { return Box.PasswordChar; } set { Box.PasswordChar = value; } }
-        public int MaxLength { get { return Box.MaxLength; } set { Box.MaxLength = value; } }
         public string NullText { get; set; }
         public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
 
@@ -184,8 +152,6 @@ namespace Infragistics.Win.UltraWinEditors
             set { Assign(ref nullTextAppearance, value); }
         }
 
-        public void SelectAll() { Box.SelectAll(); }
-
         private void BuildButtons()
         {
             foreach (EditorButton b in buttonsRight)
@@ -194,7 +160,7 @@ namespace Infragistics.Win.UltraWinEditors
                 EditorButton eb = b;
                 Button view = new Button { Text = b.Text ?? "", Enabled = b.Enabled, Dock = DockStyle.Right, FlatStyle = FlatStyle.System, TabStop = false };
                 view.Width = Math.Max(22, TextRenderer.MeasureText(view.Text, Font).Width + 10);
-                view.Click += (s, e) => { if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(eb, this)); };
+                view.Click += (s, e) => { if (EditorButtonClick != null) EditorButtonClick(this, new EditorButtonEventArgs(eb)); };
                 b.View = view;
                 Controls.Add(view);
                 view.SendToBack();
@@ -207,7 +173,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         private readonly ValueListItemsCollection items = new ValueListItemsCollection();
         private object dataSource;
-        private string displayMember = "", valueMember = "", dataMember = "";
+        private string displayMember = "", valueMember = "";
         private DropDownStyle dropDownStyle;
         private bool filling;
         private object lastValue;
@@ -216,16 +182,13 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraComboEditor() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDown })
         {
             items.Changed += (s, e) => Fill();
-            Box.SelectedIndexChanged += (s, e) => { if (!filling) { OnSelectionChanged(); RaiseValueChanged(); } };
+            Box.SelectedIndexChanged += (s, e) => { if (!filling) RaiseValueChanged(); };
             Box.TextChanged += (s, e) => { if (!filling) { OnTextChanged(e); RaiseValueChanged(); } };
-            Box.Leave += (s, e) => CheckInList();
         }
 
         private ComboBox Box { get { return (ComboBox)Inner; } }
 
         public event EventHandler ValueChanged;
-        public event EventHandler SelectionChanged;
-        public event EventHandler<ValidationErrorEventArgs> ItemNotInList;
 
         public ValueListItemsCollection Items { get { return items; } }
         public bool LimitToList { get; set; }
@@ -251,7 +214,6 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public object DataSource { get { return dataSource; } set { dataSource = value; DataBind(); } }
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; DataBind(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; DataBind(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; DataBind(); } }
 
@@ -260,17 +222,9 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (Initializing || dataSource == null) return;
             object current = Value;
-            items.ReplaceAll(DataHelper.Items(dataSource, dataMember, valueMember, displayMember));
+            items.ReplaceAll(DataHelper.Items(dataSource, null, valueMember, displayMember));
             if (current != null) Value = current;
         }
-
-        public ValueListItem SelectedItem
-        {
-            get { return Box.SelectedItem as ValueListItem; }
-            set { Box.SelectedItem = value; }
-        }
-
-        public int SelectedIndex { get { return Box.SelectedIndex; } set { Box.SelectedIndex = value; } }
 
         public override string Text
         {
@@ -334,25 +288,12 @@ namespace Infragistics.Win.UltraWinEditors
             RaiseValueChanged();
         }
 
-        protected virtual void OnSelectionChanged()
-        {
-            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
-        }
-
         private void RaiseValueChanged()
         {
             object v = Value;
             if (Equals(v, lastValue)) return;
             lastValue = v;
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
-        }
-
-        private void CheckInList()
-        {
-            if (ItemNotInList == null || string.IsNullOrEmpty(Box.Text) || Box.SelectedItem != null) return;
-            foreach (ValueListItem i in items)
-                if (i.ToString() == Box.Text) return;
-            ItemNotInList(this, new ValidationErrorEventArgs(Box.Text, Box.Text));
         }
     }
 
@@ -363,21 +304,16 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraDateTimeEditor() : base(new DateTimePicker { Format = DateTimePickerFormat.Short })
         {
-            Picker.ValueChanged += (s, e) => { SetNull(false); RaiseValueChanged(); };
-            Picker.CloseUp += (s, e) => { if (isNull) { SetNull(false); RaiseValueChanged(); } };
+            Picker.ValueChanged += (s, e) => { SetNull(false); OnTextChanged(e); };
+            Picker.CloseUp += (s, e) => { if (isNull) { SetNull(false); OnTextChanged(e); } };
             Picker.KeyDown += (s, e) =>
             {
-                if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && AllowNull && !ReadOnly) Value = null;
+                if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !ReadOnly) Value = null;
             };
         }
 
         private DateTimePicker Picker { get { return (DateTimePicker)Inner; } }
 
-        public event EventHandler ValueChanged;
-
-        public bool AllowNull { get; set; } = true;
-        public string FormatString { get; set; }
-        public string MaskInput { get; set; }
         public bool ReadOnly { get { return !Picker.Enabled; } set { Picker.Enabled = !value; } }
 
         public DateTime DateTime
@@ -393,7 +329,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (value == null || value == DBNull.Value || (value is string && ((string)value).Length == 0))
                 {
-                    if (!isNull) { SetNull(true); RaiseValueChanged(); }
+                    if (!isNull) { SetNull(true); OnTextChanged(EventArgs.Empty); }
                     return;
                 }
                 DateTime d = Convert.ToDateTime(value, CultureInfo.CurrentCulture);
@@ -402,13 +338,13 @@ namespace Infragistics.Win.UltraWinEditors
                 bool was = isNull;
                 Picker.Value = d;
                 SetNull(false);
-                if (was) RaiseValueChanged();
+                if (was) OnTextChanged(EventArgs.Empty);
             }
         }
 
         public override string Text
         {
-            get { return isNull ? "" : Picker.Value.ToString(string.IsNullOrEmpty(FormatString) ? "d" : FormatString); }
+            get { return isNull ? "" : Picker.Value.ToString("d"); }
             set { Value = value; }
         }
 
@@ -417,12 +353,6 @@ namespace Infragistics.Win.UltraWinEditors
             isNull = value;
             Picker.Format = value ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
             Picker.CustomFormat = value ? " " : null;
-        }
-
-        private void RaiseValueChanged()
-        {
-            OnTextChanged(EventArgs.Empty);
-            if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
     }
 
@@ -445,9 +375,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public event EventHandler ValueChanged;
 
-        public bool ReadOnly { get { return Box.ReadOnly; } set { Box.ReadOnly = value; } }
         public object MinValue { get { return Box.Minimum; } set { Box.Minimum = Convert.ToDecimal(value); } }
-        public object MaxValue { get { return Box.Maximum; } set { Box.Maximum = Convert.ToDecimal(value); } }
 
         public NumericType NumericType
         {
@@ -484,12 +412,6 @@ namespace Infragistics.Win.UltraWinEditors
                 Box.Value = Math.Min(Box.Maximum, Math.Max(Box.Minimum, d));
             }
         }
-
-        public override string Text
-        {
-            get { return Box.Text; }
-            set { Value = value; }
-        }
     }
 
     /// <summary>A check box.</summary>
@@ -500,7 +422,6 @@ namespace Infragistics.Win.UltraWinEditors
             Box.CheckedChanged += (s, e) =>
             {
                 if (CheckedChanged != null) CheckedChanged(this, e);
-                if (CheckedValueChanged != null) CheckedValueChanged(this, e);
             };
             Size = new Size(100, 20);
         }
@@ -508,11 +429,9 @@ namespace Infragistics.Win.UltraWinEditors
         private CheckBox Box { get { return (CheckBox)Inner; } }
 
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckedValueChanged;
 
         public GlyphInfo GlyphInfo { get; set; }
         public bool Checked { get { return Box.Checked; } set { Box.Checked = value; } }
-        public CheckState CheckState { get { return Box.CheckState; } set { Box.CheckState = value; } }
 
         public override string Text
         {
@@ -548,7 +467,6 @@ namespace Infragistics.Win.UltraWinEditors
         public GlyphInfo GlyphInfo { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
         public int ItemSpacingVertical { get; set; }
-        public int ItemSpacingHorizontal { get; set; }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
 
         public Appearance Appearance
@@ -575,10 +493,9 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public ValueListItem CheckedItem
+        private ValueListItem CheckedItem
         {
             get { return checkedIndex >= 0 && checkedIndex < items.Count ? items[checkedIndex] : null; }
-            set { CheckedIndex = value == null ? -1 : items.IndexOf(value); }
         }
 
         public object Value
@@ -614,7 +531,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 b.Size = new Size(vertical ? Width - 4 : TextRenderer.MeasureText(b.Text, Font).Width + 24, h - ItemSpacingVertical);
                 b.Location = new Point(x, y);
-                if (vertical) y += h; else x += b.Width + 6 + ItemSpacingHorizontal;
+                if (vertical) y += h; else x += b.Width + 6;
             }
         }
 

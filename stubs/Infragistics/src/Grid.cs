@@ -11,8 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum UltraComboStyle { DropDown, DropDownList }
-
     /// <summary>Binding shared by the grid and the combo: the list, band 0's columns and the rows.</summary>
     public abstract class UltraGridBase : UltraControlBase
     {
@@ -20,7 +18,6 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly RowsCollection rows;
         private readonly Dictionary<object, UltraGridRow> rowCache = new Dictionary<object, UltraGridRow>();
         private object dataSource;
-        private string dataMember = "";
         private bool inInitializeRow;
         internal IList List;
 
@@ -43,26 +40,24 @@ namespace Infragistics.Win.UltraWinGrid
             set { dataSource = value; Bind(); }
         }
 
-        public string DataMember
-        {
-            get { return dataMember; }
-            set { dataMember = value ?? ""; if (dataSource != null) Bind(); }
-        }
-
         /// <summary>Binds to the data source again: columns from its fields, InitializeLayout, InitializeRow per row.</summary>
         public void DataBind() { Bind(); }
 
         protected override void OnEndInit()
         {
             if (dataSource != null) Bind();
+            else OnDesignerLayout();
         }
+
+        /// <summary>After the designer made its bands, before any data: the view may show the designer's columns.</summary>
+        protected virtual void OnDesignerLayout() { }
 
         private void Bind()
         {
             if (Initializing) return;
             IBindingList old = List as IBindingList;
             if (old != null) old.ListChanged -= OnListChanged;
-            List = DataHelper.Resolve(dataSource, dataMember);
+            List = DataHelper.Resolve(dataSource, null);
             rowCache.Clear();
             UltraGridBand band = displayLayout.Bands[0];
             foreach (UltraGridColumn c in band.Columns) c.Property = null;
@@ -78,7 +73,7 @@ namespace Infragistics.Win.UltraWinGrid
                 OnBound();
                 if (InitializeLayout != null) InitializeLayout(this, new InitializeLayoutEventArgs(displayLayout));
                 OnLayoutInitialized();
-                for (int i = 0; i < rows.Count; i++) RaiseInitializeRow(RowAt(i), false);
+                for (int i = 0; i < rows.Count; i++) RaiseInitializeRow(RowAt(i));
             }
             finally
             {
@@ -99,20 +94,20 @@ namespace Infragistics.Win.UltraWinGrid
             if (Binding || inInitializeRow) return;
             if ((e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemChanged)
                 && e.NewIndex >= 0 && e.NewIndex < rows.Count)
-                RaiseInitializeRow(RowAt(e.NewIndex), e.ListChangedType == ListChangedType.ItemChanged);
+                RaiseInitializeRow(RowAt(e.NewIndex));
             else if (e.ListChangedType == ListChangedType.Reset)
                 OnListReset();
         }
 
         protected virtual void OnListReset() { }
 
-        private void RaiseInitializeRow(UltraGridRow row, bool reInitialize)
+        private void RaiseInitializeRow(UltraGridRow row)
         {
             if (InitializeRow == null || inInitializeRow) return;
             inInitializeRow = true;
             try
             {
-                InitializeRow(this, new InitializeRowEventArgs(row, reInitialize));
+                InitializeRow(this, new InitializeRowEventArgs(row));
             }
             finally
             {
@@ -151,8 +146,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal virtual UltraGridRow ActiveRowCore { get { return null; } }
         internal virtual void ActivateRow(UltraGridRow row) { }
-        internal virtual void ActivateCell(UltraGridCell cell) { ActivateRow(cell.Row); }
-        internal virtual void SelectCellText(UltraGridCell cell) { ActivateCell(cell); }
+        internal virtual void SelectCellText(UltraGridCell cell) { ActivateRow(cell.Row); }
         internal virtual void RowChanged(UltraGridRow row) { }
         internal virtual void ColumnChanged(UltraGridColumn column) { }
         public virtual void UpdateData() { }
@@ -204,6 +198,7 @@ namespace Infragistics.Win.UltraWinGrid
             Controls.Add(view);
             Controls.Add(caption);
             Size = new Size(300, 200);
+            TabStop = false;
 
             view.CellFormatting += OnCellFormatting;
             view.CellParsing += OnCellParsing;
@@ -231,6 +226,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseUp += (s, e) => OnMouseUp(e);
+            view.RowPostPaint += OnRowPostPaint;
         }
 
         public event EventHandler AfterRowActivate;
@@ -244,18 +240,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return ActiveRowCore; }
             set { ActivateRow(value); }
-        }
-
-        public Selected Selected
-        {
-            get
-            {
-                List<UltraGridRow> list = new List<UltraGridRow>();
-                foreach (DataGridViewRow r in view.SelectedRows)
-                    if (r.Index >= 0 && r.Index < Rows.Count) list.Add(RowAt(r.Index));
-                list.Sort((a, b) => a.Index.CompareTo(b.Index));
-                return new Selected(new SelectedRowsCollection(list));
-            }
         }
 
         internal override UltraGridRow ActiveRowCore
@@ -286,12 +270,6 @@ namespace Infragistics.Win.UltraWinGrid
             view.Focus();
         }
 
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            view.Enabled = Enabled;
-        }
-
         private void UpdateCaption()
         {
             DefaultableBoolean v = DisplayLayout.CaptionVisible;
@@ -308,18 +286,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 activeRow = null;
                 view.DataSource = null;
-                view.Columns.Clear();
-                foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
-                {
-                    if (!c.IsBound) continue;
-                    DataGridViewColumn vc = MakeColumn(c);
-                    vc.Name = c.Key;
-                    vc.DataPropertyName = c.Property.Name;
-                    vc.Tag = c;
-                    view.Columns.Add(vc);
-                    Apply(c, vc);
-                }
-                ApplyOrder();
+                BuildColumns(true);
                 ApplyBehaviour();
                 UpdateCaption();
                 if (List != null) view.DataSource = List;
@@ -329,6 +296,30 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 suppress = false;
             }
+        }
+
+        /// <summary>The designer's columns with their captions, shown empty until data is bound.</summary>
+        protected override void OnDesignerLayout()
+        {
+            BuildColumns(false);
+            ApplyBehaviour();
+            UpdateCaption();
+        }
+
+        private void BuildColumns(bool boundOnly)
+        {
+            view.Columns.Clear();
+            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
+            {
+                if (boundOnly && !c.IsBound) continue;
+                DataGridViewColumn vc = MakeColumn(c);
+                vc.Name = c.Key;
+                vc.DataPropertyName = c.IsBound ? c.Property.Name : "";
+                vc.Tag = c;
+                view.Columns.Add(vc);
+                Apply(c, vc);
+            }
+            ApplyOrder();
         }
 
         protected override void OnLayoutInitialized()
@@ -349,7 +340,7 @@ namespace Infragistics.Win.UltraWinGrid
         private static DataGridViewColumn MakeColumn(UltraGridColumn c)
         {
             if (c.Style == ColumnStyle.CheckBox || (c.Style == ColumnStyle.Default && c.DataType == typeof(bool)))
-                return new DataGridViewCheckBoxColumn { ThreeState = c.Property.PropertyType != typeof(bool) };
+                return new DataGridViewCheckBoxColumn { ThreeState = !c.IsBound || c.Property.PropertyType != typeof(bool) };
             if (c.Style == ColumnStyle.Button)
                 return new DataGridViewButtonColumn();
             return new DataGridViewTextBoxColumn();
@@ -364,8 +355,8 @@ namespace Infragistics.Win.UltraWinGrid
             DataGridViewCellStyle st = vc.DefaultCellStyle;
             Appearance a = c.CellAppearance;
             st.Alignment = a.GridAlignment();
-            if (!a.ForeColor.IsEmpty) st.ForeColor = a.ForeColor;
-            if (!a.BackColor.IsEmpty) st.BackColor = a.BackColor;
+            st.ForeColor = !a.ForeColor.IsEmpty ? a.ForeColor : c.CellActivation == Activation.Disabled ? SystemColors.GrayText : Color.Empty;
+            st.BackColor = a.BackColor;
             if (!a.FontData.IsEmpty) st.Font = a.FontData.Apply(Font);
             st.Format = c.Format ?? "";
             DataGridViewContentAlignment ha = c.Header.Appearance.GridAlignment();
@@ -378,8 +369,7 @@ namespace Infragistics.Win.UltraWinGrid
         private void ApplyOrder()
         {
             List<UltraGridColumn> order = new List<UltraGridColumn>();
-            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
-                if (c.IsBound) order.Add(c);
+            foreach (DataGridViewColumn vc in view.Columns) order.Add((UltraGridColumn)vc.Tag);
             List<UltraGridColumn> stable = new List<UltraGridColumn>(order);
             order.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition
                 ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : stable.IndexOf(a).CompareTo(stable.IndexOf(b)));
@@ -463,6 +453,15 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>Row numbers in the row selectors, as RowSelectorNumberStyle asks.</summary>
+        private void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            if (!view.RowHeadersVisible || DisplayLayout.Override.RowSelectorNumberStyle == RowSelectorNumberStyle.None) return;
+            Rectangle r = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, view.RowHeadersWidth, e.RowBounds.Height);
+            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), view.RowHeadersDefaultCellStyle.Font ?? Font, r,
+                SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
         private void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
             UltraGridColumn c = view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
@@ -544,7 +543,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (changed && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
         }
 
-        internal override void ActivateCell(UltraGridCell cell)
+        private void ActivateCell(UltraGridCell cell)
         {
             ActivateRow(cell.Row);
             DataGridViewColumn vc = ViewColumn(cell.Column);
@@ -592,13 +591,13 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly ComboBox box;
         private bool filling;
         private object lastValue;
-        private Appearance appearance;
 
         public UltraCombo()
         {
             box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
             Controls.Add(box);
             Size = new Size(120, 21);
+            TabStop = false;
             box.SelectedIndexChanged += (s, e) => { if (!filling) RaiseValueChanged(); };
             box.TextChanged += (s, e) => { if (!filling) { OnTextChanged(e); RaiseValueChanged(); } };
             box.Leave += (s, e) => CheckInList();
@@ -618,35 +617,6 @@ namespace Infragistics.Win.UltraWinGrid
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public bool LimitToList { get; set; }
-        public string NullText { get; set; }
-
-        public Appearance Appearance
-        {
-            get { return Make(ref appearance); }
-            set { Assign(ref appearance, value); }
-        }
-
-        public UltraComboStyle DropDownStyle
-        {
-            get { return box.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
-            set { box.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
-        }
-
-        /// <summary>The row of the selected item.</summary>
-        public UltraGridRow SelectedRow
-        {
-            get
-            {
-                ValueListItem i = box.SelectedItem as ValueListItem;
-                return i == null ? null : RowOf(i.ListObject);
-            }
-            set
-            {
-                box.SelectedIndex = value == null ? -1 : value.Index;
-            }
-        }
-
-        public UltraGridRow ActiveRow { get { return SelectedRow; } set { SelectedRow = value; } }
 
         public override string Text
         {
@@ -655,8 +625,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 foreach (ValueListItem i in box.Items)
                     if (i.ToString() == value) { box.SelectedItem = i; return; }
-                if (box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value;
-                else box.SelectedIndex = -1;
+                box.Text = value;
             }
         }
 
@@ -683,27 +652,15 @@ namespace Infragistics.Win.UltraWinGrid
                 else
                 {
                     box.SelectedIndex = -1;
-                    if (box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                    box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
                 }
             }
-        }
-
-        protected override void OnAppearanceChanged()
-        {
-            base.OnAppearanceChanged();
-            if (appearance != null) appearance.ApplyTo(box, Font);
         }
 
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
             box.Focus();
-        }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            box.Enabled = Enabled;
         }
 
         /// <summary>One item per row; the display field defaults to the first visible column.</summary>
@@ -743,9 +700,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (string.IsNullOrEmpty(box.Text) || box.SelectedItem != null) return;
             foreach (ValueListItem i in box.Items)
                 if (i.ToString() == box.Text) return;
-            ValidationErrorEventArgs e = new ValidationErrorEventArgs(box.Text, box.Text);
-            if (ItemNotInList != null) ItemNotInList(this, e);
-            if (LimitToList && !e.RetainFocus) box.Text = "";
+            if (ItemNotInList != null) ItemNotInList(this, new ValidationErrorEventArgs());
+            if (LimitToList) box.Text = "";
         }
     }
 }

@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinGrid
             bands = new BandsCollection(this);
         }
 
-        public UltraGridBase Grid { get; private set; }
+        internal UltraGridBase Grid { get; private set; }
         public BandsCollection Bands { get { return bands; } }
         /// <summary>The designers add their bands here; it is the same collection as Bands.</summary>
         public BandsCollection BandsSerializer { get { return bands; } }
@@ -142,8 +142,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Key { get; set; }
         public ColumnsCollection Columns { get { return columns; } }
-        public UltraGridLayout Layout { get; internal set; }
-        public int Index { get { return Layout == null ? 0 : Layout.Bands.IndexOf(this); } }
+        internal UltraGridLayout Layout { get; set; }
         public bool ColHeadersVisible { get; set; } = true;
         public UltraGridOverride Override { get; set; } = new UltraGridOverride();
         public BandHeader Header { get; } = new BandHeader();
@@ -174,8 +173,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public UltraGridBand this[string key] { get { return bands.Find(b => b.Key == key); } }
-
         public int Add(UltraGridBand band)
         {
             band.Layout = layout;
@@ -187,8 +184,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             foreach (UltraGridBand b in range) Add(b);
         }
-
-        public int IndexOf(UltraGridBand band) { return bands.IndexOf(band); }
 
         public IEnumerator<UltraGridBand> GetEnumerator() { return bands.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return bands.GetEnumerator(); }
@@ -202,7 +197,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal ColumnHeader(UltraGridColumn column) { this.column = column; }
 
-        public UltraGridColumn Column { get { return column; } }
         public Appearance Appearance { get; set; } = new Appearance();
 
         /// <summary>The header text; the column's key until a caption is set.</summary>
@@ -261,11 +255,10 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public string Key { get; private set; }
-        public UltraGridBand Band { get; internal set; }
+        internal UltraGridBand Band { get; set; }
         public ColumnHeader Header { get; private set; }
-        public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
         /// <summary>True when the bound data holds a field of this key.</summary>
-        public bool IsBound { get { return Property != null; } }
+        internal bool IsBound { get { return Property != null; } }
 
         public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
         public int Width { get { return width; } set { width = value; Changed(); } }
@@ -305,7 +298,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object DefaultCellValue { get; set; }
         public string MaskInput { get; set; }
         public object MinValue { get; set; }
-        public object MaxValue { get; set; }
         public SortIndicator SortIndicator { get; set; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
 
@@ -337,21 +329,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public bool Exists(string key) { return Find(key) != null; }
-        public int IndexOf(UltraGridColumn column) { return columns.IndexOf(column); }
-
-        public UltraGridColumn Add(string key)
-        {
-            return Add(new UltraGridColumn(key, columns.Count));
-        }
-
-        public UltraGridColumn Add(string key, string caption)
-        {
-            UltraGridColumn c = Add(key);
-            c.Header.Caption = caption;
-            return c;
-        }
-
         internal UltraGridColumn Add(UltraGridColumn column)
         {
             column.Band = band;
@@ -367,9 +344,6 @@ namespace Infragistics.Win.UltraWinGrid
                 if (c != null) Add(c);
             }
         }
-
-        public void Remove(UltraGridColumn column) { columns.Remove(column); }
-        internal void Clear() { columns.Clear(); }
 
         internal UltraGridColumn Find(string key)
         {
@@ -400,23 +374,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal object Key { get { return key; } }
         internal UltraGridBase Grid { get { return grid; } }
 
-        public UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
+        internal UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
+        internal int Index { get { return grid.IndexOf(this); } }
         public CellsCollection Cells { get { return cells; } }
-        public int Index { get { return grid.IndexOf(this); } }
-        public int ListIndex { get { return Index; } }
-        public bool IsActiveRow { get { return grid.ActiveRowCore == this; } }
-        public bool Selected { get; set; }
-        public bool Hidden { get; set; }
-
-        /// <summary>The list item the row shows (a DataRowView for DataSet sources).</summary>
-        public object ListObject
-        {
-            get
-            {
-                int i = Index;
-                return i < 0 ? null : grid.List[i];
-            }
-        }
 
         public Appearance Appearance
         {
@@ -440,17 +400,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Activate() { grid.ActivateRow(this); }
 
-        /// <summary>Deletes the row after the grid's confirmation prompt.</summary>
-        public bool Delete() { return Delete(true); }
-
+        /// <summary>Deletes the row from the data, after the grid's confirmation prompt when asked.</summary>
         public bool Delete(bool displayPrompt)
         {
             if (displayPrompt && !UltraGridBase.ConfirmDelete()) return false;
             return grid.DeleteRow(this);
         }
-
-        public void Update() { grid.UpdateData(); }
-        public void Refresh() { grid.RowChanged(this); }
 
         internal object GetValue(UltraGridColumn column)
         {
@@ -491,7 +446,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridRow row;
         private readonly UltraGridColumn column;
-        private Appearance appearance;
 
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
         {
@@ -501,7 +455,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow Row { get { return row; } }
         public UltraGridColumn Column { get { return column; } }
-        public UltraGridBand Band { get { return column.Band; } }
 
         /// <summary>The value in the bound data; setting it writes the data.</summary>
         public object Value
@@ -510,32 +463,7 @@ namespace Infragistics.Win.UltraWinGrid
             set { row.SetValue(column, value); }
         }
 
-        /// <summary>The text shown: the value list's text, else the value formatted with the column's Format.</summary>
-        public string Text
-        {
-            get
-            {
-                object v = Value;
-                if (v == null || v == DBNull.Value) return "";
-                if (column.ValueList != null)
-                {
-                    string t = column.ValueList.GetText(v);
-                    if (t != null) return t;
-                }
-                IFormattable f = v as IFormattable;
-                return f != null && !string.IsNullOrEmpty(column.Format) ? f.ToString(column.Format, null) : v.ToString();
-            }
-        }
-
-        public Activation Activation { get { return column.CellActivation; } }
-
-        public Appearance Appearance
-        {
-            get { return appearance ?? (appearance = new Appearance()); }
-            set { appearance = value; }
-        }
-
-        public void Activate() { row.Grid.ActivateCell(this); }
+        /// <summary>Activates the cell and selects its text for editing.</summary>
         public void SelectAll() { row.Grid.SelectCellText(this); }
     }
 
@@ -548,7 +476,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Count { get { return row.Band.Columns.Count; } }
         public UltraGridCell this[string key] { get { return this[row.Band.Columns[key]]; } }
-        public UltraGridCell this[int index] { get { return this[row.Band.Columns[index]]; } }
 
         public UltraGridCell this[UltraGridColumn column]
         {
@@ -559,8 +486,6 @@ namespace Infragistics.Win.UltraWinGrid
                 return c;
             }
         }
-
-        public bool Exists(string key) { return row.Band.Columns.Exists(key); }
 
         public IEnumerator<UltraGridCell> GetEnumerator()
         {
@@ -579,8 +504,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int Count { get { return grid.List == null ? 0 : grid.List.Count; } }
         public UltraGridRow this[int index] { get { return grid.RowAt(index); } }
-        public UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
-
         public IEnumerator<UltraGridRow> GetEnumerator()
         {
             for (int i = 0; i < Count; i++) yield return grid.RowAt(i);
@@ -589,23 +512,6 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    public class SelectedRowsCollection : IEnumerable<UltraGridRow>, IEnumerable
-    {
-        private readonly List<UltraGridRow> rows;
-
-        internal SelectedRowsCollection(List<UltraGridRow> rows) { this.rows = rows; }
-
-        public int Count { get { return rows.Count; } }
-        public UltraGridRow this[int index] { get { return rows[index]; } }
-        public IEnumerator<UltraGridRow> GetEnumerator() { return rows.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return rows.GetEnumerator(); }
-    }
-
-    public class Selected
-    {
-        internal Selected(SelectedRowsCollection rows) { Rows = rows; }
-        public SelectedRowsCollection Rows { get; private set; }
-    }
     #endregion
 
     #region Events
@@ -617,9 +523,8 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class InitializeRowEventArgs : EventArgs
     {
-        public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
+        public InitializeRowEventArgs(UltraGridRow row) { Row = row; }
         public UltraGridRow Row { get; private set; }
-        public bool ReInitialize { get; private set; }
     }
 
     public class CellEventArgs : EventArgs
@@ -662,12 +567,11 @@ namespace Infragistics.Win.UltraWinGrid.Resources
 
         public static void SetCustomizedString(string name, string value) { strings[name] = value; }
 
-        public static string GetCustomizedString(string name)
+        internal static string GetCustomizedString(string name)
         {
             string s;
             return strings.TryGetValue(name, out s) ? s : null;
         }
 
-        public static void ResetAllCustomizedStrings() { strings.Clear(); }
     }
 }

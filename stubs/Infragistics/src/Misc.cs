@@ -34,7 +34,7 @@ namespace Infragistics.Win.Misc
             set { Assign(ref hotTrackAppearance, value); }
         }
 
-        /// <summary>The appearance in force now: pressed over hot-track over the plain one.</summary>
+        /// <summary>The appearance in force now: the hot-track one (mouse over) over the plain one.</summary>
         protected virtual Appearance Current
         {
             get { return Appearance.Merge(IsHot ? hotTrackAppearance : null, appearance); }
@@ -152,7 +152,7 @@ namespace Infragistics.Win.Misc
             Rectangle r = Rectangle.Inflate(ClientRectangle, -3, -2);
             if (plain && !Borderless) a.BackColor = Color.Transparent;
             PaintContent(e.Graphics, a, r, ContentAlignment.MiddleCenter, false);
-            if (!plain && !Borderless)
+            if (!plain && !Borderless && a.BorderAlpha != Alpha.Transparent)
                 ControlPaint.DrawBorder(e.Graphics, ClientRectangle, a.BorderColor.IsEmpty ? SystemColors.ControlDark : a.BorderColor, ButtonBorderStyle.Solid);
             if (Focused && ShowFocusRect) ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(ClientRectangle, -3, -3));
         }
@@ -199,16 +199,9 @@ namespace Infragistics.Win.Misc
         }
 
         public UIElementBorderStyle BorderStyleInner { get; set; }
-        public UIElementBorderStyle BorderStyleOuter { get; set; }
         public AlphaBlendMode AlphaBlendMode { get; set; }
-        public bool WrapText { get; set; } = true;
 
         public event UIElementEventHandler MouseEnterElement;
-
-        protected override Appearance Current
-        {
-            get { return Appearance.Merge(IsHot ? HotTrackAppearance : null, Appearance); }
-        }
 
         protected override void OnMouseEnter(EventArgs e)
         {
@@ -236,9 +229,7 @@ namespace Infragistics.Win.Misc
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            PaintContent(e.Graphics, Current, ClientRectangle, ContentAlignment.TopLeft, WrapText && !autoSize);
-            if (BorderStyleOuter == UIElementBorderStyle.Solid)
-                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Current.BorderColor.IsEmpty ? SystemColors.ControlDark : Current.BorderColor, ButtonBorderStyle.Solid);
+            PaintContent(e.Graphics, Current, ClientRectangle, ContentAlignment.TopLeft, !autoSize);
         }
     }
 
@@ -352,7 +343,7 @@ namespace Infragistics.Win.Misc
         private void OnContainerLayout(object sender, LayoutEventArgs e) { DoLayout(); }
         private void OnContainerChanged(object sender, ControlEventArgs e) { DoLayout(); }
 
-        public void DoLayout()
+        private void DoLayout()
         {
             if (initializing || containerControl == null) return;
             int x = margins.Left, y = margins.Top, rowHeight = 0;

@@ -16,7 +16,7 @@ namespace Infragistics.Win.UltraWinTabControl
     /// <summary>The page of one tab; the designer adds it to the tab control before the tab is made.</summary>
     public class UltraTabPageControl : Panel
     {
-        public UltraTab Tab { get; internal set; }
+        internal UltraTab Tab { get; set; }
     }
 
     /// <summary>Controls shown on every tab (the project puts none there); it is never a tab itself.</summary>
@@ -29,15 +29,9 @@ namespace Infragistics.Win.UltraWinTabControl
         private string text;
         internal TabPage View;
 
-        public UltraTab() { }
-        public UltraTab(string key, string text) { Key = key; this.text = text; }
-
-        public string Key { get; set; }
-        public object Tag { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public UltraTabPageControl TabPage { get; set; }
-        public UltraTabControl TabControl { get; internal set; }
-        public int Index { get { return TabControl == null ? -1 : TabControl.Tabs.IndexOf(this); } }
+        internal UltraTabControl TabControl { get; set; }
 
         public string Text
         {
@@ -55,14 +49,6 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public int Count { get { return tabs.Count; } }
         public UltraTab this[int index] { get { return tabs[index]; } }
-        public UltraTab this[string key] { get { return tabs.Find(t => t.Key == key); } }
-
-        public UltraTab Add(string key, string text)
-        {
-            UltraTab t = new UltraTab(key, text);
-            AddRange(new[] { t });
-            return t;
-        }
 
         public void AddRange(UltraTab[] range)
         {
@@ -86,26 +72,21 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly TabControl view;
         private readonly UltraTabsCollection tabs;
         private UltraTabSharedControlsPage sharedControlsPage;
-        private Appearance tabHeaderAreaAppearance, appearance;
+        private Appearance tabHeaderAreaAppearance;
 
         public UltraTabControl()
         {
             tabs = new UltraTabsCollection(this);
             view = new TabControl { Dock = DockStyle.Fill };
-            view.SelectedIndexChanged += (s, e) => { if (SelectedTabChanged != null) SelectedTabChanged(this, EventArgs.Empty); };
             Controls.Add(view);
             Size = new Size(300, 200);
         }
-
-        public event EventHandler SelectedTabChanged;
 
         public UltraTabsCollection Tabs { get { return tabs; } }
         public ViewStyle ViewStyle { get; set; }
         public UltraTabControlStyle Style { get; set; }
         public UIElementButtonStyle TabButtonStyle { get; set; }
         public Appearance TabHeaderAreaAppearance { get { return Make(ref tabHeaderAreaAppearance); } set { Assign(ref tabHeaderAreaAppearance, value); } }
-        public Appearance Appearance { get { return Make(ref appearance); } set { Assign(ref appearance, value); } }
-
         public UltraTabSharedControlsPage SharedControlsPage
         {
             get { return sharedControlsPage; }
@@ -115,14 +96,6 @@ namespace Infragistics.Win.UltraWinTabControl
                 if (value != null) value.Visible = false;
             }
         }
-
-        public UltraTab SelectedTab
-        {
-            get { return view.SelectedIndex >= 0 && view.SelectedIndex < tabs.Count ? tabs[view.SelectedIndex] : null; }
-            set { if (value != null && value.View != null) view.SelectedTab = value.View; }
-        }
-
-        public UltraTab ActiveTab { get { return SelectedTab; } set { SelectedTab = value; } }
 
         internal void Attach(UltraTab tab)
         {
@@ -197,11 +170,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
     {
         private string text;
 
-        public UltraExplorerBarItem() { }
-        public UltraExplorerBarItem(string key) { Key = key; }
-
         public string Key { get; set; }
-        public object Tag { get; set; }
         public UltraExplorerBarGroup Group { get; internal set; }
 
         public string Text
@@ -220,7 +189,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         public int Count { get { return items.Count; } }
         public UltraExplorerBarItem this[int index] { get { return items[index]; } }
-        public UltraExplorerBarItem this[string key] { get { return items.Find(i => i.Key == key); } }
 
         public UltraExplorerBarItem Add(UltraExplorerBarItem item)
         {
@@ -228,17 +196,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
             items.Add(item);
             group.Changed();
             return item;
-        }
-
-        public UltraExplorerBarItem Add(string key, string text)
-        {
-            return Add(new UltraExplorerBarItem(key) { Text = text });
-        }
-
-        public void Clear()
-        {
-            items.Clear();
-            group.Changed();
         }
 
         public IEnumerator<UltraExplorerBarItem> GetEnumerator() { return items.GetEnumerator(); }
@@ -255,12 +212,9 @@ namespace Infragistics.Win.UltraWinExplorerBar
             Items = new UltraExplorerBarItemsCollection(this);
         }
 
-        public UltraExplorerBarGroup(string key) : this() { Key = key; }
-
         public string Key { get; set; }
-        public object Tag { get; set; }
         public UltraExplorerBarItemsCollection Items { get; private set; }
-        public UltraExplorerBar ExplorerBar { get; internal set; }
+        internal UltraExplorerBar ExplorerBar { get; set; }
 
         public string Text
         {
@@ -290,7 +244,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         public int Count { get { return groups.Count; } }
         public UltraExplorerBarGroup this[int index] { get { return groups[index]; } }
-        public UltraExplorerBarGroup this[string key] { get { return groups.Find(g => g.Key == key); } }
 
         public UltraExplorerBarGroup Add(UltraExplorerBarGroup group)
         {
@@ -298,17 +251,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
             groups.Add(group);
             owner.Rebuild();
             return group;
-        }
-
-        public UltraExplorerBarGroup Add(string key, string text)
-        {
-            return Add(new UltraExplorerBarGroup(key) { Text = text });
-        }
-
-        public void Clear()
-        {
-            groups.Clear();
-            owner.Rebuild();
         }
 
         public IEnumerator<UltraExplorerBarGroup> GetEnumerator() { return groups.GetEnumerator(); }
@@ -330,11 +272,10 @@ namespace Infragistics.Win.UltraWinExplorerBar
     public delegate void ItemClickEventHandler(object sender, ItemEventArgs e);
     public delegate void GroupClickEventHandler(object sender, GroupEventArgs e);
     public delegate void GroupExpandedEventHandler(object sender, GroupEventArgs e);
-    public delegate void GroupCollapsedEventHandler(object sender, GroupEventArgs e);
 
     /// <summary>
     /// The menu: a header button per group and, under an expanded group, a button per item. A click on a
-    /// header raises GroupClick, toggles the group and raises GroupExpanded or GroupCollapsed; a click on an
+    /// header raises GroupClick, toggles the group and raises GroupExpanded when it opened; a click on an
     /// item raises ItemClick.
     /// </summary>
     public class UltraExplorerBar : UltraControlBase
@@ -355,7 +296,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public event ItemClickEventHandler ItemClick;
         public event GroupClickEventHandler GroupClick;
         public event GroupExpandedEventHandler GroupExpanded;
-        public event GroupCollapsedEventHandler GroupCollapsed;
 
         public UltraExplorerBarGroupsCollection Groups { get { return groups; } }
         public UltraExplorerBarGroupSettings GroupSettings { get; } = new UltraExplorerBarGroupSettings();
@@ -428,10 +368,10 @@ namespace Infragistics.Win.UltraWinExplorerBar
                     foreach (UltraExplorerBarItem i in g.Items)
                     {
                         UltraExplorerBarItem it = i;
-                        Button b = MakeButton(i.Text, item, new Rectangle(Margins.Left + 8, y, width - 8, headerHeight - 2), false);
+                        Button b = MakeButton(i.Text, item, new Rectangle(Margins.Left + 8, y, width - 8, headerHeight), false);
                         b.Click += (s, e) => { if (ItemClick != null) ItemClick(this, new ItemEventArgs(it)); };
                         panel.Controls.Add(b);
-                        y += headerHeight - 1;
+                        y += headerHeight;
                     }
                 }
                 y += GroupSpacing;
@@ -446,16 +386,21 @@ namespace Infragistics.Win.UltraWinExplorerBar
                 Text = text ?? "",
                 Bounds = bounds,
                 FlatStyle = FlatStyle.Flat,
-                TextAlign = isHeader ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleLeft,
+                TextAlign = ContentAlignment.MiddleLeft,
                 BackColor = a.BackColor.IsEmpty ? (isHeader ? SystemColors.ControlLight : SystemColors.Window) : a.BackColor,
                 ForeColor = a.ForeColor.IsEmpty ? ForeColor : a.ForeColor,
-                BackgroundImage = a.ImageBackground,
-                BackgroundImageLayout = ImageLayout.Stretch,
                 TabStop = false,
                 Cursor = Cursors.Hand
             };
-            b.FlatAppearance.BorderSize = isHeader ? 1 : 0;
-            b.Font = (isHeader ? Appearance.Merge(a, new Appearance { FontData = { Bold = DefaultableBoolean.True } }) : a).FontData.Apply(Font);
+            if (a.ImageBackground != null)
+            {
+                b.BackgroundImage = a.ImageBackground;
+                b.BackgroundImageLayout = ImageLayout.Stretch;
+            }
+            if (!isHeader) b.FlatAppearance.BorderSize = 0;
+            // a font of its own for each button (Apply makes a new one), so that disposing a button frees only its own
+            Appearance fa = isHeader ? Appearance.Merge(a, new Appearance { FontData = { Bold = DefaultableBoolean.True } }) : a;
+            if (!fa.FontData.IsEmpty) b.Font = fa.FontData.Apply(Font);
             return b;
         }
 
@@ -463,8 +408,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         {
             if (GroupClick != null) GroupClick(this, new GroupEventArgs(group));
             group.Expanded = !group.Expanded;
-            if (group.Expanded) { if (GroupExpanded != null) GroupExpanded(this, new GroupEventArgs(group)); }
-            else if (GroupCollapsed != null) GroupCollapsed(this, new GroupEventArgs(group));
+            if (group.Expanded && GroupExpanded != null) GroupExpanded(this, new GroupEventArgs(group));
         }
     }
 
