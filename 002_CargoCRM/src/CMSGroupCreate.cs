@@ -31,7 +31,7 @@ namespace CargoCRM
             string strWhere = "1=1";
             // A null operator ID becomes an empty string through the "" + concatenation. Single
             // quotes are doubled so the value stays inside the SQL literal.
-            DataSet dsGroupAsOperator = CargoLayer.GetMyCreateGroupStatistic(string.Format("where ({0}) AND ({1}='{2}')", strWhere, "CreateID", ("" + CargoHelper.operatorID).Replace("'", "''")));
+            DataSet dsGroupAsOperator = CargoLayer.GetMyCreateGroupStatistic(string.Format("where ({0}) AND ({1}='{2}')", strWhere, "CreateID", ("" + operatorID).Replace("'", "''")));
             this.UGGroupList.DataSource = dsGroupAsOperator.Tables[0].DefaultView;
             this.UGGroupList.DataBind();
 

@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using RENRILIA.CargoCRM.Common.Data;
-using RENRILIA.CargoCRM.CommonServiceForm;
 
 namespace CargoCRM
 {

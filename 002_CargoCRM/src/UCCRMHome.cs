@@ -84,10 +84,6 @@ namespace CargoCRM
 
         private void bw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            while (CargoHelper.DBManager == null)
-            {
-            }
-
             if (CargoHelper.DBManager != null)
             {
                 CargoHelper.ProcessSendedEmail();

@@ -71,7 +71,7 @@ namespace CargoCRM
             }
             catch (Exception ex)
             {
-                Logger.ClientLog(ex);
+                CargoBase.Logger.ClientLog(ex);
                 CargoHelper.MsgInformation("很抱歉，备份失败,请稍后再试，或与客服联系！");
                 return;
             }
@@ -107,7 +107,7 @@ namespace CargoCRM
             int width = 0;
             int height = 0;
             string rtfFile = string.Empty;
-            if (CargoHelper.IsExistRTFFile("什么是云备份", out rtfFile, out width, out height))
+            if (CargoHelper.IsExistRTFFile("什么是云备份", ref rtfFile, ref width, ref height))
             {
                 frmTipWindow tipWindow = new frmTipWindow();
                 // The tip window keeps its designer size unless both dimensions are positive.

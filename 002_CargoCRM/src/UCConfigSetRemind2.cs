@@ -43,7 +43,7 @@ namespace CargoCRM
                 // throws instead of showing this message.
                 if (Convert.ToInt16(UNEContactCycle.Value) < 1)
                 {
-                    "请设置一个合理的联系频率!(大于等于1天)".MsgInformation();
+                    CargoHelper.MsgInformation("请设置一个合理的联系频率!(大于等于1天)");
                     return;
                 }
                 // The shared OperatorConfig is changed before the save, so if the save fails it
@@ -64,11 +64,11 @@ namespace CargoCRM
             {
                 // Runs only after the config is stored successfully.
                 CargoHelper.DBManager.UpdateLastTime();
-                ("恭喜您,设置成功!").MsgInformation();
+                CargoHelper.MsgInformation("恭喜您,设置成功!");
             }
             else
             {
-                ("很抱歉,设置失败,请稍后再试或与客服联系!").MsgInformation();
+                CargoHelper.MsgInformation("很抱歉,设置失败,请稍后再试或与客服联系!");
             }
         }
 

@@ -44,7 +44,7 @@ namespace CargoCRM
         {
             try
             {                
-                string file = System.Environment.CurrentDirectory + "\\ModeFile\\物流询报价网客户导入模板.xls";
+                string file = System.Environment.CurrentDirectory + "\\ModeFile\\物流询报价网-客户导入模板.xls";
                 if (!File.Exists(file))
                 {
                     CargoBase.CargoHelper.MsgInformation("模板文件不存在。请联系客服！");

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CargoBase;
 using Infragistics.Win.UltraWinGrid;
-using CargoBase.torraviaClient;
 using System.ComponentModel;
 using RENRILIA.CargoCRM.Common;
 using Infragistics.Win;
@@ -134,7 +133,7 @@ namespace CargoCRM
         private void LoadTipWindow()
         {
             //给出客户提醒等待的窗口
-            UCPF1TelSaleQuery tip = new UCPF1TelSaleQuery();
+            frmTelSaleQuerySelect tip = new frmTelSaleQuerySelect();
             tip.Owner = this.ParentForm;
             tip.ShowDialog();
 
@@ -180,7 +179,7 @@ namespace CargoCRM
             else if (tip.returnType == "SetNum")
             {
                 //提取最近设置的客户数量
-                ListCustomer = CargoHelper.DBManager.GetCustomerDevelopingByTopNum(Convert.ToInt32(tip.UNE.Value), CargoHelper.operatorID);
+                ListCustomer = CargoHelper.DBManager.GetCustomerDevelopingByTopNum(tip.DevNum, CargoHelper.operatorID);
                 UGCustomerList.DataSource = ListCustomer;
                 UGCustomerList.DataBind();
                 if (UGCustomerList.Rows.Count > 0)

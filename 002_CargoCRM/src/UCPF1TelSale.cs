@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 using CargoBase;
-using CargoBase.BO;
-using CargoBase.Hints;
-using CargoBase.Hints.QueryBase;
-using CargoBase.Hints.UpdateBase;
-using CargoBase.UIEventTranslators;
 using RENRILIA.CargoCRM.Common;
-using CargoBase.COM;
 
 namespace CargoCRM {
     public partial class UCPF1TelSale : UCBase {

@@ -396,6 +396,10 @@ namespace CargoCRM
                 {
                     customerOther.CustomerOtherID = CargoHelper.DBManager.GetNextCustomerOtherID();
                 }
+                else
+                {
+                    customerOther.CustomerOtherID = UGCustomerOther.Rows[i].Cells["CustomerOtherID"].Value.ToString();
+                }
                 customerOther.CustomerID = customer.CustomerID;
                 customerOther.OtherContent = CargoHelper.GetDBString(UGCustomerOther.Rows[i].Cells["OtherContent"].Value);
                 customerOther.OtherItem = CargoHelper.GetDBString(UGCustomerOther.Rows[i].Cells["OtherItem"].Value);

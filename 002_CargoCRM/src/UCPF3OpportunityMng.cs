@@ -6,7 +6,6 @@ using CargoBase;
 using Infragistics.Win.UltraWinGrid;
 using System.Collections;
 using System.IO;
-using CargoCRM.Common;
 
 namespace CargoCRM
 {
@@ -169,7 +168,7 @@ namespace CargoCRM
             UCCarrier.Value = opportunity.Carrier;
             UDTEPreTransTime.Value = opportunity.PreTransTime;
             UOSStatus.Value = opportunity.Status;
-            UDTENextTime.Value = opportunity.UpdateTime;
+            UDTENextTime.Value = opportunity.NextPlanTime;
             if (UCCustomerID.Value != null)
             {
                 Customer c = CargoHelper.DBManager.GetCustomerByCustomerID(UCCustomerID.Value.ToString());
@@ -320,6 +319,10 @@ namespace CargoCRM
                     || UGOpportunityQuote.Rows[i].Cells["OpportunityQuoteID"].Value == DBNull.Value)
                 {
                     item.OpportunityQuoteID = CargoHelper.DBManager.GetNextOpportunityQuoteID();
+                }
+                else
+                {
+                    item.OpportunityQuoteID = UGOpportunityQuote.Rows[i].Cells["OpportunityQuoteID"].Value.ToString();
                 }
                 item.OpportunityID = opportunity.OpportunityID;
                 item.QuoteDesc = CargoHelper.GetDBString(UGOpportunityQuote.Rows[i].Cells["QuoteDesc"].Value);

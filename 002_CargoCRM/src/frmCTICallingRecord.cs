@@ -68,7 +68,7 @@ namespace CargoCRM
             }
             catch (Exception ex)
             {
-                Logger.ClientLog(ex);
+                CargoBase.Logger.ClientLog(ex);
             }
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace CargoCRM
             }
             catch (Exception ex)
             {
-                Logger.ClientLog(ex);
+                CargoBase.Logger.ClientLog(ex);
             }
         }
         /// <summary>

@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using RENRILIA.Base.Common;
 using CargoCRM.Properties;
 using Infragistics.Win;
-using Infragistics.Win.FormattedLinkLabel;
 
 using CargoBase;
 

@@ -12,6 +12,10 @@ namespace CargoCRM
         /// Stays empty if the window is closed without choosing a step.
         /// </summary>
         public string returnType = string.Empty;
+        /// <summary>
+        /// 设置的名单数（returnType为SetNum时有效）
+        /// </summary>
+        public int DevNum = 0;
         //SetNum：设置名单数，Remind：按提醒时间生成，All：按添加顺序生成，Add：去添加资料,ViewInvalid:查看被搁置的客户
 
         public frmTelSaleQuerySelect()
@@ -74,6 +78,12 @@ namespace CargoCRM
         //设置名单数
         private void LBSetNum_Click(object sender, EventArgs e)
         {
+            frmSetDevelopNum frm = new frmSetDevelopNum();
+            frm.Owner = this;
+            frm.ShowDialog();
+            if (frm.DevNum <= 0)
+                return;
+            DevNum = frm.DevNum;
             returnType = "SetNum";
             this.Close();
         }

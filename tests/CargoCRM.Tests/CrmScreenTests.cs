@@ -1,0 +1,385 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Cargo.Tests;
+using CargoBase;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace CargoCRM.Tests
+{
+    /// <summary>
+    /// 002's jobs through its own screens: leads in the tele-sales platform and its call list,
+    /// customers with their contact log, opportunities with their quotes, the lists of due
+    /// customers and opportunities, the memory-curve settings, and backing up and restoring the
+    /// local store. Each test opens a fresh local store for its own operator.
+    /// </summary>
+    public class CrmScreenTests : IDisposable, IClassFixture<CrmScreenTests.Server>
+    {
+        /// <summary>One server stand-in for these tests; the working folder is the test folder.</summary>
+        public sealed class Server : IDisposable
+        {
+            private readonly StandInServer server;
+
+            public Server()
+            {
+                Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                server = new StandInServer();
+                // The screens' server calls swallow errors; wait until the client reaches it.
+                for (int i = 0; i < 50 && CargoLayer.GetSysTime() == null; i++)
+                {
+                    System.Threading.Thread.Sleep(200);
+                }
+            }
+
+            public void Dispose()
+            {
+                server.Dispose();
+            }
+        }
+
+        private readonly string dbRoot;
+
+        public CrmScreenTests(Server server)
+        {
+            dbRoot = Path.Combine(Path.GetTempPath(), "CargoCRM.Tests." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dbRoot);
+            CargoHelper.operatorID = "OP" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            CargoHelper.ClientDBPath = Path.Combine(dbRoot, "营销支持平台资料库");
+            if (CargoHelper.DBManager != null)
+            {
+                CargoHelper.DBManager.Dispose();
+            }
+            CargoHelper.DBManager = new ClientDBManager();
+        }
+
+        public void Dispose()
+        {
+            CargoHelper.DBManager.Dispose();
+            CargoHelper.DBManager = null;
+            try { Directory.Delete(dbRoot, true); } catch (IOException) { }
+        }
+
+        private static Hashtable Parms(params string[] keyValues)
+        {
+            Hashtable ht = new Hashtable();
+            for (int i = 0; i < keyValues.Length; i += 2)
+            {
+                ht.Add(keyValues[i], keyValues[i + 1]);
+            }
+            return ht;
+        }
+
+        private static void SetText(object owner, string field, string text)
+        {
+            ScreenHost.Field<System.Windows.Forms.Control>(owner, field).Text = text;
+        }
+
+        [Fact]
+        public void TelSale_SavedLeadIsListed_AndTheSameLeadIsRefusedTwice()
+        {
+            ScreenHost.Run(host =>
+            {
+                // As UCCRMHome's "today" link opens it: the call list is empty, the card is new.
+                UCBase uc = host.Open("CargoCRM.UCPF1TelSale", Parms("mode", "1"));
+                host.PumpUntil(() => ScreenHost.Field<UltraCombo>(uc, "UCAttribute1ID").DataSource != null);
+                SetText(uc, "UTEName", "王小明");
+                SetText(uc, "UTECorpName", "深圳测试货代");
+                SetText(uc, "UTECCustomerTel", "0755-88886666");
+                host.Click(uc, "UBSave");
+                Assert.Contains("恭喜您！保存成功，是否需要继续新增？", host.Messages);
+
+                host.Click(uc, "UBQuery");
+                UltraGrid list = ScreenHost.Field<UltraGrid>(uc, "UGCustomerList");
+                Assert.Equal(1, list.Rows.Count);
+                Assert.Equal("王小明", list.Rows[0].Cells["Contacter"].Value);
+                Assert.Equal("Developing", list.Rows[0].Cells["Status"].Value);
+
+                // The same name in the same company is a duplicate for this operator.
+                host.Click(uc, "ULNew");
+                SetText(uc, "UTEName", "王小明");
+                SetText(uc, "UTECorpName", "深圳测试货代");
+                host.Click(uc, "UBSave");
+                Assert.Contains("已经存在相同公司相同姓名的客户资料，请检查！", host.Messages);
+                Assert.Single(CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID));
+            });
+        }
+
+        [Fact]
+        public void TelSale_OpenedWithoutParameters_ListsTheNumberOfLeadsChosenInTheTip()
+        {
+            for (int i = 0; i < 31; i++)
+            {
+                Customer lead = new Customer();
+                lead.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
+                lead.Contacter = "线索" + i;
+                lead.Status = "Developing";
+                lead.CreaterID = CargoHelper.operatorID;
+                lead.NextPlanTime = DateTime.Today.AddDays(i);
+                Assert.True(CargoHelper.DBManager.UpdateCustomer(lead));
+            }
+            ScreenHost.Run(host =>
+            {
+                // More than 30 leads: the tip offers "设置名单数", which asks for the count.
+                host.Dialogs = f =>
+                {
+                    if (f is frmTelSaleQuerySelect)
+                    {
+                        host.ClickLater(f, "LBSetNum");
+                        return true;
+                    }
+                    if (f is frmSetDevelopNum)
+                    {
+                        ScreenHost.Field<UltraNumericEditor>(f, "ultraNumericEditor1").Value = 5;
+                        host.ClickLater(f, "UBOK");
+                        return true;
+                    }
+                    return false;
+                };
+                UCBase uc = host.Open("CargoCRM.UCPF1TelSale", new Hashtable());
+                UltraGrid list = ScreenHost.Field<UltraGrid>(uc, "UGCustomerList");
+                host.PumpUntil(() => list.Rows.Count > 0);
+                Assert.Equal(5, list.Rows.Count);
+                Assert.Equal("线索0", list.Rows[0].Cells["Contacter"].Value);
+                Assert.Equal("线索0", ScreenHost.Field<UltraTextEditor>(uc, "UTEName").Text);
+            });
+        }
+
+        [Fact]
+        public void CustomerMng_CustomerWithContactLogIsSaved_ReSaved_AndOpenedAgain()
+        {
+            string customerID = null;
+            string otherID = null;
+            ScreenHost.Run(host =>
+            {
+                // As MainFrame opens it for an unknown incoming number.
+                UCBase uc = host.Open("CargoCRM.UCPF2CustomerMng", Parms("mode", "N", "tel", "13800138000"));
+                Assert.Equal("13800138000", ScreenHost.Field<UltraTextEditor>(uc, "UTECCustomerTel").Text);
+                SetText(uc, "UTEName", "李四");
+                SetText(uc, "UTECorpName", "广州测试物流");
+                host.Click(uc, "UBNew");
+                UltraGrid log = ScreenHost.Field<UltraGrid>(uc, "UGCustomerOther");
+                Assert.Equal(1, log.Rows.Count);
+                log.Rows[0].Cells["OtherItem"].Value = "电话拜访";
+                log.Rows[0].Cells["OtherContent"].Value = "下周有两个柜到汉堡";
+                log.Rows[0].Cells["OtherTime"].Value = DateTime.Today;
+                host.Click(uc, "UBSave");
+                Assert.Contains("恭喜您，保存成功！", host.Messages);
+
+                customerID = ScreenHost.Field<string>(uc, "id");
+                List<CustomerOther> saved = CargoHelper.DBManager.GetCustomerOtherByCustomerID(customerID);
+                Assert.Single(saved);
+                otherID = saved[0].CustomerOtherID;
+                Assert.False(string.IsNullOrEmpty(otherID));
+
+                // Saving again keeps the log row under its ID.
+                host.Messages.Clear();
+                host.Click(uc, "UBSave");
+                Assert.Contains("恭喜您，保存成功！", host.Messages);
+                saved = CargoHelper.DBManager.GetCustomerOtherByCustomerID(customerID);
+                Assert.Single(saved);
+                Assert.Equal(otherID, saved[0].CustomerOtherID);
+            });
+
+            ScreenHost.Run(host =>
+            {
+                UCBase uc = host.Open("CargoCRM.UCPF2CustomerMng", Parms("mode", "M", "id", customerID));
+                Assert.Equal("李四", ScreenHost.Field<UltraTextEditor>(uc, "UTEName").Text);
+                Assert.Equal("Tracking", ScreenHost.Field<UltraOptionSet>(uc, "UOSStatus").Value);
+                UltraGrid log = ScreenHost.Field<UltraGrid>(uc, "UGCustomerOther");
+                Assert.Equal(1, log.Rows.Count);
+                Assert.Equal("电话拜访", log.Rows[0].Cells["OtherItem"].Value);
+                Assert.Equal(otherID, log.Rows[0].Cells["CustomerOtherID"].Value);
+
+                // Without a name nothing is saved.
+                SetText(uc, "UTEName", "");
+                host.Click(uc, "UBSave");
+                Assert.Contains("请输入姓名！", host.Messages);
+            });
+        }
+
+        [Fact]
+        public void OpportunityMng_OpportunityWithQuoteIsSaved_AndShowsItsNextContactDate()
+        {
+            Customer customer = new Customer();
+            customer.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
+            customer.Contacter = "赵六";
+            customer.CorpName = "宁波测试进出口";
+            customer.Tel = "0574-1234567";
+            customer.Type = "Coagent";
+            customer.Status = "Tracking";
+            customer.CreaterID = CargoHelper.operatorID;
+            customer.CreateTime = DateTime.Now;
+            customer.UpdateTime = DateTime.Now;
+            Assert.True(CargoHelper.DBManager.UpdateCustomer(customer));
+            DateTime next = DateTime.Today.AddDays(5);
+            string opportunityID = null;
+            string quoteID = null;
+
+            ScreenHost.Run(host =>
+            {
+                // As UCPF2CustomerMng's "新开商机" link opens it.
+                UCBase uc = host.Open("CargoCRM.UCPF3OpportunityMng", Parms("mode", "N", "CustomerID", customer.CustomerID));
+                Assert.Equal("宁波测试进出口", ScreenHost.Field<UltraTextEditor>(uc, "UTECorpName").Text);
+                SetText(uc, "UTEGoodsDesc", "2x40HQ");
+                ScreenHost.Field<UltraDateTimeEditor>(uc, "UDTENextTime").Value = next;
+                host.Click(uc, "UBNew");
+                UltraGrid quotes = ScreenHost.Field<UltraGrid>(uc, "UGOpportunityQuote");
+                quotes.Rows[0].Cells["QuotePrice"].Value = "USD1800/40HQ";
+                quotes.Rows[0].Cells["QuoteDesc"].Value = "宁波-汉堡";
+                quotes.Rows[0].Cells["QuoteTime"].Value = DateTime.Today;
+                host.Click(uc, "UBSave");
+                Assert.Contains("恭喜您，保存成功！", host.Messages);
+
+                opportunityID = ScreenHost.Field<string>(uc, "id");
+                Opportunity saved = CargoHelper.DBManager.GetOpportunityByOpportunityID(opportunityID);
+                Assert.Equal(customer.CustomerID, saved.CustomerID);
+                Assert.Equal(next, saved.NextPlanTime);
+                List<OpportunityQuote> savedQuotes = CargoHelper.DBManager.GetOpportunityQuoteByOpportunityID(opportunityID);
+                Assert.Single(savedQuotes);
+                quoteID = savedQuotes[0].OpportunityQuoteID;
+
+                host.Click(uc, "UBSave");
+                savedQuotes = CargoHelper.DBManager.GetOpportunityQuoteByOpportunityID(opportunityID);
+                Assert.Single(savedQuotes);
+                Assert.Equal(quoteID, savedQuotes[0].OpportunityQuoteID);
+            });
+
+            ScreenHost.Run(host =>
+            {
+                UCBase uc = host.Open("CargoCRM.UCPF3OpportunityMng", Parms("mode", "M", "id", opportunityID));
+                Assert.Equal(next, Convert.ToDateTime(ScreenHost.Field<UltraDateTimeEditor>(uc, "UDTENextTime").Value).Date);
+                Assert.Equal("2x40HQ", ScreenHost.Field<UltraTextEditor>(uc, "UTEGoodsDesc").Text);
+                UltraGrid quotes = ScreenHost.Field<UltraGrid>(uc, "UGOpportunityQuote");
+                Assert.Equal(1, quotes.Rows.Count);
+                Assert.Equal("USD1800/40HQ", quotes.Rows[0].Cells["QuotePrice"].Value);
+            });
+        }
+
+        [Fact]
+        public void Lists_ShowTheDueCustomersAndOpportunities_AndOpenTheChosenOne()
+        {
+            Customer today = new Customer();
+            today.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
+            today.Contacter = "今天联系";
+            today.Status = "Tracking";
+            today.CreaterID = CargoHelper.operatorID;
+            today.NextPlanTime = DateTime.Today;
+            Assert.True(CargoHelper.DBManager.UpdateCustomer(today));
+            Customer later = new Customer();
+            later.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
+            later.Contacter = "下周联系";
+            later.Status = "Tracking";
+            later.CreaterID = CargoHelper.operatorID;
+            later.NextPlanTime = DateTime.Today.AddDays(5);
+            Assert.True(CargoHelper.DBManager.UpdateCustomer(later));
+            Opportunity overdue = new Opportunity();
+            overdue.OpportunityID = CargoHelper.DBManager.GetNextOpportunityID();
+            overdue.CustomerID = later.CustomerID;
+            overdue.Status = "Tracking";
+            overdue.CreaterID = CargoHelper.operatorID;
+            overdue.NextPlanTime = DateTime.Today.AddDays(-1);
+            Assert.True(CargoHelper.DBManager.UpdateOpportunityANDQuote(overdue, new List<OpportunityQuote>()));
+
+            ScreenHost.Run(host =>
+            {
+                // UCCRMHome's "today" and "within 7 days" links.
+                UCBase uc = host.Open("CargoCRM.UCPF2Customer", Parms("mode", "1"));
+                UltraGrid list = ScreenHost.Field<UltraGrid>(uc, "UGCustomerList");
+                Assert.Equal(1, list.Rows.Count);
+                list.Rows[0].Activate();
+                host.Click(uc, "UBTrack");
+                Assert.Equal(new[] { "CargoCRM.UCPF2CustomerMng " + today.CustomerID }, host.Navigations);
+                Assert.Equal(2, ScreenHost.Field<UltraGrid>(host.Open("CargoCRM.UCPF2Customer", Parms("mode", "7")), "UGCustomerList").Rows.Count);
+
+                // MainFrame's reminder centre lists the opportunity whose date has passed.
+                uc = host.Open("CargoCRM.UCHomeAlerting", new Hashtable());
+                list = ScreenHost.Field<UltraGrid>(uc, "UGOpportunity");
+                Assert.Equal(1, list.Rows.Count);
+                Assert.Equal(overdue.OpportunityID, list.Rows[0].Cells["OpportunityID"].Value);
+                Assert.Equal(0, ScreenHost.Field<UltraGrid>(uc, "UGCustomer").Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void ConfigSetRemind1_MemoryCurveIsSaved_AndSwitchedOff()
+        {
+            ScreenHost.Run(host =>
+            {
+                UCConfigSetRemind1 frm = host.Show(new UCConfigSetRemind1());
+                UltraGrid gaps = ScreenHost.Field<UltraGrid>(frm, "UGList");
+                Assert.Equal(4, gaps.Rows.Count);
+                gaps.Rows[0].Cells["Value"].Value = 2;
+                gaps.Rows[3].Cells["Value"].Value = 10;
+                host.Click(frm, "UBSave");
+                Assert.Contains("恭喜您,设置成功!", host.Messages);
+                frm.Close();
+            });
+            OperatorConfig stored = CargoHelper.DBManager.GetOperatorConfigByOperatorID(CargoHelper.operatorID);
+            Assert.True(stored.IsStartMemorySet);
+            Assert.Equal(2, stored.SecToFir);
+            Assert.Equal(3, stored.ThirToSec);
+            Assert.Equal(10, stored.OtherInternal);
+
+            ScreenHost.Run(host =>
+            {
+                UCConfigSetRemind1 frm = host.Show(new UCConfigSetRemind1());
+                Assert.Equal(2, Convert.ToInt32(ScreenHost.Field<UltraGrid>(frm, "UGList").Rows[0].Cells["Value"].Value));
+                ScreenHost.Field<UltraCheckEditor>(frm, "UCEIsSet").Checked = false;
+                host.Click(frm, "UBSave");
+                frm.Close();
+            });
+            stored = CargoHelper.DBManager.GetOperatorConfigByOperatorID(CargoHelper.operatorID);
+            Assert.False(stored.IsStartMemorySet);
+            Assert.Equal(0, stored.SecToFir);
+        }
+
+        [Fact]
+        public void ConfigSetDB_BackupThenRestore_BringsBackTheStoreAsItWas()
+        {
+            Customer kept = new Customer();
+            kept.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
+            kept.Contacter = "备份前";
+            kept.Status = "Developing";
+            kept.CreaterID = CargoHelper.operatorID;
+            Assert.True(CargoHelper.DBManager.UpdateCustomer(kept));
+            string zip = Path.Combine(dbRoot, "营销支持平台资料库备份" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
+
+            ScreenHost.Run(host =>
+            {
+                UCConfigSetDBOut frm = host.Show(new UCConfigSetDBOut());
+                SetText(frm, "UTEPath", zip);
+                host.Click(frm, "UBSave");
+                Assert.Contains("恭喜您，备份成功！", host.Messages);
+                frm.Close();
+            });
+            Assert.True(File.Exists(zip));
+
+            Customer later = new Customer();
+            later.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
+            later.Contacter = "备份后";
+            later.Status = "Developing";
+            later.CreaterID = CargoHelper.operatorID;
+            Assert.True(CargoHelper.DBManager.UpdateCustomer(later));
+            Assert.Equal(2, CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID).Count);
+
+            ScreenHost.Run(host =>
+            {
+                UCConfigSetDBIn frm = host.Show(new UCConfigSetDBIn());
+                host.Click(frm, "UBSave");
+                Assert.Contains("请选择要恢复的资料库文件！", host.Messages);
+                SetText(frm, "UTEPath", zip);
+                host.Click(frm, "UBSave");
+                Assert.Contains("确定要进行恢复资料库操作吗(原有数据将被覆盖)？", host.Messages);
+                Assert.Contains("恭喜您，资料库恢复成功！", host.Messages);
+                frm.Close();
+            });
+            List<Customer> restored = CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID);
+            Assert.Single(restored);
+            Assert.Equal("备份前", restored[0].Contacter);
+        }
+    }
+}
