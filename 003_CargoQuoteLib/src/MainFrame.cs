@@ -164,7 +164,7 @@ namespace CargoQuoteLib
                 //用户已点击菜单项，清空Form Panel表单，等待加载
                 if (UPMain.HasChildren)
                 {
-                    for (int i = 0; i < UPMain.Controls.Count; i++)
+                    for (int i = UPMain.Controls.Count - 1; i >= 0; i--)
                     {
                         if (UPMain.Controls[i] is UserControl)
                         {
@@ -319,7 +319,7 @@ namespace CargoQuoteLib
                 #region 清空窗体
                 if (UPMain.HasChildren)
                 {
-                    for (int i = 0; i < UPMain.Controls.Count; i++)
+                    for (int i = UPMain.Controls.Count - 1; i >= 0; i--)
                     {
                         if (UPMain.Controls[i] is UserControl)
                         {
@@ -613,7 +613,7 @@ namespace CargoQuoteLib
                     //用户已点击菜单项，清空Form Panel表单，等待加载
                     if (UPMain.HasChildren)
                     {
-                        for (int i = 0; i < UPMain.Controls.Count; i++)
+                        for (int i = UPMain.Controls.Count - 1; i >= 0; i--)
                         {
                             if (UPMain.Controls[i] is UserControl)
                             {
@@ -658,7 +658,7 @@ namespace CargoQuoteLib
             //呼出UC
             if (UPMain.HasChildren)
             {
-                for (int i = 0; i < UPMain.Controls.Count; i++)
+                for (int i = UPMain.Controls.Count - 1; i >= 0; i--)
                 {
                     if (UPMain.Controls[i] is UserControl)
                     {
@@ -775,7 +775,7 @@ namespace CargoQuoteLib
             //用户已点击菜单项，清空Form Panel表单，等待加载
             if (UPMain.HasChildren)
             {
-                for (int i = 0; i < UPMain.Controls.Count; i++)
+                for (int i = UPMain.Controls.Count - 1; i >= 0; i--)
                 {
                     if (UPMain.Controls[i] is UserControl)
                     {

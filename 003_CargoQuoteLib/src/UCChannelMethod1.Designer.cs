@@ -431,6 +431,7 @@ namespace CargoQuoteLib
             this.UCEPOD.Location = new System.Drawing.Point(436, 20);
             this.UCEPOD.Name = "UCEPOD";
             this.UCEPOD.NullText = "英文或拼音";
+            this.UCEPOD.Leave += new System.EventHandler(this.UCEPOD_Leave);
             appearance43.FontData.ItalicAsString = "True";
             appearance43.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOD.NullTextAppearance = appearance43;
@@ -446,6 +447,7 @@ namespace CargoQuoteLib
             this.UCEPOL.Location = new System.Drawing.Point(266, 20);
             this.UCEPOL.Name = "UCEPOL";
             this.UCEPOL.NullText = "英文或拼音";
+            this.UCEPOL.Leave += new System.EventHandler(this.UCEPOL_Leave);
             appearance45.FontData.ItalicAsString = "True";
             appearance45.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOL.NullTextAppearance = appearance45;

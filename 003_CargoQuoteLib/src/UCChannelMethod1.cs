@@ -298,7 +298,7 @@ namespace CargoQuoteLib
                                 }
                                 else
                                 {
-                                    emailList = emailList + ";" + GHelper.GetDBString(dataSetOperator.Tables[0].Rows[0]["EMail"]);
+                                    emailList = emailList + "," + GHelper.GetDBString(dataSetOperator.Tables[0].Rows[0]["EMail"]);
                                 }
                             }
                         }

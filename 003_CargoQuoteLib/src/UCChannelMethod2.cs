@@ -107,12 +107,12 @@ namespace CargoQuoteLib
                         }
                     }
                 }
-                if (existsOperator && commdata.Tables[0].Rows.Count == 0)
+                if (existsOperator && mailadd.Count == 0)
                 {
                     CargoHelper.MsgInformation("您邀请的合作伙伴都已经是注册用户,不需要再次邀请,谢谢!");
                     return;
                 }
-                if (!existsOperator && commdata.Tables[0].Rows.Count == 0)
+                if (!existsOperator && mailadd.Count == 0)
                 {
                     CargoHelper.MsgInformation("没有找到可以邀请的成员，请在列表中输入您要邀请的合作伙伴邮箱!");
                     return;

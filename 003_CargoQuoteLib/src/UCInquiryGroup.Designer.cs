@@ -158,6 +158,7 @@ namespace CargoQuoteLib
             this.UCEPOD.Location = new System.Drawing.Point(298, 31);
             this.UCEPOD.Name = "UCEPOD";
             this.UCEPOD.NullText = "英文或拼音";
+            this.UCEPOD.Leave += new System.EventHandler(this.UCEPOD_Leave);
             appearance3.FontData.ItalicAsString = "True";
             appearance3.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOD.NullTextAppearance = appearance3;
@@ -173,6 +174,7 @@ namespace CargoQuoteLib
             this.UCEPOL.Location = new System.Drawing.Point(82, 30);
             this.UCEPOL.Name = "UCEPOL";
             this.UCEPOL.NullText = "英文或拼音";
+            this.UCEPOL.Leave += new System.EventHandler(this.UCEPOL_Leave);
             appearance4.FontData.ItalicAsString = "True";
             appearance4.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOL.NullTextAppearance = appearance4;
@@ -517,6 +519,7 @@ namespace CargoQuoteLib
             this.UGList.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGList_InitializeLayout);
             this.UGList.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGList_InitializeRow);
             this.UGList.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.UGList_DoubleClickRow);
+            this.UGList.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.UGList_ClickCell);
             // 
             // UCInquiryGroup
             // 

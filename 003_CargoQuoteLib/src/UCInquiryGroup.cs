@@ -534,7 +534,7 @@ namespace CargoQuoteLib
                     int width = 0;
                     int height = 0;
                     string rtfFileName = string.Empty;
-                    if (CargoBase.CargoHelper.IsExistRTFFile("港口杂费-" + e.Cell.Row.Cells["POL"].Value.ToString().Trim(), out rtfFileName, out width, out height))
+                    if (CargoBase.CargoHelper.IsExistRTFFile("港口杂费-" + e.Cell.Row.Cells["POL"].Value.ToString().Trim(), ref rtfFileName, ref width, ref height))
                     {
                         frmPortFee ui = new frmPortFee();
                         if (width > 0 && height > 0)

@@ -119,6 +119,7 @@ namespace CargoQuoteLib
             this.UCEPOD.Location = new System.Drawing.Point(380, 21);
             this.UCEPOD.Name = "UCEPOD";
             this.UCEPOD.NullText = "英文或拼音";
+            this.UCEPOD.Leave += new System.EventHandler(this.UCEPOD_Leave);
             appearance2.FontData.ItalicAsString = "True";
             appearance2.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOD.NullTextAppearance = appearance2;
@@ -134,6 +135,7 @@ namespace CargoQuoteLib
             this.UCEPOL.Location = new System.Drawing.Point(234, 21);
             this.UCEPOL.Name = "UCEPOL";
             this.UCEPOL.NullText = "英文或拼音";
+            this.UCEPOL.Leave += new System.EventHandler(this.UCEPOL_Leave);
             appearance3.FontData.ItalicAsString = "True";
             appearance3.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOL.NullTextAppearance = appearance3;

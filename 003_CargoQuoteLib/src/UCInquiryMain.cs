@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 using CargoBase;
-using CargoBase.Hua;
 using RENRILIA.Base.Common;
 using RENRILIA.CargoCRM.Common.Data;
 
@@ -422,14 +421,14 @@ namespace CargoQuoteLib
             CQuoteChannelData cqc = new CQuoteChannelData();
             DataRow cqcrow = cqc.Tables[0].NewRow();
             cqc.Tables[0].Rows.Add(cqcrow);
-            cqcrow[CQuoteChannelData.OwnerIDKey] = CargoHelper.operatorID;
-            cqcrow[CQuoteChannelData.CreateTimeKey] = CargoHelper.GetSysTime();
-            cqcrow[CQuoteChannelData.StatusKey] = "Normal";
+            cqcrow[CQuoteChannelData.OWNERID_FIELD] = CargoHelper.operatorID;
+            cqcrow[CQuoteChannelData.CREATETIME_FIELD] = CargoHelper.GetSysTime();
+            cqcrow[CQuoteChannelData.STATUS_FIELD] = "Normal";
 
-            cqcrow[CQuoteChannelData.PODKey] = UCEPOD.Text;
-            cqcrow[CQuoteChannelData.POLKey] = UCEPOL.Text;
+            cqcrow[CQuoteChannelData.POD_FIELD] = UCEPOD.Text;
+            cqcrow[CQuoteChannelData.POL_FIELD] = UCEPOL.Text;
 
-            cqcrow[CQuoteChannelData.QuoteLibTypeIDKey] = UOSQuoteTypeID.Value;
+            cqcrow[CQuoteChannelData.QUOTELIBTYPEID_FIELD] = UOSQuoteTypeID.Value;
 
             CargoLayer.SaveCQuoteChannel(ref cqc);
         }
@@ -686,7 +685,7 @@ namespace CargoQuoteLib
                     int Width = 0;
                     int Hight = 0;
                     string rtfFileName = string.Empty;
-                    if (CargoHelper.IsExistRTFFile("港口杂费-" + e.Cell.Row.Cells["POL"].Value.ToString().Trim(), out rtfFileName, out Width, out Hight))
+                    if (CargoHelper.IsExistRTFFile("港口杂费-" + e.Cell.Row.Cells["POL"].Value.ToString().Trim(), ref rtfFileName, ref Width, ref Hight))
                     {
                         frmPortFee frmPortFee = new frmPortFee();
                         if (Width > 0 && Hight > 0)

@@ -6,8 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using RENRILIA.Base.Common;
-using RENRILIA.CargoCRM.Common.Interfaces;
-using RENRILIA.CargoCRM.Common.Helper;
 using RENRILIA.CargoCRM.Common.Data;
 using CargoBase;
 

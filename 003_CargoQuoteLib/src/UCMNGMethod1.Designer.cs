@@ -238,6 +238,7 @@ namespace CargoQuoteLib
             this.UCEPOD.Location = new System.Drawing.Point(414, 19);
             this.UCEPOD.Name = "UCEPOD";
             this.UCEPOD.NullText = "英文或拼音";
+            this.UCEPOD.Leave += new System.EventHandler(this.UCEPOD_Leave);
             appearance9.FontData.ItalicAsString = "True";
             appearance9.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOD.NullTextAppearance = appearance9;
@@ -253,6 +254,7 @@ namespace CargoQuoteLib
             this.UCEPOL.Location = new System.Drawing.Point(265, 19);
             this.UCEPOL.Name = "UCEPOL";
             this.UCEPOL.NullText = "英文或拼音";
+            this.UCEPOL.Leave += new System.EventHandler(this.UCEPOL_Leave);
             appearance10.FontData.ItalicAsString = "True";
             appearance10.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOL.NullTextAppearance = appearance10;

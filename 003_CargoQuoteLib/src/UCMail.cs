@@ -1,6 +1,6 @@
 using CargoBase;
+using BradeVia.Cargo;
 using RENRILIA.Base.Common;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -9,6 +9,7 @@ using Microsoft.Win32;
 using System.Runtime.InteropServices;
 using System.Net.NetworkInformation;
 using CargoBase;
+using BradeVia.Cargo;
 using RENRILIA.Base.Common;
 
 namespace CargoQuoteLib

@@ -13,7 +13,6 @@ using Infragistics.Win;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Resources;
-using Infragistics.Shared;
 using System.Reflection;
 
 using CargoBase;

@@ -618,6 +618,7 @@ namespace CargoQuoteLib
             this.UCEPOD.Location = new System.Drawing.Point(449, 60);
             this.UCEPOD.Name = "UCEPOD";
             this.UCEPOD.NullText = "如：CAI(采用三字代码)";
+            this.UCEPOD.Leave += new System.EventHandler(this.UCPOD_Leave);
             appearance33.FontData.ItalicAsString = "True";
             appearance33.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOD.NullTextAppearance = appearance33;
@@ -633,6 +634,7 @@ namespace CargoQuoteLib
             this.UCEPOL.Location = new System.Drawing.Point(119, 60);
             this.UCEPOL.Name = "UCEPOL";
             this.UCEPOL.NullText = "如：SHA(采用三字代码)";
+            this.UCEPOL.Leave += new System.EventHandler(this.UCPOL_Leave);
             appearance34.FontData.ItalicAsString = "True";
             appearance34.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOL.NullTextAppearance = appearance34;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CargoBase;
 using RENRILIA.Base.Common;
 using RENRILIA.CargoCRM.Common.Data;
-using RENRILIA.CargoCRM.Service.Parameter;
 using System.Collections;
 using System.IO;
 using Infragistics.Win.UltraWinGrid;

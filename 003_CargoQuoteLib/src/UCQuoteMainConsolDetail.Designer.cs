@@ -462,6 +462,7 @@ namespace CargoQuoteLib
             this.UCEPOD.Location = new System.Drawing.Point(432, 64);
             this.UCEPOD.Name = "UCEPOD";
             this.UCEPOD.NullText = "如：DUBAI(采用拼音或英文)";
+            this.UCEPOD.Leave += new System.EventHandler(this.UCPOD_Leave);
             appearance18.FontData.ItalicAsString = "True";
             appearance18.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOD.NullTextAppearance = appearance18;
@@ -477,6 +478,7 @@ namespace CargoQuoteLib
             this.UCEPOL.Location = new System.Drawing.Point(101, 64);
             this.UCEPOL.Name = "UCEPOL";
             this.UCEPOL.NullText = "如：SHANGHAI(采用拼音或英文)";
+            this.UCEPOL.Leave += new System.EventHandler(this.UCPOL_Leave);
             appearance19.FontData.ItalicAsString = "True";
             appearance19.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOL.NullTextAppearance = appearance19;

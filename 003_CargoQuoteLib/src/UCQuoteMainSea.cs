@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
+using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using CargoBase;
-using CargoCRM.Controller;
 using RENRILIA.Base.Common;
 using RENRILIA.CargoCRM.Common.Data;
 using System.Data.OleDb;
@@ -249,7 +249,7 @@ namespace CargoQuoteLib
             //保存记录
             Hashtable htRecipientsList = new Hashtable();
             Dictionary<string, string> dicOwnerList = new Dictionary<string, string>();
-            if (CargoLayer.SaveCQuoteLibSea(dsCQuoteLib, dsCQuoteLibAuth, dsCQuoteLibDetail, out dicOwnerList))
+            if (CargoLayer.SaveCQuoteLibSea(dsCQuoteLib, dsCQuoteLibAuth, dsCQuoteLibDetail, ref dicOwnerList))
             {
 
                 foreach (string key in dicOwnerList.Keys)

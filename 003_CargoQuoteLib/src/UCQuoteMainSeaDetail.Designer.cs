@@ -702,6 +702,7 @@ namespace CargoQuoteLib
             this.UCEPOD.Location = new System.Drawing.Point(439, 64);
             this.UCEPOD.Name = "UCEPOD";
             this.UCEPOD.NullText = "如：DUBAI(采用拼音或英文)";
+            this.UCEPOD.Leave += new System.EventHandler(this.UCPOD_Leave);
             appearance35.FontData.ItalicAsString = "True";
             appearance35.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOD.NullTextAppearance = appearance35;
@@ -717,6 +718,7 @@ namespace CargoQuoteLib
             this.UCEPOL.Location = new System.Drawing.Point(113, 64);
             this.UCEPOL.Name = "UCEPOL";
             this.UCEPOL.NullText = "如：SHANGHAI(采用拼音或英文)";
+            this.UCEPOL.Leave += new System.EventHandler(this.UCPOL_Leave);
             appearance36.FontData.ItalicAsString = "True";
             appearance36.ForeColor = System.Drawing.Color.Gray;
             this.UCEPOL.NullTextAppearance = appearance36;

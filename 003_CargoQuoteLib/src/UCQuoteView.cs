@@ -6,16 +6,13 @@ using System.Drawing.Imaging;
 using System.Collections;
 using System.Reflection;
 
-using Com.Renrilia.Cargo.UI;
-using Com.Renrilia.Cargo.RemoteCall;
-using Com.Renrilia.Cargo.Common;
 
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using Appearance = Infragistics.Win.Appearance;
 
 using CargoBase;
 using System.Collections.Generic;

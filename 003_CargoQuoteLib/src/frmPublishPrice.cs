@@ -28,7 +28,7 @@ namespace CargoQuoteLib
             // place.
             if (mainFrame.UPMain.HasChildren)
             {
-                for (i = 0; i < mainFrame.UPMain.Controls.Count; i++)
+                for (i = mainFrame.UPMain.Controls.Count - 1; i >= 0; i--)
                 {
                     if (mainFrame.UPMain.Controls[i] is UserControl)
                     {
@@ -58,7 +58,7 @@ namespace CargoQuoteLib
             int i = 0;
             if (mainFrame.UPMain.HasChildren)
             {
-                for (i = 0; i < mainFrame.UPMain.Controls.Count; i++)
+                for (i = mainFrame.UPMain.Controls.Count - 1; i >= 0; i--)
                 {
                     if (mainFrame.UPMain.Controls[i] is UserControl)
                     {

@@ -14,6 +14,7 @@ namespace CargoQuoteLib
     using System.Diagnostics;
     using System.Drawing;
     using System.Windows.Forms;
+    using Appearance = Infragistics.Win.Appearance;
 
     public class frmQuoteBidNew : Form
     {

@@ -1,0 +1,286 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Linq;
+using CargoBase;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using NPOI.HSSF.UserModel;
+using RENRILIA.CargoCRM.Common.Data;
+using Xunit;
+
+namespace CargoQuoteLib.Tests
+{
+    /// <summary>
+    /// 003's jobs through its own screens, against the server stand-in: rates published and found,
+    /// a tender posted, bid on and opened, a group created with an invitation and an approved
+    /// application, bulk mail set up and queued, and the profile saved.
+    /// </summary>
+    [Collection("server")]
+    public class QuoteLibScreenTests
+    {
+        private readonly ServerFixture server;
+
+        public QuoteLibScreenTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        private static string Unique(string prefix)
+        {
+            // Letters only: the port fields warn on anything else.
+            return prefix + new string(Guid.NewGuid().ToString("N").Where(char.IsLetter).Take(6).Select(char.ToUpperInvariant).ToArray());
+        }
+
+        [Fact]
+        public void SeaRates_PublishedPublicly_AreFoundInRateSearch()
+        {
+            string pod = Unique("PORT");
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Owner);
+                // The rows a detail dialog (or UCQuoteSuccess1) hands to the publish screen.
+                CQuoteLibDetailData detail = new CQuoteLibDetailData();
+                DataRow row = detail.Tables[0].NewRow();
+                row["POL"] = "SHANGHAI";
+                row["POD"] = pod;
+                row["Shipping"] = "COSCO";
+                row["Price20"] = 800m;
+                row["Price40"] = 1500m;
+                row["ValidStartDate"] = DateTime.Today;
+                row["ValidEndDate"] = DateTime.Today.AddDays(30);
+                row["PriceType"] = "AccuratePrice";
+                detail.Tables[0].Rows.Add(row);
+                UCBase publish = host.Open("CargoQuoteLib.UCQuoteMainSea", ScreenHost.Parms("IsPublic", "1", "dsCQuoteLibDetailData", detail));
+                host.Click(publish, "UBPublish");
+                Assert.Contains(host.Navigations, n => n.StartsWith("CargoQuoteLib.UCQuoteSuccess"));
+
+                // Another login searches the public rates.
+                server.Login(server.Other);
+                UCBase search = host.Open("CargoQuoteLib.UCInquiryMain", new Hashtable());
+                ScreenHost.Field<UltraOptionSet>(search, "UOSQuoteTypeID").Value = "Sea";
+                ScreenHost.SetText(search, "UCEPOL", "SHANGHAI");
+                ScreenHost.SetText(search, "UCEPOD", pod);
+                host.Click(search, "UBQuery");
+                UltraGrid list = ScreenHost.Field<UltraGrid>(search, "UGList");
+                Assert.Equal(1, list.Rows.Count);
+                Assert.Equal(pod, list.Rows[0].Cells["POD"].Value);
+                Assert.Equal(800m, Convert.ToDecimal(list.Rows[0].Cells["Price20"].Value));
+            });
+        }
+
+        [Fact]
+        public void Tender_PostedAndBidOn_IsOpenedByItsOwnerWithTheBid()
+        {
+            string pol = Unique("POL");
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Owner);
+                frmQuoteBidNew bidNew = host.Show(new frmQuoteBidNew());
+                bidNew.UCPOL.Text = pol;
+                bidNew.UCPOD.Text = "HAMBURG";
+                ScreenHost.SetText(bidNew, "UTEGoodsDesc", "2x40HQ");
+                ScreenHost.Field<UltraDateTimeEditor>(bidNew, "UDTEPreTransTime").Value = DateTime.Today.AddDays(20);
+                ScreenHost.Field<UltraDateTimeEditor>(bidNew, "UDTEEndTime").Value = DateTime.Today.AddDays(10);
+                host.Click(bidNew, "UBOK");
+                Assert.Contains("恭喜您，本次发布招标成功！", host.Messages);
+                DataSet bids = CargoLayer.GetCQuoteBidByCondition(string.Format("where POL='{0}'", pol));
+                Assert.Equal(1, bids.Tables[0].Rows.Count);
+                string id = Convert.ToString(bids.Tables[0].Rows[0]["CQuoteBidID"]);
+
+                server.Login(server.Other);
+                frmQuoteBidReply reply = new frmQuoteBidReply();
+                reply.id = id;
+                host.Show(reply);
+                Assert.Equal(pol, ScreenHost.Field<System.Windows.Forms.Control>(reply, "UCPOL").Text);
+                ScreenHost.Field<UltraNumericEditor>(reply, "UNEMyPrice").Value = 1200m;
+                ScreenHost.SetText(reply, "UTEPriceDesc", "含THC");
+                host.Click(reply, "UBOK");
+                Assert.Contains("恭喜您，投标成功！", host.Messages);
+
+                server.Login(server.Owner);
+                UCBase mng = host.Open("CargoQuoteLib.UCQuoteBidMng", ScreenHost.Parms("id", id));
+                UltraGrid replies = ScreenHost.Field<UltraGrid>(mng, "UGQuoteBidReplyList");
+                Assert.Equal(1, replies.Rows.Count);
+                Assert.Equal(1200m, Convert.ToDecimal(replies.Rows[0].Cells["ReplyPrice"].Value));
+            });
+        }
+
+        [Fact]
+        public void Group_CreatedWithAnInvitation_ApprovesAJoinApplication()
+        {
+            string groupName = "测试群" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string invitee = "new" + Guid.NewGuid().ToString("N").Substring(0, 6) + "@example.com";
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Owner);
+                UCBase create = host.Open("CargoQuoteLib.UCMNG1GroupNew", ScreenHost.Parms("JoinMode", "Apply"));
+                string groupID = ScreenHost.Field<UltraTextEditor>(create, "UTEGroupID").Text;
+                ScreenHost.SetText(create, "UTEGroupName", groupName);
+                UltraGrid emails = ScreenHost.Field<UltraGrid>(create, "UGMSNList");
+                ((DataView)emails.DataSource).Table.Rows.Add(invitee);
+                host.Pump(100);
+                host.Click(create, "UBSubmit");
+                Assert.Contains(host.Navigations, n => n.StartsWith("CargoQuoteLib.UCMNG1GroupNewSuccess"));
+                DataSet members = CargoLayer.GetCGroupMemberByCondition(string.Format("where CGroupID='{0}'", groupID));
+                Assert.Contains(members.Tables[0].Rows.Cast<DataRow>(), r => invitee.Equals(r["GroupMemberEmail"]));
+
+                // The invitee has not registered: the member list offers to invite again.
+                UCBase memberList = host.Open("CargoQuoteLib.UCMNG3MemberList", new Hashtable());
+                UltraGrid list = ScreenHost.Field<UltraGrid>(memberList, "UGMemberList");
+                UltraGridRow invited = list.Rows.Cast<UltraGridRow>().Single(r => invitee.Equals(r.Cells["OperatorInfor"].Value));
+                Assert.Equal("点击再次邀请", invited.Cells["IsSystemOp"].Value);
+
+                // Another login applies to join, as UCChannelMethod1 saves it.
+                server.Login(server.Other);
+                CGroupJoinApplyData apply = new CGroupJoinApplyData();
+                DataRow a = apply.Tables[0].NewRow();
+                apply.Tables[0].Rows.Add(a);
+                a["CGroupID"] = groupID;
+                a["ApplyID"] = CargoHelper.operatorID;
+                a["ApplyTime"] = DateTime.Now;
+                a["CGroupJoinApplyStatusID"] = "New";
+                Assert.True(CargoLayer.SaveCGroupMemberANDApplyANDFComm(new CGroupMemberData(), apply, new FCommData()));
+                string applicant = CargoHelper.operatorID;
+
+                server.Login(server.Owner);
+                UCMNG3GroupApply approve = new UCMNG3GroupApply();
+                approve.cgroupID = groupID;
+                host.Show(approve);
+                UltraGrid applications = ScreenHost.Field<UltraGrid>(approve, "UGGroupApplyRecord");
+                Assert.Equal(1, applications.Rows.Count);
+                applications.Rows[0].Cells["IsSelected"].Value = true;
+                host.Click(approve, "UBOK");
+                Assert.Equal(0, applications.Rows.Count);
+                members = CargoLayer.GetCGroupMemberByCondition(string.Format("where CGroupID='{0}' AND OperatorID='{1}'", groupID, applicant));
+                Assert.Equal(1, members.Tables[0].Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void Mailbox_SavedInServerSet_AndAMailQueuedInUCMail()
+        {
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Owner);
+                string opFolder = Path.Combine(Environment.CurrentDirectory, CargoHelper.operatorID);
+                if (Directory.Exists(opFolder))
+                {
+                    Directory.Delete(opFolder, true);
+                }
+
+                UCBase set = host.Open("CargoQuoteLib.UCMailServerSet", new Hashtable());
+                host.Click(set, "UBAdd");
+                UltraGrid boxes = ScreenHost.Field<UltraGrid>(set, "UGList");
+                boxes.Rows[0].Cells["SendMail"].Value = "sender@example.com";
+                boxes.Rows[0].Cells["SMTP"].Value = "127.0.0.1";
+                boxes.Rows[0].Cells["Password"].Value = "secret";
+                host.Click(set, "UBSave");
+                Assert.Contains(host.Messages, m => m.StartsWith("保存成功"));
+                Assert.True(File.Exists(Path.Combine(opFolder, "MailServer.xml")));
+
+                // The test send failed (no mail server here): decline setting it up again.
+                host.ConfirmAnswer = false;
+                string recipients = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+                HSSFWorkbook wb = new HSSFWorkbook();
+                NPOI.SS.UserModel.IRow r = wb.CreateSheet("Sheet1").CreateRow(0);
+                r.CreateCell(0).SetCellValue("customer@example.com");
+                r.CreateCell(1).SetCellValue("王经理");
+                using (FileStream fs = File.Create(recipients))
+                {
+                    wb.Write(fs);
+                }
+                host.OnDialog = f =>
+                {
+                    if (f is frmEmailImport)
+                    {
+                        ((frmEmailImport)f).filePath = recipients;
+                    }
+                    return false;
+                };
+                UCBase mail = host.Open("CargoQuoteLib.UCMail", new Hashtable());
+                host.Click(mail, "UBImportEmail");
+                ScreenHost.SetText(mail, "UTESubject", "运价更新");
+                ScreenHost.SetText(mail, "UTEContent", "本周运价见附件");
+                host.Click(mail, "UBSubmit");
+                Assert.Contains("恭喜您，提交成功！", host.Messages);
+                string[] queued = Directory.GetFiles(Path.Combine(opFolder, "Mail", "New"));
+                Assert.Single(queued);
+                Assert.Contains("customer@example.com", File.ReadAllText(queued[0]));
+            });
+        }
+
+        [Fact]
+        public void Profile_SavedInInfoMng_IsReadBack()
+        {
+            string corp = "测试物流" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Other);
+                UCBase info = host.Open("CargoQuoteLib.UCInfoMng", new Hashtable());
+                ScreenHost.SetText(info, "UTEOperatorName", "李四");
+                ScreenHost.SetText(info, "UTECorpName", corp);
+                ScreenHost.SetText(info, "UTEQQ", "12345");
+                host.Click(info, "UBOK");
+
+                DataSet op = CargoLayer.GetOperatorByOperatorID(CargoHelper.operatorID);
+                Assert.Equal("李四", op.Tables[0].Rows[0]["OperatorName"]);
+                DataSet infoRows = CargoLayer.GetCOperatorInfoByCondition(string.Format("where OperatorID='{0}'", CargoHelper.operatorID));
+                Assert.Equal(corp, infoRows.Tables[0].Rows[0]["CorpName"]);
+                Assert.Equal(corp, CargoHelper.corpName);
+            });
+        }
+
+        [Fact]
+        public void ChannelPost_FromUCChannelMethod3_IsListedForSuppliers()
+        {
+            string pod = Unique("POD");
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Other);
+                UCBase post = host.Open("CargoQuoteLib.UCChannelMethod3", ScreenHost.Parms("mode", "N", "type", "Sea", "pol", "NINGBO", "pod", pod));
+                ScreenHost.SetText(post, "UTEGoodsDesc", "1x20GP");
+                host.Click(post, "UBSubmit");
+                Assert.Equal("CargoQuoteLib.UCChannelSuccess", host.Navigations.Last());
+
+                server.Login(server.Owner);
+                UCBase who = host.Open("CargoQuoteLib.UCMNGMethod1", new Hashtable());
+                ScreenHost.SetText(who, "UCEPOD", pod);
+                host.Click(who, "UBQuery");
+                UltraGrid posts = ScreenHost.Field<UltraGrid>(who, "UGChannelList");
+                Assert.Equal(1, posts.Rows.Count);
+                Assert.Equal("NINGBO", posts.Rows[0].Cells["POL"].Value);
+            });
+        }
+
+        [Fact]
+        public void Recommendation_InUCChannelMethod2_IsSaved()
+        {
+            string email = "supplier" + Guid.NewGuid().ToString("N").Substring(0, 6) + "@example.com";
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Owner);
+                UCChannelMethod2 dlg = host.Show(new UCChannelMethod2());
+                UltraGrid list = ScreenHost.Field<UltraGrid>(dlg, "UGMSNList");
+                ((DataView)list.DataSource).Table.Rows.Add(email);
+                host.Pump(100);
+                host.Click(dlg, "UBOK");
+                Assert.Contains("恭喜您，推荐成功！", host.Messages);
+                CInviteMemberData invites = CargoLayer.GetCInviteMemberByCondition(string.Format("where InviteEmail='{0}'", email));
+                Assert.Equal(1, invites.Tables[0].Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void JoinGroupInvitation_MergesTheCallersValuesIntoTheTemplate()
+        {
+            server.Login(server.Owner);
+            string html = BaseHelper.GetInviteJoinGroupEmailContent("远航物流", "张三", "G00042", "华东整柜群");
+            Assert.Contains("张三", html);
+            Assert.Contains("远航物流", html);
+            Assert.Contains("华东整柜群(群号：G00042)", html);
+            Assert.DoesNotContain("$", html);
+        }
+    }
+}
