@@ -528,6 +528,8 @@ namespace CargoQuoteLib
                 #endregion
                 //加载话务设备模块
                 OpenPhoneDevice(0);
+                //开始网络状态计时
+                StartPlus();
             }
             catch (Exception ex)
             {
