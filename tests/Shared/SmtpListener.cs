@@ -8,7 +8,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
-namespace CargoServiceLib.Tests
+namespace Cargo.Tests
 {
     /// <summary>
     /// A tiny SMTP server on 127.0.0.1 and a free port: it answers every command, accepts any login
