@@ -483,7 +483,7 @@ namespace CargoBase
                         Directory.CreateDirectory(Environment.CurrentDirectory + "\\" + operatorID);
                     }
                     string xmlPath = Environment.CurrentDirectory + "\\" + operatorID + "\\" + xmlDataFile;
-                    ds.WriteXml(xmlPath);
+                    ds.WriteXml(xmlPath, XmlWriteMode.WriteSchema);
                     if (!string.IsNullOrEmpty(LastGetDataFromServerTime))
                     {
                         StreamWriter sw = new StreamWriter(Environment.CurrentDirectory + "\\" + operatorID + txtUpdateTimeFile);
@@ -510,7 +510,7 @@ namespace CargoBase
                     {
                         Directory.CreateDirectory(basePath);
                     }
-                    GloableDataSet.WriteXml(xmlPath);
+                    GloableDataSet.WriteXml(xmlPath, XmlWriteMode.WriteSchema);
                     if (!string.IsNullOrEmpty(LastGetDataFromServerTime))
                     {
                         StreamWriter sw = new StreamWriter(Environment.CurrentDirectory + txtUpdateTimeDefaultFile);

@@ -500,7 +500,7 @@ namespace BradeVia.Cargo
                         Directory.CreateDirectory(Environment.CurrentDirectory + "\\" + operatorID);
                     }
                     string xmlFile = Environment.CurrentDirectory + "\\" + operatorID + "\\" + xmlDataFile;
-                    ds.WriteXml(xmlFile);
+                    ds.WriteXml(xmlFile, XmlWriteMode.WriteSchema);
                     if (!string.IsNullOrEmpty(LastGetDataFromServerTime))
                     {
                         StreamWriter fs = new StreamWriter(Environment.CurrentDirectory + "\\" + operatorID + txtUpdateTimeFile);
@@ -522,7 +522,7 @@ namespace BradeVia.Cargo
                 {
                     Directory.CreateDirectory(Environment.CurrentDirectory + "\\Default");
                     string xmlFile = Environment.CurrentDirectory + "\\" + xmlDataDefaultFile;
-                    DSGloable.WriteXml(xmlFile);
+                    DSGloable.WriteXml(xmlFile, XmlWriteMode.WriteSchema);
                     if (!string.IsNullOrEmpty(LastGetDataFromServerTime))
                     {
                         StreamWriter fs = new StreamWriter(Environment.CurrentDirectory + txtUpdateTimeDefaultFile);

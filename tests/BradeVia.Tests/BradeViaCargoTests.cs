@@ -90,39 +90,44 @@ namespace BradeVia.Tests
         }
 
         /// <summary>同步: the sync timer fetches what changed on the server (006's GetWebClientData),
-        /// keeps it in the local cache of the signed-out user and raises both events.</summary>
+        /// keeps it in the local cache of the signed-out user and raises both events, the later
+        /// batch merged into the cache that the first wrote.</summary>
         [Fact]
         public void SyncTimerCachesTheNewTenderAndRaisesTheStatistics()
         {
-            string pol = "POL" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            RENRILIA.CargoCRM.Common.Data.CQuoteBidData bid = new RENRILIA.CargoCRM.Common.Data.CQuoteBidData();
-            DataRow bidRow = bid.Tables[0].NewRow();
-            bidRow["POL"] = pol;
-            bidRow["POD"] = "HAMBURG";
-            bidRow["EndTime"] = DateTime.Now.AddDays(3);
-            bidRow["CQuoteBidStatusID"] = "Biding";
-            bidRow["CreateTime"] = DateTime.Now;
-            bidRow["OwnerID"] = "SOMEONE";
-            bid.Tables[0].Rows.Add(bidRow);
-            Assert.True(CargoLayer.SaveCQuoteBid(bid));
-
             CargoHelper.operatorID = string.Empty;
-            CargoHelper.UpdateDataInterval = 1;
+            CargoHelper.UpdateDataInterval = 3;
             Hashtable stat = null;
-            bool dataSetChanged = false;
-            System.Threading.ManualResetEvent ticked = new System.Threading.ManualResetEvent(false);
+            int dataSetChanged = 0;
+            System.Threading.AutoResetEvent ticked = new System.Threading.AutoResetEvent(false);
             SynServerUpdateData sync = new SynServerUpdateData();
-            sync.DataSetChanged += () => dataSetChanged = true;
+            sync.DataSetChanged += () => dataSetChanged++;
             sync.StatDataChanged += ht => { stat = ht; ticked.Set(); };
-            sync.StartTimer();
+            for (int batch = 1; batch <= 2; batch++)
+            {
+                string pol = "POL" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                RENRILIA.CargoCRM.Common.Data.CQuoteBidData bid = new RENRILIA.CargoCRM.Common.Data.CQuoteBidData();
+                DataRow bidRow = bid.Tables[0].NewRow();
+                bidRow["POL"] = pol;
+                bidRow["POD"] = "HAMBURG";
+                bidRow["EndTime"] = DateTime.Now.AddDays(3);
+                bidRow["CQuoteBidStatusID"] = "Biding";
+                bidRow["CreateTime"] = DateTime.Now;
+                bidRow["OwnerID"] = "SOMEONE";
+                bid.Tables[0].Rows.Add(bidRow);
+                Assert.True(CargoLayer.SaveCQuoteBid(bid));
+                sync.StartTimer();
 
-            Assert.True(ticked.WaitOne(TimeSpan.FromSeconds(30)));
-            Assert.True(dataSetChanged);
-            Assert.True(stat.ContainsKey("TotalQuoteBid"));
-            Assert.False(string.IsNullOrEmpty(CargoHelper.LastGetDataFromServerTime));
-            DataSet cache = new DataSet();
-            cache.ReadXml(Path.Combine(folder, "Default", "Data.xml"));
-            Assert.Contains(cache.Tables["CQuoteBid"].Rows.Cast<DataRow>(), r => r["POL"].ToString() == pol);
+                Assert.True(ticked.WaitOne(TimeSpan.FromSeconds(30)));
+                Assert.Equal(batch, dataSetChanged);
+                Assert.True(stat.ContainsKey("TotalQuoteBid"));
+                Assert.False(string.IsNullOrEmpty(CargoHelper.LastGetDataFromServerTime));
+                DataSet cache = new DataSet();
+                cache.ReadXml(Path.Combine(folder, "Default", "Data.xml"));
+                Assert.Contains(cache.Tables["CQuoteBid"].Rows.Cast<DataRow>(), r => r["POL"].ToString() == pol);
+                // The next tender comes a second after this poll (the server keeps whole seconds).
+                System.Threading.Thread.Sleep(1100);
+            }
         }
 
         /// <summary>群发邮件: a queued mail is planned on the account of MailServer.xml and sent by

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Threading;
 using BradeVia.Cargo;
 using Cargo.Tests;
@@ -55,65 +56,95 @@ namespace CargoServiceLib.Tests
                 CargoHelper.LastGetDataFromServerTime = DateTime.Now.AddMinutes(-1).ToString();
 
                 // Another operator publishes a tender after the last fetch.
-                var bid = new CQuoteBidData();
-                DataRow row = bid.Tables[0].NewRow();
-                row["POL"] = "SHANGHAI";
-                row["POD"] = "LOS ANGELES";
-                row["CQuoteBidStatusID"] = "Biding";
-                row["EndTime"] = DateTime.Now.AddDays(3);
-                row["CreateTime"] = DateTime.Now;
-                row["OwnerID"] = "CRM0001";
-                bid.Tables[0].Rows.Add(row);
-                Assert.True(CargoLayer.SaveCQuoteBid(bid));
+                PublishTender("LOS ANGELES");
 
                 DataSet newRows = null;
                 Dictionary<string, string> stat = null;
                 int dataEvents = 0, statEvents = 0;
-                var polled = new ManualResetEvent(false);
-                var polledAgain = new ManualResetEvent(false);
+                var polled = new AutoResetEvent(false);
                 SynServerUpdateData.DataSetChangedHandler onData = ds => { newRows = ds; Interlocked.Increment(ref dataEvents); };
                 SynServerUpdateData.StatDataChangedHandler onStat = ht =>
                 {
                     stat = ht;
-                    (Interlocked.Increment(ref statEvents) == 1 ? polled : polledAgain).Set();
+                    Interlocked.Increment(ref statEvents);
+                    polled.Set();
                 };
-                CargoHelper.synServerUpdateData.DataSetChanged += onData;
-                CargoHelper.synServerUpdateData.StatDataChanged += onStat;
-                try
+                var restarted = new SynServerUpdateData();
+                foreach (SynServerUpdateData sync in new[] { CargoHelper.synServerUpdateData, restarted })
                 {
-                    // bw_RunWorkerCompleted starts the poll after the handlers are attached.
-                    CargoHelper.UpdateDataInterval = 1;
-                    CargoHelper.synServerUpdateData.StartTimer();
+                    sync.DataSetChanged += onData;
+                    sync.StatDataChanged += onStat;
+                }
+                Action<string> pollBrings = pod =>
+                {
                     Assert.True(polled.WaitOne(TimeSpan.FromSeconds(30)), "no poll");
-
                     // The bar pops up the new tenders and shows the server's total in the ticker.
-                    Assert.Equal("LOS ANGELES", newRows.Tables["CQuoteBid"].Rows.Cast<DataRow>().Single()["POD"]);
+                    Assert.Equal(pod, newRows.Tables["CQuoteBid"].Rows.Cast<DataRow>().Single()["POD"]);
                     Assert.True(int.Parse(stat["TotalQuoteBid"]) >= 1);
                     // The new rows are merged into the operator's cache for the next start.
                     var cache = new DataSet();
                     cache.ReadXml(Path.Combine(work, "Admin", "Data.xml"));
+                    Assert.Contains(cache.Tables["CQuoteBid"].Rows.Cast<DataRow>(), r => (string)r["POD"] == pod);
                     Assert.Contains(cache.Tables["CQuoteBid"].Rows.Cast<DataRow>(), r => (string)r["POD"] == "LOS ANGELES");
+                };
+                try
+                {
+                    // bw_RunWorkerCompleted starts the poll after the handlers are attached.
+                    CargoHelper.UpdateDataInterval = 3;
+                    CargoHelper.synServerUpdateData.StartTimer();
+                    pollBrings("LOS ANGELES");
+
+                    // A later batch (published a second after the poll: the server keeps whole
+                    // seconds) is merged into the cache written by the first.
+                    Thread.Sleep(1100);
+                    PublishTender("HAMBURG");
+                    pollBrings("HAMBURG");
+
+                    // The bar is closed and started again over its cache.
+                    ((System.Timers.Timer)typeof(SynServerUpdateData).GetField("timer", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .GetValue(CargoHelper.synServerUpdateData)).Stop();
+                    Thread.Sleep(1100);
+                    PublishTender("ROTTERDAM");
+                    restarted.StartTimer();
+                    pollBrings("ROTTERDAM");
 
                     // The next poll starts from the time the server returned: the count again, no popup.
-                    Assert.True(polledAgain.WaitOne(TimeSpan.FromSeconds(30)), "no second poll");
-                    Assert.Equal(1, dataEvents);
+                    Assert.True(polled.WaitOne(TimeSpan.FromSeconds(30)), "no later poll");
+                    Assert.Equal(3, dataEvents);
 
                     // With the server gone the bar keeps its counts: no event (an empty statistics
                     // event would show a total of 0), only the logged failure.
                     server.Dispose();
-                    Thread.Sleep(1500);
                     int seen = statEvents;
-                    Thread.Sleep(3000);
+                    Thread.Sleep(4000);
                     Assert.Equal(seen, statEvents);
-                    Assert.Equal(1, dataEvents);
+                    Assert.Equal(3, dataEvents);
                     Assert.True(File.Exists(Path.Combine(work, "Log", "ClientLog", DateTime.Now.ToString("yyyy-MM-dd") + ".log")));
                 }
                 finally
                 {
-                    CargoHelper.synServerUpdateData.DataSetChanged -= onData;
-                    CargoHelper.synServerUpdateData.StatDataChanged -= onStat;
+                    foreach (SynServerUpdateData sync in new[] { CargoHelper.synServerUpdateData, restarted })
+                    {
+                        sync.DataSetChanged -= onData;
+                        sync.StatDataChanged -= onStat;
+                    }
                 }
             }
+        }
+
+        /// <summary>Another operator publishes an open tender to the given port.</summary>
+        private static void PublishTender(string pod)
+        {
+            var bid = new CQuoteBidData();
+            DataRow row = bid.Tables[0].NewRow();
+            row["POL"] = "SHANGHAI";
+            row["POD"] = pod;
+            row["CQuoteBidStatusID"] = "Biding";
+            row["EndTime"] = DateTime.Now.AddDays(3);
+            row["CreateTime"] = DateTime.Now;
+            row["OwnerID"] = "CRM0001";
+            bid.Tables[0].Rows.Add(row);
+            Assert.True(CargoLayer.SaveCQuoteBid(bid));
         }
 
         [Fact]
