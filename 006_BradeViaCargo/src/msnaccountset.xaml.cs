@@ -46,6 +46,7 @@ namespace BradeVia.Cargo
             // Mode "N" with type "MSN". A network is added only when the dialog reports success.
             Set.mode = "N";
             Set.type = "MSN";
+            Set.arMsnAccountExists = new System.Collections.ArrayList(connectionManager.Networks.Select(n => n.Credentials.Username).ToList());
             Set.ShowDialog();
             if (Set.IsResetSuccess)
             {           
