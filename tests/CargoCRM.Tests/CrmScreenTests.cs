@@ -89,8 +89,10 @@ namespace CargoCRM.Tests
                 SetText(uc, "UTEName", "王小明");
                 SetText(uc, "UTECorpName", "深圳测试货代");
                 SetText(uc, "UTECCustomerTel", "0755-88886666");
+                SetText(uc, "UDCustomerType", "同行");
                 host.Click(uc, "UBSave");
                 Assert.Contains("恭喜您！保存成功，是否需要继续新增？", host.Messages);
+                Assert.Equal("Cargo", CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID)[0].Type);
 
                 host.Click(uc, "UBQuery");
                 UltraGrid list = ScreenHost.Field<UltraGrid>(uc, "UGCustomerList");
@@ -105,6 +107,12 @@ namespace CargoCRM.Tests
                 host.Click(uc, "UBSave");
                 Assert.Contains("已经存在相同公司相同姓名的客户资料，请检查！", host.Messages);
                 Assert.Single(CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID));
+
+                // 转客户跟踪平台 puts the lead straight on the customer tracking platform.
+                SetText(uc, "UTEName", "陈小红");
+                SetText(uc, "UCCPossibilityID", "转客户跟踪平台");
+                host.Click(uc, "UBSave");
+                Assert.Equal("Tracking", CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID).Single(c => c.Contacter == "陈小红").Status);
             });
         }
 

@@ -292,8 +292,6 @@ namespace Infragistics.Win.UltraWinDataSource
             if (Changed != null) Changed(this, EventArgs.Empty);
         }
 
-        internal int IndexOf(string key) { return columns.FindIndex(c => c.Key == key); }
-
         public IEnumerator<UltraDataColumn> GetEnumerator() { return columns.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return columns.GetEnumerator(); }
     }
@@ -304,32 +302,28 @@ namespace Infragistics.Win.UltraWinDataSource
         internal string Key { get { return "Band 0"; } }
     }
 
-    /// <summary>A row of fixed designer data; its values are read by column key.</summary>
+    /// <summary>A row of fixed designer data: the designer's array alternates column key and cell value.</summary>
     public class UltraDataRow
     {
         private readonly object[] values;
-        internal UltraDataSource Owner;
 
         public UltraDataRow(object[] values) { this.values = values ?? new object[0]; }
 
-        internal object this[int index]
-        {
-            get { return index >= 0 && index < values.Length ? values[index] : null; }
-        }
-
         public object this[string key]
         {
-            get { return this[Owner == null ? -1 : Owner.Band.Columns.IndexOf(key)]; }
+            get
+            {
+                for (int i = 0; i + 1 < values.Length; i += 2)
+                    if (Equals(values[i], key)) return values[i + 1];
+                return null;
+            }
         }
     }
 
     public class UltraDataRowsCollection : IEnumerable<UltraDataRow>, IEnumerable
     {
         private readonly List<UltraDataRow> rows = new List<UltraDataRow>();
-        private readonly UltraDataSource owner;
         internal event EventHandler Changed;
-
-        internal UltraDataRowsCollection(UltraDataSource owner) { this.owner = owner; }
 
         public int Count { get { return rows.Count; } }
         public UltraDataRow this[int index] { get { return rows[index]; } }
@@ -337,12 +331,7 @@ namespace Infragistics.Win.UltraWinDataSource
         public void AddRange(object[] range)
         {
             foreach (object o in range)
-            {
-                UltraDataRow r = o as UltraDataRow;
-                if (r == null) continue;
-                r.Owner = owner;
-                rows.Add(r);
-            }
+                if (o is UltraDataRow) rows.Add((UltraDataRow)o);
             if (Changed != null) Changed(this, EventArgs.Empty);
         }
 
@@ -354,12 +343,11 @@ namespace Infragistics.Win.UltraWinDataSource
     public class UltraDataSource : Component, IListSource, ISupportInitialize
     {
         private readonly UltraDataBand band = new UltraDataBand();
-        private readonly UltraDataRowsCollection rows;
+        private readonly UltraDataRowsCollection rows = new UltraDataRowsCollection();
         private DataTable table;
 
         public UltraDataSource()
         {
-            rows = new UltraDataRowsCollection(this);
             rows.Changed += (s, e) => table = null;
             band.Columns.Changed += (s, e) => table = null;
         }
@@ -385,7 +373,7 @@ namespace Infragistics.Win.UltraWinDataSource
                     object[] values = new object[table.Columns.Count];
                     for (int i = 0; i < values.Length; i++)
                     {
-                        object v = r[i];
+                        object v = r[table.Columns[i].ColumnName];
                         values[i] = v == null ? (object)DBNull.Value : v.ToString();
                     }
                     table.Rows.Add(values);
