@@ -87,6 +87,8 @@ namespace CargoQuoteLib.Tests
                 Assert.Contains("恭喜您，本次发布招标成功！", host.Messages);
                 DataSet bids = CargoLayer.GetCQuoteBidByCondition(string.Format("where POL='{0}'", pol));
                 Assert.Equal(1, bids.Tables[0].Rows.Count);
+                // 整柜 is the type ticked at start: its description template is filled in and sent.
+                Assert.StartsWith("1、货物名称:", Convert.ToString(bids.Tables[0].Rows[0]["BidDesc"]));
                 string id = Convert.ToString(bids.Tables[0].Rows[0]["CQuoteBidID"]);
 
                 server.Login(server.Other);

@@ -288,8 +288,10 @@ namespace Infragistics.Win.UltraWinEditors
             RaiseValueChanged();
         }
 
+        /// <summary>Not while the designer sets it up: a value (a Checked item) given then is raised at EndInit.</summary>
         private void RaiseValueChanged()
         {
+            if (Initializing) return;
             object v = Value;
             if (Equals(v, lastValue)) return;
             lastValue = v;
