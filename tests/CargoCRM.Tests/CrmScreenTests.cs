@@ -8,6 +8,7 @@ using CargoBase;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static Cargo.Tests.ScreenHost;
 
 namespace CargoCRM.Tests
 {
@@ -61,21 +62,6 @@ namespace CargoCRM.Tests
             CargoHelper.DBManager.Dispose();
             CargoHelper.DBManager = null;
             try { Directory.Delete(dbRoot, true); } catch (IOException) { }
-        }
-
-        private static Hashtable Parms(params string[] keyValues)
-        {
-            Hashtable ht = new Hashtable();
-            for (int i = 0; i < keyValues.Length; i += 2)
-            {
-                ht.Add(keyValues[i], keyValues[i + 1]);
-            }
-            return ht;
-        }
-
-        private static void SetText(object owner, string field, string text)
-        {
-            ScreenHost.Field<System.Windows.Forms.Control>(owner, field).Text = text;
         }
 
         [Fact]
@@ -132,7 +118,7 @@ namespace CargoCRM.Tests
             ScreenHost.Run(host =>
             {
                 // More than 30 leads: the tip offers "设置名单数", which asks for the count.
-                host.Dialogs = f =>
+                host.OnDialog = f =>
                 {
                     if (f is frmTelSaleQuerySelect)
                     {
@@ -300,7 +286,8 @@ namespace CargoCRM.Tests
                 Assert.Equal(1, list.Rows.Count);
                 list.Rows[0].Activate();
                 host.Click(uc, "UBTrack");
-                Assert.Equal(new[] { "CargoCRM.UCPF2CustomerMng " + today.CustomerID }, host.Navigations);
+                Assert.Equal(new[] { "CargoCRM.UCPF2CustomerMng" }, host.Navigations);
+                Assert.Equal(today.CustomerID, ScreenHost.Field<string>(host.Current, "id"));
                 Assert.Equal(2, ScreenHost.Field<UltraGrid>(host.Open("CargoCRM.UCPF2Customer", Parms("mode", "7")), "UGCustomerList").Rows.Count);
 
                 // MainFrame's reminder centre lists the opportunity whose date has passed.

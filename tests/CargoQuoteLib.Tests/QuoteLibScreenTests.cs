@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
+using Cargo.Tests;
 using CargoBase;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

@@ -1,5 +1,8 @@
+// Test helper linked into the screen test projects (CargoCRM, CargoQuoteLib, CargoClient): runs the
+// client's screens as CargoClient.exe runs them.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -10,35 +13,61 @@ using System.Windows.Forms;
 using CargoBase;
 using CargoQuoteLib;
 
-namespace CargoQuoteLib.Tests
+namespace Cargo.Tests
 {
     /// <summary>
-    /// Runs 003's screens on their own STA thread under Xvfb. Modules are created as MainFrame
-    /// creates them (BaseHelper.GetUserControlByDll from the working folder) in a panel, and a
-    /// module's ChildLoadChanged loads the next one there, as MainFrame.ctr10_ChildLoadChanged does.
-    /// CargoHelper's message and confirm boxes are answered by a timer and their texts recorded;
-    /// other dialogs go to OnDialog (closed when it returns false).
+    /// Runs screens under Xvfb on the process's one UI thread (STA) with CargoClient's own UI context,
+    /// as Program.Main installs it (Mono's WindowsFormsSynchronizationContext, inside it, posts to the
+    /// process's first UI thread, so every test runs there). Modules are created as MainFrame creates
+    /// them (BaseHelper.GetUserControlByDll from the working folder) in a panel, and a module's
+    /// ChildLoadChanged loads the next one there, as MainFrame.ctr10_ChildLoadChanged does.
+    /// CargoHelper's message and confirm boxes are answered by a timer and their texts recorded; other
+    /// dialogs go to OnDialog (noted and closed when it returns false).
     /// </summary>
-    internal sealed class ScreenHost
+    public sealed class ScreenHost
     {
         public readonly List<string> Messages = new List<string>();
+        /// <summary>Modules a screen asked MainFrame to load, by type name.</summary>
         public readonly List<string> Navigations = new List<string>();
         public bool ConfirmAnswer = true;
+        /// <summary>Answers a screen's own dialog (returns true when it did).</summary>
         public Func<Form, bool> OnDialog = f => false;
         public UCBase Current;
         private Panel main;
         private readonly HashSet<Form> handled = new HashSet<Form>();
+        /// <summary>What the UI thread last did, for a test that hangs.</summary>
+        private volatile string step = "start";
+
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        /// <summary>An exception a handler threw (through Application.ThreadException) in this run.</summary>
+        private static Exception handlerError;
+
+        static ScreenHost()
+        {
+            Thread thread = new Thread(() =>
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                Type context = Assembly.Load("CargoClient").GetType("CargoClient.Program+UIContext");
+                SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(context, true));
+                Application.ThreadException += (s, e) => handlerError = handlerError ?? e.Exception;
+                foreach (Action job in work.GetConsumingEnumerable())
+                {
+                    job();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
 
         public static void Run(Action<ScreenHost> body)
         {
             Exception error = null;
             ScreenHost host = new ScreenHost();
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
             {
-                // Mono's HTTP client may post a WCF reply's continuation to the UI thread's
-                // synchronization context while that thread waits for the reply: no context here.
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                SynchronizationContext.SetSynchronizationContext(null);
+                handlerError = null;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
                 timer.Interval = 50;
                 timer.Tick += (s, e) => host.AnswerDialogs();
@@ -53,20 +82,19 @@ namespace CargoQuoteLib.Tests
                 }
                 finally
                 {
-                    timer.Stop();
+                    timer.Dispose();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         f.Close();
                     }
+                    // An exception a handler threw earlier is the cause of what the test then saw.
+                    error = handlerError ?? error;
+                    done.Set();
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(2)))
+            if (!done.WaitOne(TimeSpan.FromMinutes(3)))
             {
-                string forms = string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name));
-                thread.Abort();
-                throw new TimeoutException("screen thread did not finish; open: " + forms + "; messages: "
+                throw new TimeoutException("the UI thread did not finish; last step: " + host.step + "; messages: "
                     + string.Join(" | ", host.Messages) + "; screens: " + string.Join(", ", host.Navigations));
             }
             if (error != null)
@@ -83,6 +111,10 @@ namespace CargoQuoteLib.Tests
                 {
                     continue;
                 }
+                if (!step.EndsWith(f.GetType().Name))
+                {
+                    step += " / dialog " + f.GetType().Name;
+                }
                 if (f is frmMsgInfor)
                 {
                     Messages.Add(((frmMsgInfor)f).strMsg);
@@ -98,15 +130,21 @@ namespace CargoQuoteLib.Tests
                     handled.Add(f);
                     if (!OnDialog(f))
                     {
+                        // Any other dialog (a screen's own picker, a tip) is noted and closed.
+                        Messages.Add(f.GetType().Name + ":" + f.Text);
                         f.Close();
                     }
                 }
             }
         }
 
-        /// <summary>As MainFrame.ctr10_ChildLoadChanged: the module replaces what the panel held.</summary>
+        /// <summary>
+        /// As MainFrame.ctr10_ChildLoadChanged: the module (its dll named as its namespace) replaces
+        /// what the panel held.
+        /// </summary>
         public UCBase Open(string typeName, Hashtable ht)
         {
+            step = "open " + typeName;
             if (main == null)
             {
                 Form frame = new Form();
@@ -120,7 +158,7 @@ namespace CargoQuoteLib.Tests
             {
                 c.Dispose();
             }
-            UCBase uc = (UCBase)BaseHelper.GetUserControlByDll(typeof(BaseHelper).Assembly.ManifestModule.Name, typeName, ht);
+            UCBase uc = (UCBase)BaseHelper.GetUserControlByDll(typeName.Split('.')[0] + ".dll", typeName, ht);
             uc.ChildLoadChanged += (dll, modleName, parms) =>
             {
                 Navigations.Add(modleName);
@@ -129,6 +167,7 @@ namespace CargoQuoteLib.Tests
             main.Controls.Add(uc);
             uc.Dock = DockStyle.Fill;
             Current = uc;
+            step = "opened " + typeName;
             Pump(300);
             return uc;
         }
@@ -142,8 +181,13 @@ namespace CargoQuoteLib.Tests
 
         public void Pump(int ms)
         {
+            PumpUntil(() => false, ms);
+        }
+
+        public void PumpUntil(Func<bool> done, int ms = 20000)
+        {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
+            while (!done() && DateTime.Now < end)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -154,8 +198,16 @@ namespace CargoQuoteLib.Tests
         public void Click(object owner, string controlField)
         {
             Control c = Field<Control>(owner, controlField);
+            step = "click " + controlField;
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+            step = "clicked " + controlField;
             Pump(200);
+        }
+
+        /// <summary>Clicks once the dialog's own message loop runs (from a dialog answer).</summary>
+        public void ClickLater(Form dialog, string controlField)
+        {
+            dialog.BeginInvoke((MethodInvoker)(() => Click(dialog, controlField)));
         }
 
         public static void SetText(object owner, string field, string text)
