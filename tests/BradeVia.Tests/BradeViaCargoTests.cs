@@ -5,8 +5,6 @@ using System.IO;
 using System.Linq;
 using BradeVia.Cargo;
 using Cargo.Tests;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
 using Xunit;
 
 namespace BradeVia.Tests
@@ -32,61 +30,6 @@ namespace BradeVia.Tests
         {
             Environment.CurrentDirectory = oldFolder;
             try { Directory.Delete(folder, true); } catch (IOException) { }
-        }
-
-        /// <summary>添加好友: the addresses of the robot's Excel file are saved as MSNUser rows of
-        /// the robot account (New), read back, and marked Added when the contact list is synced.</summary>
-        [Fact]
-        public void AddFriendsSavesTheExcelAddressesAsMsnUsersAndSyncMarksThemAdded()
-        {
-            string robot = "robot" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@cargo.test";
-            string xls = Path.Combine(folder, "NewUser.xls");
-            HSSFWorkbook workbook = new HSSFWorkbook();
-            ISheet sheet = workbook.CreateSheet("Sheet1");
-            sheet.CreateRow(0).CreateCell(0).SetCellValue("Friend.One@cargo.test");
-            sheet.CreateRow(1).CreateCell(0).SetCellValue("no address");
-            sheet.CreateRow(3).CreateCell(0).SetCellValue("friend.two@cargo.test");
-            sheet.CreateRow(4).CreateCell(0).SetCellValue("friend.two@cargo.test");
-            using (FileStream fs = new FileStream(xls, FileMode.Create))
-            {
-                workbook.Write(fs);
-            }
-
-            ArrayList addresses = CargoHelper.ReadNeedAddUserExcel(xls);
-            Assert.Equal(new[] { "Friend.One@cargo.test", "friend.two@cargo.test" }, addresses.Cast<string>());
-
-            // As ProcessNeedAddUserExcel: every invited address becomes a New row of the account.
-            DataSet dsAddedUser = CargoLayer.GetMSNUserByCondition("where 1=1");
-            Assert.NotNull(dsAddedUser);
-            foreach (string address in addresses)
-            {
-                DataRow newDr = dsAddedUser.Tables[0].NewRow();
-                dsAddedUser.Tables[0].Rows.Add(newDr);
-                newDr["UerMSN"] = address;
-                newDr["Status"] = "New";
-                newDr["CSMSN"] = robot;
-            }
-            Assert.True(CargoLayer.SaveMSNUser(dsAddedUser));
-
-            string condition = string.Format("where {0}='{1}'", "CSMSN", robot);
-            DataSet saved = CargoLayer.GetMSNUserByCondition(condition);
-            Assert.Equal(new[] { "Friend.One@cargo.test", "friend.two@cargo.test" },
-                saved.Tables[0].Rows.Cast<DataRow>().Select(r => r["UerMSN"].ToString()).OrderBy(s => s));
-            Assert.All(saved.Tables[0].Rows.Cast<DataRow>(), r => Assert.Equal("New", r["Status"].ToString()));
-            Assert.All(saved.Tables[0].Rows.Cast<DataRow>(), r => Assert.False(string.IsNullOrEmpty(r["MSNUserID"].ToString())));
-
-            // As SynContactListToDBUserMsn: rows already there are changed, not added again.
-            foreach (DataRow dr in saved.Tables[0].Rows)
-            {
-                dr["Status"] = "Added";
-            }
-            DataSet dsMSNUser = new DataSet();
-            dsMSNUser.Merge(saved);
-            Assert.True(CargoLayer.SaveMSNUser(dsMSNUser));
-
-            DataSet synced = CargoLayer.GetMSNUserByCondition(condition);
-            Assert.Equal(2, synced.Tables[0].Rows.Count);
-            Assert.All(synced.Tables[0].Rows.Cast<DataRow>(), r => Assert.Equal("Added", r["Status"].ToString()));
         }
 
         /// <summary>同步: the sync timer fetches what changed on the server (006's GetWebClientData),

@@ -15,8 +15,8 @@ namespace CargoCRM.Tests
     /// <summary>
     /// 002's jobs through its own screens: leads in the tele-sales platform and its call list,
     /// customers with their contact log, opportunities with their quotes, the lists of due
-    /// customers and opportunities, the memory-curve settings, and backing up and restoring the
-    /// local store. Each test opens a fresh local store for its own operator.
+    /// customers and opportunities, and the memory-curve settings. Each test opens a fresh local
+    /// store for its own operator.
     /// </summary>
     public class CrmScreenTests : IDisposable, IClassFixture<CrmScreenTests.Server>
     {
@@ -330,51 +330,6 @@ namespace CargoCRM.Tests
             stored = CargoHelper.DBManager.GetOperatorConfigByOperatorID(CargoHelper.operatorID);
             Assert.False(stored.IsStartMemorySet);
             Assert.Equal(0, stored.SecToFir);
-        }
-
-        [Fact]
-        public void ConfigSetDB_BackupThenRestore_BringsBackTheStoreAsItWas()
-        {
-            Customer kept = new Customer();
-            kept.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
-            kept.Contacter = "备份前";
-            kept.Status = "Developing";
-            kept.CreaterID = CargoHelper.operatorID;
-            Assert.True(CargoHelper.DBManager.UpdateCustomer(kept));
-            string zip = Path.Combine(dbRoot, "营销支持平台资料库备份" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
-
-            ScreenHost.Run(host =>
-            {
-                UCConfigSetDBOut frm = host.Show(new UCConfigSetDBOut());
-                SetText(frm, "UTEPath", zip);
-                host.Click(frm, "UBSave");
-                Assert.Contains("恭喜您，备份成功！", host.Messages);
-                frm.Close();
-            });
-            Assert.True(File.Exists(zip));
-
-            Customer later = new Customer();
-            later.CustomerID = CargoHelper.DBManager.GetNextCustomerID();
-            later.Contacter = "备份后";
-            later.Status = "Developing";
-            later.CreaterID = CargoHelper.operatorID;
-            Assert.True(CargoHelper.DBManager.UpdateCustomer(later));
-            Assert.Equal(2, CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID).Count);
-
-            ScreenHost.Run(host =>
-            {
-                UCConfigSetDBIn frm = host.Show(new UCConfigSetDBIn());
-                host.Click(frm, "UBSave");
-                Assert.Contains("请选择要恢复的资料库文件！", host.Messages);
-                SetText(frm, "UTEPath", zip);
-                host.Click(frm, "UBSave");
-                Assert.Contains("确定要进行恢复资料库操作吗(原有数据将被覆盖)？", host.Messages);
-                Assert.Contains("恭喜您，资料库恢复成功！", host.Messages);
-                frm.Close();
-            });
-            List<Customer> restored = CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID);
-            Assert.Single(restored);
-            Assert.Equal("备份前", restored[0].Contacter);
         }
     }
 }

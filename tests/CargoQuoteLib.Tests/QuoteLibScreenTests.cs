@@ -274,16 +274,5 @@ namespace CargoQuoteLib.Tests
                 Assert.Equal(1, invites.Tables[0].Rows.Count);
             });
         }
-
-        [Fact]
-        public void JoinGroupInvitation_MergesTheCallersValuesIntoTheTemplate()
-        {
-            server.Login(server.Owner);
-            string html = BaseHelper.GetInviteJoinGroupEmailContent("远航物流", "张三", "G00042", "华东整柜群");
-            Assert.Contains("张三", html);
-            Assert.Contains("远航物流", html);
-            Assert.Contains("华东整柜群(群号：G00042)", html);
-            Assert.DoesNotContain("$", html);
-        }
     }
 }

@@ -1,4 +1,4 @@
-// Test helper shared by every test project (linked as ..\Shared\*.cs): starts the backend server
+// Test helper linked into every test project that talks to the server: starts the backend server
 // stand-in (stubs/CargoCRMService) under mono on a free loopback port with a new database made
 // from its seed, and points the client side (appSettings "ServiceCargoCRM" of this test
 // assembly's .config, endpoint "Binding1_Service") at it.
