@@ -81,14 +81,14 @@ namespace CargoBase
             {
                 Customer customer = GetCustomerByCustomerID(customerID);
 
-                // A number containing "/" is compared in memory after loading all of the
-                // operator's records, but the match is still exact.
+                // A Tel holding several numbers ("/") is compared in memory after loading all of
+                // the operator's records: a record of any one of its numbers matches.
                 if (customer != null && customer.Tel.Contains("/"))
                 {
                     using (var ds = _documentStore.OpenSession())
                     {
                         List<PhoneRecord> list = ds.Query<PhoneRecord>().Where(x => x.OperatorID == operatorID).ToList<PhoneRecord>();
-                        List<PhoneRecord> list2 = list.Where(x => x.CallNumber == customer.Tel).ToList<PhoneRecord>();
+                        List<PhoneRecord> list2 = list.Where(x => customer.Tel.Split('/').Select(t => t.Trim()).Contains(x.CallNumber)).ToList<PhoneRecord>();
                         return list2;
                     }
                 }

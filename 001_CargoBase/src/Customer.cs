@@ -13,23 +13,48 @@ namespace CargoBase
 
         #region 客户信息
         public string CustomerID { get; set; }
-        public string CustomerName { get; set; }
-        public string ShortForName { get; set; }
         public string CorpName { get; set; }
-        public string CorpEnName { get; set; }
         public string Contacter { get; set; }
         public string NickName { get; set; }
         public string Email { get; set; }
+        /// <summary>
+        /// 电话：界面录入，多个号码以"/"分隔（来电绑定客户时追加）
+        /// </summary>
         public string Tel { get; set; }
-        public string Tel1 { get; set; }
-        public string Tel2 { get; set; }
-        public string Tel3 { get; set; }
         public string Fax { get; set; }
         public string MSN { get; set; }
         public string QQ { get; set; }
-        public string PageTitle { get; set; }
-        public string PageKeywords { get; set; }
-        public string PageDescriptions { get; set; }
+        #endregion
+
+        #region 查询用的字段（取自界面录入的字段）
+        // 界面不直接写这些字段：来电查找、客户搜索和快速查询读它们，因此各自取自界面所存的值。
+        public string CustomerName { get { return Contacter; } }
+        public string ShortForName { get { return CorpName; } }
+        public string CorpEnName { get { return CorpName; } }
+        public string Tel1 { get { return GetTelNum(0); } }
+        public string Tel2 { get { return GetTelNum(1); } }
+        public string Tel3 { get { return GetTelNum(2); } }
+        /// <summary>
+        /// 称呼
+        /// </summary>
+        public string PageTitle { get { return NickName; } }
+        /// <summary>
+        /// 联系方式：电话、传真、Email、QQ、MSN
+        /// </summary>
+        public string PageKeywords { get { return string.Join(" ", new string[] { Tel, Fax, Email, QQ, MSN }); } }
+        /// <summary>
+        /// 客户分析
+        /// </summary>
+        public string PageDescriptions { get { return Analysis; } }
+
+        /// <summary>
+        /// Tel中第index个（从0起）"/"分隔的号码，没有则为null
+        /// </summary>
+        private string GetTelNum(int index)
+        {
+            string[] nums = (Tel ?? string.Empty).Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
+            return index < nums.Length ? nums[index].Trim() : null;
+        }
         #endregion
 
         #region 跟进信息

@@ -39,7 +39,6 @@ namespace Cargo.Tests
             c.Contacter = contacter;
             c.CorpName = contacter + "物流";
             c.Tel = tel;
-            c.Tel1 = tel;
             return c;
         }
 
