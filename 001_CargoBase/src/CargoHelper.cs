@@ -97,9 +97,11 @@ namespace CargoBase
         //启动线程打开等待窗体
         public static void OpenWaitWindowThread()
         {
-            Thread thread = new Thread(OpenWaitWindow);
-            thread.Start();
+            waitThread = new Thread(OpenWaitWindow);
+            waitThread.Start();
         }
+
+        private static Thread waitThread = null;
 
         //打开等待窗体
         private static void OpenWaitWindow()
@@ -635,13 +637,12 @@ namespace CargoBase
                 string userID = string.Empty;
                 string password = string.Empty;
                 string cpuID = string.Empty;
-                if (CargoHelper.GetClientUsers(ref userID, ref password, ref cpuID))
+                // UserData.dat may not exist yet (first start): the ID is made and stored then too.
+                CargoHelper.GetClientUsers(ref userID, ref password, ref cpuID);
+                if (string.IsNullOrEmpty(cpuID))
                 {
-                    if (string.IsNullOrEmpty(cpuID))
-                    {
-                        cpuID = Guid.NewGuid().ToString();
-                        CargoHelper.SetClientUsers(new UserData(userID, password, cpuID));
-                    }
+                    cpuID = Guid.NewGuid().ToString();
+                    CargoHelper.SetClientUsers(new UserData(userID, password, cpuID));
                 }
                 return cpuID;
             }
@@ -1818,7 +1819,22 @@ namespace CargoBase
         /// </summary>
         public static int CheckMsgInterval = 300;
 
-        public static bool IsOPEnd = false;
+        /// <summary>
+        /// 操作是否结束；设为true时等到等待窗体关闭才返回：其后的消息框会禁用它（Mono下被禁用的窗体不响应Close），窗体就再也关不掉
+        /// </summary>
+        public static bool IsOPEnd
+        {
+            get { return isOPEnd; }
+            set
+            {
+                isOPEnd = value;
+                if (value && waitThread != null)
+                {
+                    waitThread.Join();
+                }
+            }
+        }
+        private static bool isOPEnd = false;
 
         public static frmPhone ocxPhoneFrom = null;
 
