@@ -21,8 +21,16 @@ namespace CargoBase
         public ClientDBManager()
         {
             Init();
-            // Runs on every construction and replaces the shared CargoHelper.OperatorConfig with
-            // this operator's stored settings.
+            LoadOperatorConfig();
+        }
+
+        /// <summary>
+        /// 读取本操作员的设置（没有则存入默认值）
+        /// </summary>
+        private void LoadOperatorConfig()
+        {
+            // Runs on every construction and restore, and replaces the shared
+            // CargoHelper.OperatorConfig with this operator's stored settings.
             CargoHelper.OperatorConfig = GetOperatorConfigByOperatorID(CargoHelper.operatorID);
             // Null means zero or several stored configs. Defaults are then stored: reminder gaps
             // of 1, 3 and 7, with 7 for the rest.
@@ -107,6 +115,7 @@ namespace CargoBase
                 olddir.MoveTo(bakDir);
                 CargoHelper.UnZipFileToDir(sourcePath, CargoHelper.ClientDBPath);
                 Init();
+                LoadOperatorConfig();
                 return true;
             }
             catch (Exception ex)
