@@ -84,6 +84,10 @@ namespace CargoCRM
 
         private void bw_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            while (CargoHelper.DBManager == null)
+            {
+            }
+
             if (CargoHelper.DBManager != null)
             {
                 CargoHelper.ProcessSendedEmail();
