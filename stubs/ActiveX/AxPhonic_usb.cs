@@ -1,8 +1,10 @@
 // Stand-in for the Phonic USB phone box ActiveX control (AxPHONIC_USBLib.AxPhonic_usb, a device).
 // The device is not rebuilt. This plain control has the methods and the eleven events that the
-// client uses. It raises an event only when a method is called: OpenDevice reports one box
-// plugged in (PLugIn), SendDtmf reports the call-out finished (CallOutFinish), RecordFile creates
-// the (empty) recording file. No line, ring or hang-up happens by itself.
+// client uses. OpenDevice reports one box plugged in (PLugIn) and opens the phone window
+// (PhoneDeskWindow), where the person at the desk acts as the handset and the line: 摘机, 挂机,
+// 来电 and 拨号 raise HookOff, HangUp, Ring + CallId and DtmfKey + CallOutFinish. SendDtmf reports
+// the dialled digits as the box does (DtmfKey each, then CallOutFinish); RecordFile creates the
+// (empty) recording file. Nothing happens by itself.
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
@@ -37,11 +39,22 @@ namespace AxPHONIC_USBLib
             {
                 PLugIn(this, new _DPhonic_usbEvents_PLugInEvent(BoxHandle));
             }
+            if (window == null)
+            {
+                window = new PhoneDeskWindow(this);
+                window.Show();
+            }
             return 0;
         }
 
         /// <summary>
-        /// Dials the number on the box's line; the call-out is reported finished at once.
+        /// The window where the person at the desk acts as the handset and the line.
+        /// </summary>
+        private PhoneDeskWindow window;
+
+        /// <summary>
+        /// Dials the number on the box's line: each digit is reported (DtmfKey), then the call-out
+        /// as finished.
         /// </summary>
         public int SendDtmf(int uboxHandle, string dtmf)
         {
@@ -49,11 +62,63 @@ namespace AxPHONIC_USBLib
             {
                 return -1;
             }
+            KeyDigits(dtmf);
+            return 0;
+        }
+
+        /// <summary>
+        /// 拨号: the digits keyed on the handset, then the call-out finished.
+        /// </summary>
+        internal void KeyDigits(string digits)
+        {
+            foreach (char digit in digits)
+            {
+                if (DtmfKey != null)
+                {
+                    DtmfKey(this, new _DPhonic_usbEvents_DtmfKeyEvent(BoxHandle, digit));
+                }
+            }
             if (CallOutFinish != null)
             {
-                CallOutFinish(this, new _DPhonic_usbEvents_CallOutFinishEvent(uboxHandle));
+                CallOutFinish(this, new _DPhonic_usbEvents_CallOutFinishEvent(BoxHandle));
             }
-            return 0;
+        }
+
+        /// <summary>
+        /// 摘机: the receiver is taken off the hook.
+        /// </summary>
+        internal void TakeOffHook()
+        {
+            if (HookOff != null)
+            {
+                HookOff(this, new _DPhonic_usbEvents_HookOffEvent(BoxHandle));
+            }
+        }
+
+        /// <summary>
+        /// 挂机: the receiver is put back.
+        /// </summary>
+        internal void PutOnHook()
+        {
+            if (HangUp != null)
+            {
+                HangUp(this, new _DPhonic_usbEvents_HangUpEvent(BoxHandle));
+            }
+        }
+
+        /// <summary>
+        /// 来电: the line rings, then the caller's number arrives.
+        /// </summary>
+        internal void CallIn(string callerNumber)
+        {
+            if (Ring != null)
+            {
+                Ring(this, new _DPhonic_usbEvents_RingEvent(BoxHandle));
+            }
+            if (CallId != null)
+            {
+                CallId(this, new _DPhonic_usbEvents_CallIdEvent(BoxHandle, callerNumber));
+            }
         }
 
         /// <summary>
@@ -80,6 +145,15 @@ namespace AxPHONIC_USBLib
 
         public void EndInit()
         {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && window != null)
+            {
+                window.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 
