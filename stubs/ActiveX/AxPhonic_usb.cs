@@ -31,18 +31,19 @@ namespace AxPHONIC_USBLib
         public event _DPhonic_usbEvents_DtmfKeyEventHandler DtmfKey;
 
         /// <summary>
-        /// Opens the driver; 0 means success. The stand-in then reports its box as plugged in.
+        /// Opens the driver; 0 means success. The stand-in opens its phone window, then reports its
+        /// box as plugged in.
         /// </summary>
         public int OpenDevice(short mode)
         {
-            if (PLugIn != null)
-            {
-                PLugIn(this, new _DPhonic_usbEvents_PLugInEvent(BoxHandle));
-            }
             if (window == null)
             {
                 window = new PhoneDeskWindow(this);
                 window.Show();
+            }
+            if (PLugIn != null)
+            {
+                PLugIn(this, new _DPhonic_usbEvents_PLugInEvent(BoxHandle));
             }
             return 0;
         }
