@@ -66,21 +66,57 @@ namespace Cargo.Tests
         }
 
         [Fact]
-        public void BackupThenRestoreBringsTheCustomerBack()
+        public void CustomerWithSeveralNumbers_IsFoundByEachAndByCompany_WithTheCallsOfEach()
+        {
+            // As the screens store it: the numbers in Tel, "/"-separated.
+            Customer c = NewCustomer("张三", "021-1111/021-2222");
+            c.Status = CustomerStatus.Tracking;
+            Assert.True(CargoHelper.DBManager.UpdateCustomer(c));
+
+            // MainFrame's and frmCTICalling's incoming-call lookup, 客户跟踪平台's search.
+            Assert.Equal("C00001", CargoHelper.DBManager.GetCustomerByTelNum("021-2222", "OP001").Single().CustomerID);
+            Assert.Equal("C00001", CargoHelper.DBManager.GetCustomerTrackingByQueryString("张三物", "OP001").Single().CustomerID);
+
+            foreach (string number in new[] { "021-1111", "021-2222", "021-3333" })
+            {
+                Assert.True(CargoHelper.DBManager.SavePhoneRecord(new PhoneRecord { CallNumber = number, Type = "呼出", OperatorID = "OP001", StartTime = DateTime.Now }));
+            }
+            Assert.Equal(new[] { "021-1111", "021-2222" }, CargoHelper.DBManager.GetPhoneRecordByCustomerID("C00001", "OP001").Select(x => x.CallNumber).OrderBy(x => x));
+        }
+
+        [Fact]
+        public void BackupThenRestoreBringsTheCustomerAndTheSettingsBack()
         {
             Assert.True(CargoHelper.DBManager.UpdateCustomer(NewCustomer("李四", "0755-1111")));
+            CargoHelper.OperatorConfig.TargetMonthCustomerNum = 50;
+            Assert.True(CargoHelper.DBManager.UpdateOperatorConfig(CargoHelper.OperatorConfig));
             string zip = Path.Combine(root, "backup.zip");
             Assert.True(CargoHelper.DBManager.Backup(zip));
 
             Assert.True(CargoHelper.DBManager.UpdateCustomer(NewCustomer("王五", "0755-2222")));
             Assert.Equal(2, CargoHelper.DBManager.GetCustomerByCreateID("OP001").Count);
+            CargoHelper.OperatorConfig.TargetMonthCustomerNum = 80;
+            Assert.True(CargoHelper.DBManager.UpdateOperatorConfig(CargoHelper.OperatorConfig));
 
             Assert.True(CargoHelper.DBManager.Restore(zip));
+            // The screens read the settings in memory: they are the restored ones at once.
+            Assert.Equal(50, CargoHelper.OperatorConfig.TargetMonthCustomerNum);
             Assert.Single(CargoHelper.DBManager.GetCustomerByCreateID("OP001"));
             Assert.Equal("李四", CargoHelper.DBManager.GetCustomerByCustomerID("C00001").Contacter);
             Assert.Null(CargoHelper.DBManager.GetCustomerByCustomerID("C00002"));
             // The restored sequence carries on from the backup.
             Assert.Equal("C00002", CargoHelper.DBManager.GetNextCustomerID());
+        }
+
+        [Fact]
+        public void ClientGuidId_IsMadeOnTheFirstStart_AndKept()
+        {
+            string userData = AppDomain.CurrentDomain.BaseDirectory + "UserData.dat";
+            File.Delete(userData);
+            string id = CargoHelper.GetClientGuidId();
+            Assert.False(string.IsNullOrEmpty(id));
+            Assert.Equal(id, CargoHelper.GetClientGuidId());
+            File.Delete(userData);
         }
 
         [Fact]

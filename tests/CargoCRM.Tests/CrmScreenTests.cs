@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Cargo.Tests;
 using CargoBase;
 using Infragistics.Win.UltraWinEditors;
@@ -80,6 +81,8 @@ namespace CargoCRM.Tests
                 Assert.Contains("恭喜您！保存成功，是否需要继续新增？", host.Messages);
                 Assert.Equal("Cargo", CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID)[0].Type);
 
+                // 查询 by the company entered.
+                SetText(uc, "UTEQuery", "测试货代");
                 host.Click(uc, "UBQuery");
                 UltraGrid list = ScreenHost.Field<UltraGrid>(uc, "UGCustomerList");
                 Assert.Equal(1, list.Rows.Count);
@@ -192,7 +195,67 @@ namespace CargoCRM.Tests
                 SetText(uc, "UTEName", "");
                 host.Click(uc, "UBSave");
                 Assert.Contains("请输入姓名！", host.Messages);
+
+                // The next call from that number shows the customer, as MainFrame opens the window.
+                frmCTICalling calling = host.Show(new frmCTICalling { CalledNum = "13800138000" });
+                Assert.Equal("李四", ScreenHost.Field<Control>(calling, "ULName").Text);
+                Assert.Equal("广州测试物流", ScreenHost.Field<Control>(calling, "ULCorp").Text);
             });
+        }
+
+        [Fact]
+        public void Home_OpenedBeforeTheStore_CountsTheLeadsOnceItOpens()
+        {
+            Assert.True(CargoHelper.DBManager.UpdateCustomer(new Customer { CustomerID = CargoHelper.DBManager.GetNextCustomerID(), Contacter = "线索", Status = "Developing", CreaterID = CargoHelper.operatorID }));
+            ClientDBManager store = CargoHelper.DBManager;
+            CargoHelper.DBManager = null;
+            ScreenHost.Run(host =>
+            {
+                UCBase uc = host.Open("CargoCRM.UCCRMHome", new Hashtable());
+                CargoHelper.DBManager = store;
+                host.PumpUntil(() => ScreenHost.Field<Control>(uc, "UL2").Text == "电话营销:1");
+                Assert.Equal("电话营销:1", ScreenHost.Field<Control>(uc, "UL2").Text);
+            });
+        }
+
+        [Fact]
+        public void Config_SavingTheStorePath_OpensTheStore_AndLeavesTheScreenUsable()
+        {
+            CargoHelper.OperatorClientConfig = null;
+            CargoHelper.ClientGuidID = Guid.NewGuid().ToString();
+            string path = Path.Combine(dbRoot, "新资料库");
+            ScreenHost.Run(host =>
+            {
+                // As MainFrame.LoadCRMConfig opens it when no path is set.
+                UCBase uc = host.Open("CargoCRM.UCConfig", Parms("mode", "ConfigPath"));
+                SetText(uc, "UTEPath", path);
+                // The wait window (on its own thread) closes before the message that follows:
+                // another thread watches the open forms meanwhile.
+                bool waitingUnderMessage = false, done = false;
+                System.Threading.Thread watch = new System.Threading.Thread(() =>
+                {
+                    while (!done)
+                    {
+                        try
+                        {
+                            Form[] open = Application.OpenForms.Cast<Form>().ToArray();
+                            waitingUnderMessage |= open.OfType<frmMsgInfor>().Any() && open.OfType<frmWaiting>().Any();
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
+                    }
+                });
+                watch.Start();
+                host.Click(uc, "UBSubmit");
+                done = true;
+                Assert.False(waitingUnderMessage);
+                Assert.Contains("恭喜您，资料库路径设置成功！", host.Messages);
+                Assert.Equal(new[] { "CargoCRM.UCCRMHome " }, host.Navigations);
+                Assert.True(uc.FindForm().Enabled);
+            });
+            Assert.Equal(path, CargoHelper.ClientDBPath);
+            Assert.True(File.Exists(Path.Combine(path, "Data")));
         }
 
         [Fact]
