@@ -251,7 +251,7 @@ namespace CargoCRM.Tests
                 done = true;
                 Assert.False(waitingUnderMessage);
                 Assert.Contains("恭喜您，资料库路径设置成功！", host.Messages);
-                Assert.Equal(new[] { "CargoCRM.UCCRMHome " }, host.Navigations);
+                Assert.Equal(new[] { "CargoCRM.UCCRMHome" }, host.Navigations);
                 Assert.True(uc.FindForm().Enabled);
             });
             Assert.Equal(path, CargoHelper.ClientDBPath);
