@@ -252,7 +252,7 @@ namespace CargoCRM.Tests
                 Assert.False(waitingUnderMessage);
                 Assert.Contains("恭喜您，资料库路径设置成功！", host.Messages);
                 Assert.Equal(new[] { "CargoCRM.UCCRMHome" }, host.Navigations);
-                Assert.True(uc.FindForm().Enabled);
+                Assert.True(host.Current.FindForm().Enabled);
             });
             Assert.Equal(path, CargoHelper.ClientDBPath);
             Assert.True(File.Exists(Path.Combine(path, "Data")));
