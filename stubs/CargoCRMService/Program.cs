@@ -84,15 +84,21 @@ namespace CargoCRMService
             return binding;
         }
 
-        /// <summary>Every typed DataSet of 005 and RENRILIA.Base.Common.Data, and 006's MSNUser.</summary>
+        /// <summary>
+        /// Every typed DataSet of 005 and RENRILIA.Base.Common.Data, 006's MSNUser, and RoleSecuObj:
+        /// the menu groups (SecuObj rows without ParentID) that a role sees.
+        /// </summary>
         public static IEnumerable<DataSet> Schemas()
         {
             var types = typeof(CPortData).Assembly.GetTypes()
                 .Concat(typeof(OperatorData).Assembly.GetTypes().Where(t => t.Namespace == typeof(OperatorData).Namespace))
                 .Concat(new[] { typeof(BradeVia.Cargo.MSNUserData) });
+            var roleMenu = new DataSet();
+            roleMenu.Tables.Add("RoleSecuObj").Columns.AddRange(new[] { new DataColumn("RoleSecuObjID"), new DataColumn("RoleID"), new DataColumn("SecuObjID") });
             return types.Where(t => typeof(DataSet).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .OrderBy(t => t.FullName)
-                .Select(t => (DataSet)Activator.CreateInstance(t));
+                .Select(t => (DataSet)Activator.CreateInstance(t))
+                .Concat(new[] { roleMenu });
         }
     }
 }

@@ -34,13 +34,13 @@ namespace CargoCRMService
         }
 
         /// <summary>SELECT * FROM the DataSet's table + the client's condition (rewritten for SQLite).</summary>
-        private T ByCondition<T>(string condition) where T : DataSet, new()
+        private T ByCondition<T>(string condition, params object[] args) where T : DataSet, new()
         {
             var ds = new T();
             DataTable t = ds.Tables[0];
             try
             {
-                db.Fill(t, "SELECT * FROM [" + t.TableName + "] " + db.Rewrite(condition));
+                db.Fill(t, "SELECT * FROM [" + t.TableName + "] " + db.Rewrite(condition), args);
             }
             catch (Exception ex)
             {
@@ -259,8 +259,11 @@ namespace CargoCRMService
 
         public OperatorRoleData GetOperatorRoleByOperatorID(string operatorID, string sessionID) { return ByColumn<OperatorRoleData>(operatorID, "OperatorID"); }
 
-        /// <summary>The menu: every SecuObj row, by SN.</summary>
-        public SecuObjData GetSecuObjByOperatorID(string operatorID, string sessionID) { return ByCondition<SecuObjData>("ORDER BY SN"); }
+        /// <summary>The menu: the groups that the operator's roles hold (RoleSecuObj) with their items, by SN.</summary>
+        public SecuObjData GetSecuObjByOperatorID(string operatorID, string sessionID)
+        {
+            return ByCondition<SecuObjData>("WHERE coalesce(ParentID, SecuObjID) IN (SELECT R.SecuObjID FROM RoleSecuObj R JOIN OperatorRole O ON O.RoleID = R.RoleID WHERE O.OperatorID = @p0) ORDER BY SN", operatorID ?? string.Empty);
+        }
 
         public bool SaveOperator1(OperatorData operatorData, OperatorRoleData operatorRoleData, OperatorDefaultWindowData operatorDefaultWindowData, string sessionID)
         {
