@@ -91,15 +91,20 @@ namespace CargoCRMService
                 "SELECT M.*, " + string.Format(JoinModeDefCN, "M") + " AS JoinMode" + GroupCounts + ", 0 AS IsSelected FROM CGroup M" + where);
         }
 
-        /// <summary>Quote lines (alias CD, quote alias CQ) with the publisher's name and the operator's group that can see them.</summary>
+        /// <summary>
+        /// Quote lines (alias CD, quote alias CQ, alias CG for each of the operator's groups that
+        /// the quote is published to) with the publisher's name and one such group; DISTINCT keeps
+        /// one row a line.
+        /// </summary>
         private DataSet QuoteQuery(string detailTable, string where, string operatorID)
         {
             return Query(Shaped("PortFee", typeof(string), "IsRecommand", typeof(int), "CGroupID", typeof(string)),
-                @"SELECT CD.*, O.OperatorName AS PublisherName, '' AS PortFee, 0 AS IsRecommand
+                @"SELECT DISTINCT CD.*, O.OperatorName AS PublisherName, '' AS PortFee, 0 AS IsRecommand
                     , (SELECT A.CGroupID FROM CQuoteLibAuth A WHERE A.CQuoteLibID = CD.CQuoteLibID
                          AND A.CGroupID IN (SELECT GM.CGroupID FROM CGroupMember GM WHERE GM.OperatorID = @p0) LIMIT 1) AS CGroupID
                   FROM [" + detailTable + @"] CD LEFT JOIN CQuoteLib CQ ON CQ.CQuoteLibID = CD.CQuoteLibID
-                  LEFT JOIN Operator O ON O.OperatorID = CD.PublisherID" + where, operatorID);
+                  LEFT JOIN Operator O ON O.OperatorID = CD.PublisherID
+                  LEFT JOIN CGroupMember CG ON CG.OperatorID = @p0 AND CG.CGroupID IN (SELECT A.CGroupID FROM CQuoteLibAuth A WHERE A.CQuoteLibID = CD.CQuoteLibID)" + where, operatorID);
         }
 
         public DataSet GetMyCreateGroupStatistic(string condition, string sessionID)
