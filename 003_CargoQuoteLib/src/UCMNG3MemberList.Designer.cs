@@ -392,7 +392,6 @@ namespace CargoQuoteLib
             this.UGMemberList.Text = "群成员列表";
             this.UGMemberList.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.UGMemberList.ClickCellButton += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.UGMemberList_ClickCellButton);
-            this.UGMemberList.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGMemberList_InitializeRow);
             // 
             // LBGroupName
             // 

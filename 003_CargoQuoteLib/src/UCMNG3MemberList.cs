@@ -53,12 +53,6 @@ namespace CargoQuoteLib
             UGMemberList.DataBind();
         }
 
-        private void UGMemberList_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
-        {
-            // 未注册的成员(没有OperatorID)可以再次邀请
-            e.Row.Cells["IsSystemOp"].Value = string.IsNullOrEmpty(GHelper.GetDBString(e.Row.Cells["OperatorID"].Value)) ? "点击再次邀请" : string.Empty;
-        }
-
         private void UGMemberList_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
             if (e.Cell.Column.Key.Equals("IsSystemOp"))

@@ -112,12 +112,16 @@ namespace CargoCRMService
             return GroupList(" " + db.Rewrite(condition));
         }
 
-        /// <summary>Members (table CGroupMember) of the groups, with their profile and activity counts.</summary>
+        /// <summary>
+        /// Members (table CGroupMember) of the groups, with their profile and activity counts;
+        /// IsSystemOp offers to invite again a member who has not registered (no OperatorID).
+        /// </summary>
         public DataSet GetGroupMemberAll(string condition, string sessionID)
         {
             return Query(Shaped("IsSystemOp", typeof(string)),
                 @"SELECT CGroupMember.OperatorID, CGroupMember.CGroupMemberID, CGroupMember.IsAdministrator, CGroupMember.IsPublishQuote
-                    , I.CorpName, I.Mobile, I.QQ, I.Msn, coalesce(I.RealName, CGroupMember.GroupMemberEmail) AS OperatorInfor, I.PersonDesc AS Other, '' AS IsSystemOp
+                    , I.CorpName, I.Mobile, I.QQ, I.Msn, coalesce(I.RealName, CGroupMember.GroupMemberEmail) AS OperatorInfor, I.PersonDesc AS Other
+                    , CASE WHEN coalesce(CGroupMember.OperatorID, '') = '' THEN '点击再次邀请' ELSE '' END AS IsSystemOp
                     , (SELECT count(*) FROM CQuoteLibBookmark B WHERE B.OwnerID = CGroupMember.OperatorID) AS Bookmark
                     , (SELECT count(*) FROM CQuoteLibViewed V WHERE V.ViewerID = CGroupMember.OperatorID) AS Viewed
                     , (SELECT count(*) FROM CQuoteLibEVal E WHERE E.EValerID = CGroupMember.OperatorID) AS Eval
