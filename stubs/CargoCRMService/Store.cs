@@ -13,7 +13,8 @@ namespace CargoCRMService
 {
     public class Store : IDisposable
     {
-        public const string DateFormat = "yyyy-MM-dd HH:mm:ss";
+        /// <summary>Stored and returned times keep milliseconds: a row saved in the second of a poll comes after it.</summary>
+        public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
 
         private readonly SqliteConnection conn;
         private SqliteTransaction tran;
@@ -89,7 +90,7 @@ namespace CargoCRMService
         public static bool ParseDate(string s, out DateTime d)
         {
             if (Regex.IsMatch(s, @"^\d{4}"))
-                return DateTime.TryParse(s.Replace('/', '-').Replace('.', '-'), CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
+                return DateTime.TryParse(Regex.Replace(s, @"^(\d{4})[/.](\d{1,2})[/.]", "$1-$2-"), CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
             return DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)
                 || DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
         }
