@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Cargo.Tests;
@@ -40,12 +41,12 @@ namespace CargoClient.Tests
                     return false;
                 };
                 Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-                StartAndOpenEveryItem(host, "price@cargocrm.test", "56Price", "UCQuoteReport");
-                StartAndOpenEveryItem(host, "crm@cargocrm.test", "56CRM", "UCCRMMain");
+                StartAndOpenEveryItem(host, "price@cargocrm.test", "56Price", "UCQuoteReport", "我要报价", "我要询价", "个人工作台", "邮件营销", "帮助与设置");
+                StartAndOpenEveryItem(host, "crm@cargocrm.test", "56CRM", "UCCRMMain", "个人工作台", "邮件营销", "帮助与设置");
             });
         }
 
-        private static void StartAndOpenEveryItem(ScreenHost host, string email, string title, string defaultPage)
+        private static void StartAndOpenEveryItem(ScreenHost host, string email, string title, string defaultPage, params string[] groups)
         {
                 // What a new process starts with.
                 CargoHelper.DBManager = null;
@@ -59,6 +60,7 @@ namespace CargoClient.Tests
                 host.PumpUntil(() => menu.Groups.Count > 0 && frame.UPMain.Controls.Count > 0);
                 Assert.Equal(title, frame.Text);
                 Assert.Equal(defaultPage, frame.UPMain.Controls[0].GetType().Name);
+                Assert.Equal(groups, menu.Groups.Cast<UltraExplorerBarGroup>().Select(g => g.Text));
 
                 MethodInfo itemClick = typeof(MainFrame).GetMethod("UEBMain_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
                 DataTable secuObj = CargoHelper.secuObjData.Tables[0];
@@ -82,6 +84,10 @@ namespace CargoClient.Tests
                         }
                         string module = secuObj.Select("SecuObjID='" + item.Key + "'")[0]["Attribute5"].ToString();
                         Assert.Equal(module, frame.UPMain.Controls[0].GetType().FullName);
+                        if (frame.UPMain.Controls[0] is UCDevelopHelp)
+                        {
+                            Assert.StartsWith("帮助文档", ScreenHost.Field<Control>(frame.UPMain.Controls[0], "RTB").Text);
+                        }
                         Assert.DoesNotContain(host.Messages, m => m.Contains("错误") || m.Contains("异常") || m.Contains("失败"));
                         opened++;
                     }
