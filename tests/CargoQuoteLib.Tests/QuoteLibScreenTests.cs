@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Cargo.Tests;
 using CargoBase;
 using Infragistics.Win.UltraWinEditors;
@@ -34,40 +36,103 @@ namespace CargoQuoteLib.Tests
             return prefix + new string(Guid.NewGuid().ToString("N").Where(char.IsLetter).Take(6).Select(char.ToUpperInvariant).ToArray());
         }
 
+        /// <summary>
+        /// A public rate is found and followed by another login that has joined the test groups;
+        /// the publisher's update of the route mails the follower, and a rate of the route for two
+        /// of those groups is found once in the rate search and under 我的报价单 with one group chosen.
+        /// </summary>
         [Fact]
-        public void SeaRates_PublishedPublicly_AreFoundInRateSearch()
+        public void SeaRates_PublishedPubliclyOrToGroups_AreFoundAndTheirFollowerMailed()
         {
             string pod = Unique("PORT");
             ScreenHost.Run(host =>
             {
-                server.Login(server.Owner);
                 // The rows a detail dialog (or UCQuoteSuccess1) hands to the publish screen.
-                CQuoteLibDetailData detail = new CQuoteLibDetailData();
-                DataRow row = detail.Tables[0].NewRow();
-                row["POL"] = "SHANGHAI";
-                row["POD"] = pod;
-                row["Shipping"] = "COSCO";
-                row["Price20"] = 800m;
-                row["Price40"] = 1500m;
-                row["ValidStartDate"] = DateTime.Today;
-                row["ValidEndDate"] = DateTime.Today.AddDays(30);
-                row["PriceType"] = "AccuratePrice";
-                detail.Tables[0].Rows.Add(row);
-                UCBase publish = host.Open("CargoQuoteLib.UCQuoteMainSea", ScreenHost.Parms("IsPublic", "1", "dsCQuoteLibDetailData", detail));
-                host.Click(publish, "UBPublish");
-                Assert.Contains(host.Navigations, n => n.StartsWith("CargoQuoteLib.UCQuoteSuccess"));
+                Func<decimal, CQuoteLibDetailData> rate = price =>
+                {
+                    CQuoteLibDetailData detail = new CQuoteLibDetailData();
+                    DataRow row = detail.Tables[0].NewRow();
+                    row["POL"] = "SHANGHAI";
+                    row["POD"] = pod;
+                    row["Shipping"] = "COSCO";
+                    row["Price20"] = price;
+                    row["Price40"] = 1500m;
+                    row["ValidStartDate"] = DateTime.Today;
+                    row["ValidEndDate"] = DateTime.Today.AddDays(30);
+                    row["PriceType"] = "AccuratePrice";
+                    row["PublisherID"] = CargoHelper.operatorID;
+                    detail.Tables[0].Rows.Add(row);
+                    return detail;
+                };
+                Action<decimal> publishPublicly = price =>
+                {
+                    host.Click(host.Open("CargoQuoteLib.UCQuoteMainSea", ScreenHost.Parms("IsPublic", "1", "dsCQuoteLibDetailData", rate(price))), "UBPublish");
+                    Assert.Contains(host.Navigations, n => n.StartsWith("CargoQuoteLib.UCQuoteSuccess"));
+                };
+                Func<UltraGrid> search = () =>
+                {
+                    UCBase inquiry = host.Open("CargoQuoteLib.UCInquiryMain", new Hashtable());
+                    ScreenHost.Field<UltraOptionSet>(inquiry, "UOSQuoteTypeID").Value = "Sea";
+                    ScreenHost.SetText(inquiry, "UCEPOL", "SHANGHAI");
+                    ScreenHost.SetText(inquiry, "UCEPOD", pod);
+                    host.Click(inquiry, "UBQuery");
+                    return ScreenHost.Field<UltraGrid>(inquiry, "UGList");
+                };
+                server.Login(server.Owner);
+                publishPublicly(800m);
 
-                // Another login searches the public rates.
+                // Another login joins the test groups (as the inquiry screens offer), searches the
+                // public rates and follows the rate from its details.
                 server.Login(server.Other);
-                UCBase search = host.Open("CargoQuoteLib.UCInquiryMain", new Hashtable());
-                ScreenHost.Field<UltraOptionSet>(search, "UOSQuoteTypeID").Value = "Sea";
-                ScreenHost.SetText(search, "UCEPOL", "SHANGHAI");
-                ScreenHost.SetText(search, "UCEPOD", pod);
-                host.Click(search, "UBQuery");
-                UltraGrid list = ScreenHost.Field<UltraGrid>(search, "UGList");
+                host.OnDialog = f =>
+                {
+                    if (f is UCInquiryMainTest)
+                    {
+                        ((UCInquiryMainTest)f).IsSelectJoined = true;
+                    }
+                    return false;
+                };
+                Assert.True(BaseHelper.DisplayJoinTestGroup(null));
+                UltraGrid list = search();
                 Assert.Equal(1, list.Rows.Count);
                 Assert.Equal(pod, list.Rows[0].Cells["POD"].Value);
                 Assert.Equal(800m, Convert.ToDecimal(list.Rows[0].Cells["Price20"].Value));
+                UCInquiryMainSea details = host.Show(new UCInquiryMainSea { id = list.Rows[0].Cells["CQuoteLibDetailID"].Value.ToString() });
+                typeof(UCInquiryMainSea).GetMethod("LBBookmark_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(details, new object[] { null, null });
+                Assert.Contains(host.Messages, m => m.StartsWith("恭喜您,提交成功"));
+                details.Close();
+
+                server.Login(server.Owner);
+                using (SmtpListener smtp = new SmtpListener())
+                {
+                    publishPublicly(900m);
+                    Assert.Contains("To: crm@cargocrm.test", smtp.WaitForMail(TimeSpan.FromSeconds(30)));
+                }
+                // For two groups, as UCQuoteMainSea saves the ticked ones (the grid stand-in keeps
+                // no unbound IsSelected column to tick).
+                CQuoteLibData lib = new CQuoteLibData();
+                DataRow head = lib.Tables[0].NewRow();
+                head["PublicID"] = CargoHelper.operatorID;
+                head["IsPulic"] = false;
+                lib.Tables[0].Rows.Add(head);
+                CQuoteLibAuthData auth = new CQuoteLibAuthData();
+                foreach (string group in new[] { "T00002", "T00003" })
+                {
+                    DataRow a = auth.Tables[0].NewRow();
+                    a["CGroupID"] = group;
+                    auth.Tables[0].Rows.Add(a);
+                }
+                Dictionary<string, string> followers = new Dictionary<string, string>();
+                Assert.True(CargoLayer.SaveCQuoteLibSea(lib, auth, rate(700m), ref followers));
+
+                server.Login(server.Other);
+                Assert.Equal(3, search().Rows.Count);
+                UCBase mine = host.Open("CargoQuoteLib.UCInquiryGroup", new Hashtable());
+                ScreenHost.Field<UltraCombo>(mine, "UCGroupID").Value = "T00002";
+                ScreenHost.SetText(mine, "UCEPOD", pod);
+                host.Click(mine, "UBQuery");
+                UltraGrid found = ScreenHost.Field<UltraGrid>(mine, "UGList");
+                Assert.Equal(700m, Convert.ToDecimal(found.Rows.Cast<UltraGridRow>().Single().Cells["Price20"].Value));
             });
         }
 
