@@ -34,7 +34,7 @@ namespace BradeVia.Tests
 
         /// <summary>同步: the sync timer fetches what changed on the server (006's GetWebClientData),
         /// keeps it in the local cache of the signed-out user and raises both events, the later
-        /// batch merged into the cache that the first wrote.</summary>
+        /// batch (saved right after the poll) merged into the cache that the first wrote.</summary>
         [Fact]
         public void SyncTimerCachesTheNewTenderAndRaisesTheStatistics()
         {
@@ -68,8 +68,6 @@ namespace BradeVia.Tests
                 DataSet cache = new DataSet();
                 cache.ReadXml(Path.Combine(folder, "Default", "Data.xml"));
                 Assert.Contains(cache.Tables["CQuoteBid"].Rows.Cast<DataRow>(), r => r["POL"].ToString() == pol);
-                // The next tender comes a second after this poll (the server keeps whole seconds).
-                System.Threading.Thread.Sleep(1100);
             }
         }
 

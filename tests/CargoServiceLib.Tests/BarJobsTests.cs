@@ -94,16 +94,14 @@ namespace CargoServiceLib.Tests
                     CargoHelper.synServerUpdateData.StartTimer();
                     pollBrings("LOS ANGELES");
 
-                    // A later batch (published a second after the poll: the server keeps whole
-                    // seconds) is merged into the cache written by the first.
-                    Thread.Sleep(1100);
+                    // A later batch, published right after the poll (in its second), comes with the
+                    // next poll and is merged into the cache written by the first.
                     PublishTender("HAMBURG");
                     pollBrings("HAMBURG");
 
                     // The bar is closed and started again over its cache.
                     ((System.Timers.Timer)typeof(SynServerUpdateData).GetField("timer", BindingFlags.NonPublic | BindingFlags.Instance)
                         .GetValue(CargoHelper.synServerUpdateData)).Stop();
-                    Thread.Sleep(1100);
                     PublishTender("ROTTERDAM");
                     restarted.StartTimer();
                     pollBrings("ROTTERDAM");
