@@ -91,15 +91,15 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (Binding || inInitializeRow) return;
-            if ((e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemChanged)
+            if (Binding) return;
+            OnRowsChanged(e.ListChangedType);
+            if (!inInitializeRow && (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemChanged)
                 && e.NewIndex >= 0 && e.NewIndex < rows.Count)
                 RaiseInitializeRow(RowAt(e.NewIndex));
-            else if (e.ListChangedType == ListChangedType.Reset)
-                OnListReset();
         }
 
-        protected virtual void OnListReset() { }
+        /// <summary>After the list's rows changed (added, removed, changed, reset or sorted).</summary>
+        protected virtual void OnRowsChanged(ListChangedType change) { }
 
         private void RaiseInitializeRow(UltraGridRow row)
         {
@@ -166,18 +166,22 @@ namespace Infragistics.Win.UltraWinGrid
             else if (!List.IsFixedSize && !List.IsReadOnly) List.Remove(row.Key);
             else return false;
             rowCache.Remove(row.Key);
-            if (!(List is IBindingList)) OnListReset();
+            if (!(List is IBindingList)) OnRowsChanged(ListChangedType.Reset);
             return true;
         }
     }
 
-    /// <summary>The data grid: a DataGridView showing band 0 of the bound list.</summary>
+    /// <summary>
+    /// The data grid: a DataGridView in virtual mode showing band 0 of the bound list through the row model,
+    /// the designer's columns that the data lacks included, and the add-row last when AllowAddNew asks for it.
+    /// A row the user edits stays in edit (its DataRow's proposed values) until the user leaves it.
+    /// </summary>
     public class UltraGrid : UltraGridBase
     {
         private readonly DataGridView view;
         private readonly Label caption;
-        private UltraGridRow activeRow;
-        private bool suppress;
+        private UltraGridRow activeRow, editRow;
+        private bool suppress, addRow, hadCell, clicked;
 
         public UltraGrid()
         {
@@ -185,15 +189,14 @@ namespace Infragistics.Win.UltraWinGrid
             view = new DataGridView
             {
                 Dock = DockStyle.Fill,
-                AutoGenerateColumns = false,
+                VirtualMode = true,
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 RowHeadersVisible = false,
                 BackgroundColor = SystemColors.Window,
                 BorderStyle = System.Windows.Forms.BorderStyle.None,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-                MultiSelect = true,
-                BindingContext = new BindingContext()
+                MultiSelect = true
             };
             Controls.Add(view);
             Controls.Add(caption);
@@ -201,24 +204,26 @@ namespace Infragistics.Win.UltraWinGrid
             TabStop = false;
 
             view.CellFormatting += OnCellFormatting;
-            view.CellParsing += OnCellParsing;
+            view.CellValueNeeded += OnCellValueNeeded;
+            view.CellValuePushed += OnCellValuePushed;
             view.CurrentCellChanged += (s, e) => OnCurrentCellChanged();
-            view.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && ClickCell != null) ClickCell(this, new ClickCellEventArgs(CellAt(e.RowIndex, e.ColumnIndex))); };
+            view.CellMouseDown += (s, e) => { clicked = true; UserActivate(e.RowIndex); };
+            view.Leave += (s, e) => CommitRow();
+            view.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && ClickCell != null) ClickCell(this, new ClickCellEventArgs(CellAt(e.RowIndex, e.ColumnIndex))); };
             view.CellContentClick += OnCellContentClick;
             view.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) RaiseDoubleClickRow(e.RowIndex); };
             view.RowHeaderMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) RaiseDoubleClickRow(e.RowIndex); };
-            view.CellValueChanged += (s, e) =>
-            {
-                if (!suppress && e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.RowIndex < Rows.Count && AfterCellUpdate != null)
-                    AfterCellUpdate(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
-            };
+            view.ColumnHeaderMouseClick += (s, e) => Sort(view.Columns[e.ColumnIndex]);
             view.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 if (view.IsCurrentCellDirty && view.CurrentCell is DataGridViewCheckBoxCell) view.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             view.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; };
-            view.DefaultValuesNeeded += OnDefaultValuesNeeded;
-            view.UserDeletingRow += (s, e) => { e.Cancel = !ConfirmDelete(); };
+            view.UserDeletingRow += (s, e) =>
+            {
+                e.Cancel = true;
+                if (e.Row.Index < Rows.Count && ConfirmDelete()) DeleteRow(RowAt(e.Row.Index));
+            };
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
@@ -244,12 +249,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override UltraGridRow ActiveRowCore
         {
-            get
-            {
-                if (activeRow != null && activeRow.Index >= 0) return activeRow;
-                DataGridViewRow r = view.CurrentRow;
-                return activeRow = r != null && r.Index >= 0 && r.Index < Rows.Count ? RowAt(r.Index) : null;
-            }
+            get { return activeRow != null && activeRow.Index >= 0 ? activeRow : null; }
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -281,15 +281,28 @@ namespace Infragistics.Win.UltraWinGrid
         #region Binding
         protected override void OnBound()
         {
+            CommitRow();
+            activeRow = null;
+            clicked = false;
+        }
+
+        /// <summary>The designer's columns with their captions, shown empty until data is bound.</summary>
+        protected override void OnDesignerLayout() { Rebuild(); }
+
+        /// <summary>After InitializeLayout: the view's columns and rows as the handlers left the layout.</summary>
+        protected override void OnLayoutInitialized() { Rebuild(); }
+
+        private void Rebuild()
+        {
             suppress = true;
             try
             {
-                activeRow = null;
-                view.DataSource = null;
-                BuildColumns(true);
+                view.Rows.Clear();
+                BuildColumns();
                 ApplyBehaviour();
                 UpdateCaption();
-                if (List != null) view.DataSource = List;
+                SyncRows();
+                view.CurrentCell = null;
                 view.ClearSelection();
             }
             finally
@@ -298,49 +311,60 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>The designer's columns with their captions, shown empty until data is bound.</summary>
-        protected override void OnDesignerLayout()
-        {
-            BuildColumns(false);
-            ApplyBehaviour();
-            UpdateCaption();
-        }
-
-        private void BuildColumns(bool boundOnly)
+        /// <summary>
+        /// The visible columns in VisiblePosition order (Mono's view cannot scroll past hidden columns, and
+        /// loses the order that DisplayIndex gives).
+        /// </summary>
+        private void BuildColumns()
         {
             view.Columns.Clear();
-            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
+            foreach (UltraGridColumn c in Shown())
             {
-                if (boundOnly && !c.IsBound) continue;
                 DataGridViewColumn vc = MakeColumn(c);
                 vc.Name = c.Key;
-                vc.DataPropertyName = c.IsBound ? c.Property.Name : "";
                 vc.Tag = c;
                 view.Columns.Add(vc);
                 Apply(c, vc);
             }
-            ApplyOrder();
         }
 
-        protected override void OnLayoutInitialized()
+        private List<UltraGridColumn> Shown()
         {
-            ApplyBehaviour();
-            UpdateCaption();
+            List<UltraGridColumn> band = new List<UltraGridColumn>(DisplayLayout.Bands[0].Columns);
+            List<UltraGridColumn> shown = band.FindAll(c => !c.Hidden);
+            shown.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition
+                ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : band.IndexOf(a).CompareTo(band.IndexOf(b)));
+            return shown;
         }
 
-        protected override void OnListReset()
+        protected override void OnRowsChanged(ListChangedType change)
         {
-            if (List is IBindingList) return;
+            SyncRows();
+            view.Invalidate();
+        }
+
+        /// <summary>One view row per list item, and the add-row after them.</summary>
+        private void SyncRows()
+        {
+            int count = List == null || view.Columns.Count == 0 ? 0 : List.Count + (addRow ? 1 : 0);
+            if (view.RowCount == count) return;
+            bool was = suppress;
             suppress = true;
-            view.DataSource = null;
-            view.DataSource = List;
-            suppress = false;
+            try
+            {
+                if (count == 0) view.Rows.Clear();
+                else view.RowCount = count;
+            }
+            finally
+            {
+                suppress = was;
+            }
         }
 
         private static DataGridViewColumn MakeColumn(UltraGridColumn c)
         {
             if (c.Style == ColumnStyle.CheckBox || (c.Style == ColumnStyle.Default && c.DataType == typeof(bool)))
-                return new DataGridViewCheckBoxColumn { ThreeState = !c.IsBound || c.Property.PropertyType != typeof(bool) };
+                return new DataGridViewCheckBoxColumn { ThreeState = c.IsBound && c.Property.PropertyType != typeof(bool) };
             if (c.Style == ColumnStyle.Button)
                 return new DataGridViewButtonColumn();
             return new DataGridViewTextBoxColumn();
@@ -349,7 +373,6 @@ namespace Infragistics.Win.UltraWinGrid
         private void Apply(UltraGridColumn c, DataGridViewColumn vc)
         {
             vc.HeaderText = c.Header.Caption;
-            vc.Visible = !c.Hidden;
             if (c.Width > 0) vc.Width = c.Width;
             vc.ReadOnly = c.CellActivation != Activation.AllowEdit;
             DataGridViewCellStyle st = vc.DefaultCellStyle;
@@ -362,22 +385,8 @@ namespace Infragistics.Win.UltraWinGrid
             DataGridViewContentAlignment ha = c.Header.Appearance.GridAlignment();
             if (ha != DataGridViewContentAlignment.NotSet) vc.HeaderCell.Style.Alignment = ha;
             IBindingList bl = List as IBindingList;
-            bool sortable = bl != null && bl.SupportsSorting && DisplayLayout.Override.HeaderClickAction != HeaderClickAction.Select;
-            vc.SortMode = sortable && !(vc is DataGridViewButtonColumn) ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
-        }
-
-        private void ApplyOrder()
-        {
-            List<UltraGridColumn> order = new List<UltraGridColumn>();
-            foreach (DataGridViewColumn vc in view.Columns) order.Add((UltraGridColumn)vc.Tag);
-            List<UltraGridColumn> stable = new List<UltraGridColumn>(order);
-            order.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition
-                ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : stable.IndexOf(a).CompareTo(stable.IndexOf(b)));
-            for (int i = 0; i < order.Count; i++)
-            {
-                DataGridViewColumn vc = ViewColumn(order[i]);
-                if (vc != null) vc.DisplayIndex = i;
-            }
+            bool sortable = bl != null && bl.SupportsSorting && c.IsBound && DisplayLayout.Override.HeaderClickAction != HeaderClickAction.Select;
+            vc.SortMode = sortable && !(vc is DataGridViewButtonColumn) ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.NotSortable;
         }
 
         private void ApplyBehaviour()
@@ -386,7 +395,7 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridOverride o = l.Override;
             UltraGridBand band = l.Bands[0];
             IBindingList bl = List as IBindingList;
-            view.AllowUserToAddRows = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No && bl != null && bl.AllowNew;
+            addRow = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No && bl != null && bl.AllowNew;
             view.AllowUserToDeleteRows = o.AllowDelete == DefaultableBoolean.True;
             view.ReadOnly = o.AllowUpdate == DefaultableBoolean.False || o.CellClickAction == CellClickAction.RowSelect;
             view.EditMode = o.CellClickAction == CellClickAction.Edit || o.CellClickAction == CellClickAction.EditAndSelectText
@@ -411,10 +420,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void ColumnChanged(UltraGridColumn column)
         {
+            if (Binding) return;
+            List<UltraGridColumn> shown = Shown();
+            bool same = shown.Count == view.Columns.Count;
+            for (int i = 0; same && i < shown.Count; i++) same = view.Columns[i].Tag == shown[i];
             DataGridViewColumn vc = ViewColumn(column);
-            if (vc == null) return;
-            Apply(column, vc);
-            ApplyOrder();
+            if (!same) Rebuild();
+            else if (vc != null) Apply(column, vc);
         }
 
         private DataGridViewColumn ViewColumn(UltraGridColumn column)
@@ -462,25 +474,76 @@ namespace Infragistics.Win.UltraWinGrid
                 SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }
 
-        private void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        private void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
-            UltraGridColumn c = view.Columns[e.ColumnIndex].Tag as UltraGridColumn;
-            ValueList vl = c == null ? null : c.ValueList as ValueList;
-            if (vl == null || e.Value == null) return;
-            foreach (ValueListItem i in vl.ValueListItems)
-                if (i.ToString() == e.Value.ToString())
+            UltraGridColumn c = (UltraGridColumn)view.Columns[e.ColumnIndex].Tag;
+            object v = e.RowIndex < Rows.Count ? RowAt(e.RowIndex).Cells[c].Value : null;
+            e.Value = v == DBNull.Value ? null : v;
+        }
+
+        /// <summary>
+        /// The user's edit: display text of a value list becomes its value; the row goes into edit, or the add-row
+        /// becomes a new committed row; then AfterCellUpdate. A value the field cannot take is not stored.
+        /// </summary>
+        private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            UltraGridColumn c = (UltraGridColumn)view.Columns[e.ColumnIndex].Tag;
+            object value = e.Value;
+            ValueList vl = c.ValueList as ValueList;
+            if (vl != null && value != null)
+                foreach (ValueListItem i in vl.ValueListItems)
+                    if (i.ToString() == value.ToString()) { value = i.DataValue; break; }
+            UltraGridRow row;
+            try
+            {
+                if (e.RowIndex < Rows.Count)
                 {
-                    e.Value = i.DataValue;
-                    e.ParsingApplied = true;
-                    return;
+                    row = RowAt(e.RowIndex);
+                    object old = row.Cells[c].Value;
+                    BeginRowEdit(row);
+                    row.SetValue(c, value);
+                    if (Equals(old, row.Cells[c].Value)) return;
                 }
+                else if (value == null || "".Equals(value)) return;
+                else
+                {
+                    row = AddRow(c, value);
+                    // Enter left the new row's cell current (it was the last row): go on in the next add-row.
+                    int r = e.RowIndex, col = e.ColumnIndex;
+                    view.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        DataGridViewCell cc = view.CurrentCell;
+                        if (cc != null && cc.RowIndex == r && cc.ColumnIndex == col && !view.IsCurrentCellInEditMode && r + 1 < view.RowCount)
+                            view.CurrentCell = view.Rows[r + 1].Cells[col];
+                    }));
+                }
+            }
+            catch (FormatException) { return; }
+            catch (InvalidCastException) { return; }
+            catch (OverflowException) { return; }
+            if (AfterCellUpdate != null) AfterCellUpdate(this, new CellEventArgs(row.Cells[c]));
         }
 
         private void OnCurrentCellChanged()
         {
-            if (suppress) return;
-            DataGridViewRow r = view.CurrentRow;
-            UltraGridRow row = r != null && r.Index >= 0 && r.Index < Rows.Count ? RowAt(r.Index) : null;
+            bool moved = hadCell;
+            hadCell = view.CurrentCell != null;
+            if (!hadCell) return;
+            if (moved) UserActivate(view.CurrentCell.RowIndex);
+            // The view makes its first cell current by itself (when shown, when rows come): no row is chosen by that.
+            else if (view.IsHandleCreated) view.BeginInvoke((MethodInvoker)(() =>
+            {
+                if (!clicked && activeRow == null) view.ClearSelection();
+                clicked = false;
+            }));
+        }
+
+        /// <summary>The row the user moved to or clicked becomes the active row; the one left is committed.</summary>
+        private void UserActivate(int index)
+        {
+            if (suppress || index < 0) return;
+            UltraGridRow row = index < Rows.Count ? RowAt(index) : null;
+            if (row != editRow) CommitRow();
             if (row == null || row == activeRow) return;
             activeRow = row;
             if (AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
@@ -488,7 +551,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+            if (e.RowIndex < 0 || e.RowIndex >= Rows.Count || e.ColumnIndex < 0 || !(view.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
             if (ClickCellButton != null) ClickCellButton(this, new CellEventArgs(CellAt(e.RowIndex, e.ColumnIndex)));
         }
 
@@ -500,15 +563,6 @@ namespace Infragistics.Win.UltraWinGrid
             if (DoubleClickRow != null) DoubleClickRow(this, new DoubleClickRowEventArgs(row));
         }
 
-        private void OnDefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
-        {
-            foreach (DataGridViewColumn vc in view.Columns)
-            {
-                UltraGridColumn c = (UltraGridColumn)vc.Tag;
-                if (c.DefaultCellValue != null) e.Row.Cells[vc.Index].Value = c.DefaultCellValue;
-            }
-        }
-
         #endregion
 
         #region Row operations
@@ -518,6 +572,7 @@ namespace Infragistics.Win.UltraWinGrid
             int i = row.Index;
             if (i < 0) return;
             bool changed = row != activeRow;
+            if (changed) CommitRow();
             activeRow = row;
             suppress = true;
             try
@@ -563,11 +618,66 @@ namespace Infragistics.Win.UltraWinGrid
             if (i >= 0 && i < view.Rows.Count) view.InvalidateRow(i);
         }
 
-        /// <summary>Commits the cell being edited to the data source.</summary>
+        /// <summary>Commits the cell being edited and the row in edit to the data source.</summary>
         public override void UpdateData()
         {
             view.EndEdit();
-            if (List != null && view.BindingContext != null) view.BindingContext[List].EndCurrentEdit();
+            CommitRow();
+        }
+
+        internal override bool DeleteRow(UltraGridRow row)
+        {
+            CommitRow();
+            return base.DeleteRow(row);
+        }
+
+        /// <summary>A DataRow the user edits keeps its values proposed until the row is left.</summary>
+        private void BeginRowEdit(UltraGridRow row)
+        {
+            if (row == editRow) return;
+            CommitRow();
+            DataRow dr = row.Key as DataRow;
+            if (dr == null) return;
+            dr.BeginEdit();
+            editRow = row;
+        }
+
+        private void CommitRow()
+        {
+            DataRow dr = editRow == null ? null : editRow.Key as DataRow;
+            editRow = null;
+            if (dr != null && dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached) dr.EndEdit();
+        }
+
+        /// <summary>Typing in the add-row adds one row to the list, with the typed value, committed at once.</summary>
+        private UltraGridRow AddRow(UltraGridColumn column, object value)
+        {
+            CommitRow();
+            object item = ((IBindingList)List).AddNew();
+            UltraGridRow row = RowAt(List.Count - 1);
+            IEditableObject edit = item as IEditableObject;
+            try
+            {
+                row.SetValue(column, value);
+            }
+            catch
+            {
+                if (edit != null) edit.CancelEdit();
+                throw;
+            }
+            if (edit != null) edit.EndEdit();
+            activeRow = row;
+            return row;
+        }
+
+        private void Sort(DataGridViewColumn vc)
+        {
+            if (vc.SortMode != DataGridViewColumnSortMode.Programmatic) return;
+            ListSortDirection d = vc.HeaderCell.SortGlyphDirection == SortOrder.Ascending ? ListSortDirection.Descending : ListSortDirection.Ascending;
+            CommitRow();
+            ((IBindingList)List).ApplySort(((UltraGridColumn)vc.Tag).Property, d);
+            foreach (DataGridViewColumn c in view.Columns) c.HeaderCell.SortGlyphDirection = SortOrder.None;
+            vc.HeaderCell.SortGlyphDirection = d == ListSortDirection.Ascending ? SortOrder.Ascending : SortOrder.Descending;
         }
         #endregion
     }
@@ -581,7 +691,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Refill(); } }
 
         protected override void OnBound() { Refill(); }
-        protected override void OnListReset() { Refill(); }
+        protected override void OnRowsChanged(ListChangedType change) { if (change == ListChangedType.Reset) Refill(); }
         protected virtual void Refill() { }
     }
 

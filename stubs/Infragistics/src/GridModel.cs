@@ -363,6 +363,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly object key;
         private readonly CellsCollection cells;
         private Appearance appearance;
+        private Dictionary<UltraGridColumn, object> unbound;
 
         internal UltraGridRow(UltraGridBase grid, object key)
         {
@@ -407,37 +408,38 @@ namespace Infragistics.Win.UltraWinGrid
             return grid.DeleteRow(this);
         }
 
+        /// <summary>The bound field's value; a column the data lacks holds one value per row (DefaultCellValue until set).</summary>
         internal object GetValue(UltraGridColumn column)
         {
             DataRow dr = key as DataRow;
-            if (dr != null)
-            {
-                if (dr.RowState == DataRowState.Detached || dr.RowState == DataRowState.Deleted) return null;
-                return dr.Table.Columns.Contains(column.Key) ? dr[column.Key] : null;
-            }
-            return column.Property == null ? null : column.Property.GetValue(key);
+            object v;
+            if (dr != null && dr.Table.Columns.Contains(column.Key))
+                return dr.RowState == DataRowState.Detached || dr.RowState == DataRowState.Deleted ? null : dr[column.Key];
+            if (dr == null && column.Property != null) return column.Property.GetValue(key);
+            return unbound != null && unbound.TryGetValue(column, out v) ? v : column.DefaultCellValue;
         }
 
         internal void SetValue(UltraGridColumn column, object value)
         {
             DataRow dr = key as DataRow;
-            if (dr != null)
+            if (dr != null && dr.Table.Columns.Contains(column.Key))
             {
                 DataColumn dc = dr.Table.Columns[column.Key];
-                if (dc == null) return;
                 object v;
                 if (value == null || value == DBNull.Value || (value is string && (string)value == "" && dc.DataType != typeof(string))) v = DBNull.Value;
                 else if (dc.DataType.IsInstanceOfType(value)) v = value;
                 else v = Convert.ChangeType(value, dc.DataType, System.Globalization.CultureInfo.CurrentCulture);
                 dr[dc] = v;
             }
-            else if (column.Property != null && !column.Property.IsReadOnly)
+            else if (dr == null && column.Property != null)
             {
+                if (column.Property.IsReadOnly) return;
                 Type t = Nullable.GetUnderlyingType(column.Property.PropertyType) ?? column.Property.PropertyType;
                 object v = value == null || value == DBNull.Value ? null
                     : t.IsInstanceOfType(value) ? value : Convert.ChangeType(value, t, System.Globalization.CultureInfo.CurrentCulture);
                 column.Property.SetValue(key, v);
             }
+            else (unbound ?? (unbound = new Dictionary<UltraGridColumn, object>()))[column] = value;
             grid.RowChanged(this);
         }
     }
