@@ -90,33 +90,5 @@ namespace CargoBase
             get { return _OperatorID; }
             set { _OperatorID = value; }
         }
-
-        #region 通话记录列表的显示列（不存储客户，由列表填写）
-
-        private string _Contacter;
-
-        public string Contacter
-        {
-            get { return _Contacter; }
-            set { _Contacter = value; }
-        }
-
-        private string _CorpName;
-
-        public string CorpName
-        {
-            get { return _CorpName; }
-            set { _CorpName = value; }
-        }
-
-        private string _TimeLengthString;
-
-        public string TimeLengthString
-        {
-            get { return _TimeLengthString; }
-            set { _TimeLengthString = value; }
-        }
-
-        #endregion
     }
 }
