@@ -113,7 +113,8 @@ namespace CargoQuoteLib
                 ArrayList mailSenderList = new ArrayList();
                 for (int i = 0; i < UGMSNList.Rows.Count; i++)
                 {
-                    if (UGMSNList.Rows[i].Cells["MSN"].Value != null)
+                    // A row left empty (an address refused below is cleared to DBNull) adds no member.
+                    if (!string.IsNullOrEmpty(GHelper.GetDBString(UGMSNList.Rows[i].Cells["MSN"].Value)))
                     {
                         string strEmail = UGMSNList.Rows[i].Cells["MSN"].Value.ToString();
                         string strEmailQuoted = strEmail.Replace("'", "''");
