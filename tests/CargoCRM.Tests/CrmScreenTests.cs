@@ -15,9 +15,9 @@ namespace CargoCRM.Tests
 {
     /// <summary>
     /// 002's jobs through its own screens: leads in the tele-sales platform and its call list,
-    /// customers with their contact log, opportunities with their quotes, the lists of due
-    /// customers and opportunities, and the memory-curve settings. Each test opens a fresh local
-    /// store for its own operator.
+    /// customers added by hand, customers with their contact log, opportunities with their quotes,
+    /// the lists of due customers and opportunities, and the memory-curve settings. Each test opens
+    /// a fresh local store for its own operator.
     /// </summary>
     public class CrmScreenTests : IDisposable, IClassFixture<CrmScreenTests.Server>
     {
@@ -158,7 +158,12 @@ namespace CargoCRM.Tests
                 SetText(uc, "UTEName", "李四");
                 SetText(uc, "UTECorpName", "广州测试物流");
                 host.Click(uc, "UBNew");
+                host.Click(uc, "UBNew");
                 UltraGrid log = ScreenHost.Field<UltraGrid>(uc, "UGCustomerOther");
+                Assert.Equal(2, log.Rows.Count);
+                // The last row is deleted again.
+                log.Rows[1].Activate();
+                host.Click(uc, "UBDel");
                 Assert.Equal(1, log.Rows.Count);
                 log.Rows[0].Cells["OtherItem"].Value = "电话拜访";
                 log.Rows[0].Cells["OtherContent"].Value = "下周有两个柜到汉堡";
@@ -201,6 +206,25 @@ namespace CargoCRM.Tests
                 Assert.Equal("李四", ScreenHost.Field<Control>(calling, "ULName").Text);
                 Assert.Equal("广州测试物流", ScreenHost.Field<Control>(calling, "ULCorp").Text);
             });
+        }
+
+        [Fact]
+        public void LibNew_CustomersTypedIntoTheAddRow_AreSavedWithTheirTypeCodes()
+        {
+            ScreenHost.Run(host =>
+            {
+                // As UCPF0Lib's 手工新增 opens it.
+                UCPF0LibNew1 add = host.Show(new UCPF0LibNew1());
+                UltraGrid list = ScreenHost.Field<UltraGrid>(add, "UGCustomerList");
+                host.Type(list, 0, "Contacter", "王五");
+                host.Type(list, 0, "Type", "同行");
+                host.Type(list, 1, "Contacter", "赵七");
+                host.Type(list, 1, "Type", "代理");
+                host.Click(add, "UBSave");
+                Assert.Contains("恭喜您，保存成功！", host.Messages);
+            });
+            List<Customer> saved = CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID);
+            Assert.Equal(new[] { "王五:Cargo", "赵七:Agent" }, saved.Select(c => c.Contacter + ":" + c.Type).OrderBy(x => x));
         }
 
         [Fact]

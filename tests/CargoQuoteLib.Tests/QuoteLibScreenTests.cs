@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -108,22 +107,25 @@ namespace CargoQuoteLib.Tests
                     publishPublicly(900m);
                     Assert.Contains("To: crm@cargocrm.test", smtp.WaitForMail(TimeSpan.FromSeconds(30)));
                 }
-                // For two groups, as UCQuoteMainSea saves the ticked ones (the grid stand-in keeps
-                // no unbound IsSelected column to tick).
-                CQuoteLibData lib = new CQuoteLibData();
-                DataRow head = lib.Tables[0].NewRow();
-                head["PublicID"] = CargoHelper.operatorID;
-                head["IsPulic"] = false;
-                lib.Tables[0].Rows.Add(head);
-                CQuoteLibAuthData auth = new CQuoteLibAuthData();
-                foreach (string group in new[] { "T00002", "T00003" })
+                // To the two groups ticked in the group grid; a second line is taken out with its Del button.
+                CQuoteLibDetailData lines = rate(700m);
+                lines.Tables[0].ImportRow(rate(650m).Tables[0].Rows[0]);
+                UCBase toGroups = host.Open("CargoQuoteLib.UCQuoteMainSea", ScreenHost.Parms("dsCQuoteLibDetailData", lines));
+                host.Click(toGroups, "UBPublish");
+                Assert.Contains("请选择要发布运价信息的群！", host.Messages);
+                UltraGrid groups = ScreenHost.Field<UltraGrid>(toGroups, "UGGroupList");
+                for (int i = 0; i < groups.Rows.Count; i++)
                 {
-                    DataRow a = auth.Tables[0].NewRow();
-                    a["CGroupID"] = group;
-                    auth.Tables[0].Rows.Add(a);
+                    if (new[] { "T00002", "T00003" }.Contains(groups.Rows[i].Cells["CGroupID"].Value))
+                    {
+                        host.Type(groups, i, "IsSelected", true);
+                    }
                 }
-                Dictionary<string, string> followers = new Dictionary<string, string>();
-                Assert.True(CargoLayer.SaveCQuoteLibSea(lib, auth, rate(700m), ref followers));
+                UltraGrid quoteLines = ScreenHost.Field<UltraGrid>(toGroups, "UGQuoteList");
+                host.ClickButton(quoteLines, 1, "Del");
+                Assert.Equal(1, quoteLines.Rows.Count);
+                host.Click(toGroups, "UBPublish");
+                Assert.Equal("CargoQuoteLib.UCQuoteSuccess2", host.Navigations.Last());
 
                 server.Login(server.Other);
                 Assert.Equal(3, search().Rows.Count);
@@ -172,6 +174,17 @@ namespace CargoQuoteLib.Tests
                 UltraGrid replies = ScreenHost.Field<UltraGrid>(mng, "UGQuoteBidReplyList");
                 Assert.Equal(1, replies.Rows.Count);
                 Assert.Equal(1200m, Convert.ToDecimal(replies.Rows[0].Cells["ReplyPrice"].Value));
+                Assert.Equal("开标后可见", replies.Rows[0].Cells["ReplyerName"].Value);
+                host.ClickButton(replies, 0, "OpenBid");
+                Assert.Equal("已开标", replies.Rows[0].Cells["OpenBid"].Value);
+                Assert.Contains(" QQ:", Convert.ToString(replies.Rows[0].Cells["ReplyerName"].Value));
+
+                // The bidder sees the bid chosen under 我应标的项目.
+                server.Login(server.Other);
+                UCBase mine = host.Open("CargoQuoteLib.UCQuoteBidReplyList", new Hashtable());
+                host.Click(mine, "UBQuery2");
+                UltraGrid myBids = ScreenHost.Field<UltraGrid>(mine, "UGCQuoteBidReplyList");
+                Assert.Equal("已入选", myBids.Rows.Cast<UltraGridRow>().Single(r => pol.Equals(r.Cells["POL"].Value)).Cells["IsBiding"].Value);
             });
         }
 
@@ -186,13 +199,25 @@ namespace CargoQuoteLib.Tests
                 UCBase create = host.Open("CargoQuoteLib.UCMNG1GroupNew", ScreenHost.Parms("JoinMode", "Apply"));
                 string groupID = ScreenHost.Field<UltraTextEditor>(create, "UTEGroupID").Text;
                 ScreenHost.SetText(create, "UTEGroupName", groupName);
+                // Typed into the add-row, one address a row; the malformed one is refused and left empty.
                 UltraGrid emails = ScreenHost.Field<UltraGrid>(create, "UGMSNList");
-                ((DataView)emails.DataSource).Table.Rows.Add(invitee);
-                host.Pump(100);
+                host.Type(emails, 0, "MSN", invitee);
+                host.Type(emails, 1, "MSN", "not-an-address");
+                Assert.Contains("输入的MSN格式不正确，请重新输入！", host.Messages);
+                host.Type(emails, 2, "MSN", "second" + invitee);
                 host.Click(create, "UBSubmit");
                 Assert.Contains(host.Navigations, n => n.StartsWith("CargoQuoteLib.UCMNG1GroupNewSuccess"));
                 DataSet members = CargoLayer.GetCGroupMemberByCondition(string.Format("where CGroupID='{0}'", groupID));
-                Assert.Contains(members.Tables[0].Rows.Cast<DataRow>(), r => invitee.Equals(r["GroupMemberEmail"]));
+                string[] saved = members.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["GroupMemberEmail"])).ToArray();
+                // The creator and the two addresses: no member for the row left empty.
+                Assert.Equal(3, saved.Length);
+                Assert.Contains(invitee, saved);
+                Assert.Contains("second" + invitee, saved);
+
+                // 属性设置 asks for a group until one is chosen.
+                UCBase myGroups = host.Open("CargoQuoteLib.UCMNG2GroupList", new Hashtable());
+                host.Click(myGroups, "UBProperty");
+                Assert.Contains("请选择一个业务群！", host.Messages);
 
                 // The invitee has not registered: the member list offers to invite again.
                 UCBase memberList = host.Open("CargoQuoteLib.UCMNG3MemberList", new Hashtable());
@@ -238,12 +263,20 @@ namespace CargoQuoteLib.Tests
                     Directory.Delete(opFolder, true);
                 }
 
+                // A 163 sender fills in its SMTP and daily limit; the same sender again is refused.
                 UCBase set = host.Open("CargoQuoteLib.UCMailServerSet", new Hashtable());
                 host.Click(set, "UBAdd");
                 UltraGrid boxes = ScreenHost.Field<UltraGrid>(set, "UGList");
-                boxes.Rows[0].Cells["SendMail"].Value = "sender@example.com";
-                boxes.Rows[0].Cells["SMTP"].Value = "127.0.0.1";
-                boxes.Rows[0].Cells["Password"].Value = "secret";
+                host.Type(boxes, 0, "SendMail", "sender@163.com");
+                Assert.Equal("smtp.163.com", boxes.Rows[0].Cells["SMTP"].Value);
+                Assert.Equal(50, Convert.ToInt32(boxes.Rows[0].Cells["DayLimitNum"].Value));
+                host.Type(boxes, 0, "SMTP", "127.0.0.1");
+                host.Type(boxes, 0, "Password", "secret");
+                host.Click(set, "UBAdd");
+                host.Type(boxes, 1, "SendMail", "sender@163.com");
+                Assert.Contains("该邮箱已经设置过了，请重新设置其他邮箱！", host.Messages);
+                host.Click(set, "UBDel");
+                Assert.Equal(1, boxes.Rows.Count);
                 host.Click(set, "UBSave");
                 Assert.Contains(host.Messages, m => m.StartsWith("保存成功"));
                 Assert.True(File.Exists(Path.Combine(opFolder, "MailServer.xml")));

@@ -204,6 +204,45 @@ namespace Cargo.Tests
             Pump(200);
         }
 
+        /// <summary>
+        /// Clicks a grid cell and types into it (a tick box: ticks or clears it) as the user does, then
+        /// commits the edit; row Rows.Count is the add-row.
+        /// </summary>
+        public void Type(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row, string column, object value)
+        {
+            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+            DataGridViewCell cell = view.Rows[row].Cells[column];
+            step = "type " + column;
+            Raise(view, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(cell.ColumnIndex, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            view.CurrentCell = cell;
+            view.BeginEdit(true);
+            if (view.EditingControl != null)
+            {
+                view.EditingControl.Text = (string)value;
+            }
+            else
+            {
+                ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = value;
+                view.NotifyCurrentCellDirty(true);
+            }
+            view.EndEdit();
+            Pump(100);
+        }
+
+        /// <summary>Clicks the button in a grid cell.</summary>
+        public void ClickButton(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row, string column)
+        {
+            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+            step = "click cell " + column;
+            Raise(view, "OnCellContentClick", new DataGridViewCellEventArgs(view.Columns[column].Index, row));
+            Pump(200);
+        }
+
+        private static void Raise(Control c, string method, EventArgs e)
+        {
+            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+        }
+
         /// <summary>Clicks once the dialog's own message loop runs (from a dialog answer).</summary>
         public void ClickLater(Form dialog, string controlField)
         {
