@@ -97,11 +97,13 @@ namespace CargoCRM.Tests
                 Assert.Contains("已经存在相同公司相同姓名的客户资料，请检查！", host.Messages);
                 Assert.Single(CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID));
 
-                // 转客户跟踪平台 puts the lead straight on the customer tracking platform.
-                SetText(uc, "UTEName", "陈小红");
+                // The lead picked from the list and saved with 转客户跟踪平台 goes to the customer
+                // tracking platform and leaves the list, its last row.
+                list.ActiveRow = list.Rows[0];
                 SetText(uc, "UCCPossibilityID", "转客户跟踪平台");
                 host.Click(uc, "UBSave");
-                Assert.Equal("Tracking", CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID).Single(c => c.Contacter == "陈小红").Status);
+                Assert.Equal("Tracking", CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID).Single().Status);
+                Assert.Equal(0, list.Rows.Count);
             });
         }
 
