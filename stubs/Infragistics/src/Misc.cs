@@ -124,9 +124,17 @@ namespace Infragistics.Win.Misc
             base.OnMouseUp(e);
         }
 
+        /// <summary>Enter clicks when pressed, Space when released (as a push button does): the release of an
+        /// Enter that opened this button's form doesn't click it.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) PerformClick();
+            base.OnKeyDown(e);
+        }
+
         protected override void OnKeyUp(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter) PerformClick();
+            if (e.KeyCode == Keys.Space) PerformClick();
             base.OnKeyUp(e);
         }
 
