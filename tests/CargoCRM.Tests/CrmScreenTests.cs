@@ -207,6 +207,15 @@ namespace CargoCRM.Tests
                 frmCTICalling calling = host.Show(new frmCTICalling { CalledNum = "13800138000" });
                 Assert.Equal("李四", ScreenHost.Field<Control>(calling, "ULName").Text);
                 Assert.Equal("广州测试物流", ScreenHost.Field<Control>(calling, "ULCorp").Text);
+
+                // That call, once recorded, is listed in the customer's call records with the
+                // customer and its length (columns that PhoneRecord doesn't hold).
+                Assert.True(CargoHelper.DBManager.SavePhoneRecord(new PhoneRecord { CallNumber = "13800138000", Type = "呼入", TimeLength = 65, OperatorID = CargoHelper.operatorID, CreateTime = DateTime.Now }));
+                frmCTICallingRecord records = host.Show(new frmCTICallingRecord { customerID = customerID });
+                UltraGrid calls = ScreenHost.Field<UltraGrid>(records, "UGList");
+                Assert.Equal(1, calls.Rows.Count);
+                Assert.Equal("李四", calls.Rows[0].Cells["Contacter"].Value);
+                Assert.Equal(CargoHelper.GetFormatTimeByTotalSecs(65), calls.Rows[0].Cells["TimeLengthString"].Value);
             });
         }
 
