@@ -94,7 +94,8 @@ namespace CargoCRMService
         /// <summary>
         /// Quote lines (alias CD, quote alias CQ, alias CG for each of the operator's groups that
         /// the quote is published to) with the publisher's name and one such group; DISTINCT keeps
-        /// one row a line.
+        /// one row a line. A line whose route (POL, POD: as the follower mail matches) is in a later
+        /// quote of its publisher is left out: the last quote of a route holds.
         /// </summary>
         private DataSet QuoteQuery(string detailTable, string where, string operatorID)
         {
@@ -102,7 +103,9 @@ namespace CargoCRMService
                 @"SELECT DISTINCT CD.*, O.OperatorName AS PublisherName, '' AS PortFee, 0 AS IsRecommand
                     , (SELECT A.CGroupID FROM CQuoteLibAuth A WHERE A.CQuoteLibID = CD.CQuoteLibID
                          AND A.CGroupID IN (SELECT GM.CGroupID FROM CGroupMember GM WHERE GM.OperatorID = @p0) LIMIT 1) AS CGroupID
-                  FROM [" + detailTable + @"] CD LEFT JOIN CQuoteLib CQ ON CQ.CQuoteLibID = CD.CQuoteLibID
+                  FROM [" + detailTable + @"] CD JOIN CQuoteLib CQ ON CQ.CQuoteLibID = CD.CQuoteLibID
+                  AND NOT EXISTS (SELECT 1 FROM [" + detailTable + @"] L JOIN CQuoteLib LQ ON LQ.CQuoteLibID = L.CQuoteLibID
+                    WHERE L.POL = CD.POL AND L.POD = CD.POD AND LQ.PublicID = CQ.PublicID AND LQ.PublicDate > CQ.PublicDate)
                   LEFT JOIN Operator O ON O.OperatorID = CD.PublisherID
                   LEFT JOIN CGroupMember CG ON CG.OperatorID = @p0 AND CG.CGroupID IN (SELECT A.CGroupID FROM CQuoteLibAuth A WHERE A.CQuoteLibID = CD.CQuoteLibID)" + where, operatorID);
         }

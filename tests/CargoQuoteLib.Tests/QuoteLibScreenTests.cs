@@ -38,7 +38,8 @@ namespace CargoQuoteLib.Tests
         /// <summary>
         /// A public rate is found and followed by another login that has joined the test groups;
         /// the publisher's update of the route mails the follower, and a rate of the route for two
-        /// of those groups is found once in the rate search and under 我的报价单 with one group chosen.
+        /// of those groups, the last quote of the route, is the only one found in the rate search and
+        /// under 我的报价单 with one group chosen.
         /// </summary>
         [Fact]
         public void SeaRates_PublishedPubliclyOrToGroups_AreFoundAndTheirFollowerMailed()
@@ -128,7 +129,7 @@ namespace CargoQuoteLib.Tests
                 Assert.Equal("CargoQuoteLib.UCQuoteSuccess2", host.Navigations.Last());
 
                 server.Login(server.Other);
-                Assert.Equal(3, search().Rows.Count);
+                Assert.Equal(700m, Convert.ToDecimal(search().Rows.Cast<UltraGridRow>().Single().Cells["Price20"].Value));
                 UCBase mine = host.Open("CargoQuoteLib.UCInquiryGroup", new Hashtable());
                 ScreenHost.Field<UltraCombo>(mine, "UCGroupID").Value = "T00002";
                 ScreenHost.SetText(mine, "UCEPOD", pod);
