@@ -420,7 +420,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void ColumnChanged(UltraGridColumn column)
         {
-            if (Binding) return;
+            if (Binding || suppress) return;
             List<UltraGridColumn> shown = Shown();
             bool same = shown.Count == view.Columns.Count;
             for (int i = 0; same && i < shown.Count; i++) same = view.Columns[i].Tag == shown[i];
