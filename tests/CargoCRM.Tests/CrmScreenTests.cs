@@ -148,6 +148,32 @@ namespace CargoCRM.Tests
         }
 
         [Fact]
+        public void ServiceTelSale_NewCustomerIsFetched_AndSavedWithTheCodesOfItsTypeAndProspect()
+        {
+            ScreenHost.Run(host =>
+            {
+                // 客服电话营销 as MainFrame opens it: 获取新客户 makes a customer of each registered login.
+                UCBase uc = host.Open("CargoCRM.CMSTelSale", new Hashtable());
+                host.Click(uc, "UBGet");
+                Assert.StartsWith("创建成功", host.Messages.Single());
+                SetText(uc, "UTEQuery", "price2@cargocrm.test");
+                host.Click(uc, "UBQuery");
+                UltraGrid list = ScreenHost.Field<UltraGrid>(uc, "UGCustomerList");
+                Assert.Equal(1, list.Rows.Count);
+                SetText(uc, "UDCustomerType", "报价者");
+                SetText(uc, "UCCPossibilityID", "转正式使用");
+                host.Click(uc, "UBSave");
+                Assert.Contains("保存成功！", host.Messages);
+                Assert.Equal(0, list.Rows.Count);
+            });
+            System.Data.DataRow saved = CargoLayer.GetCCustomerByCondition("where SysOPID='PRC0001'").Tables[0].Rows[0];
+            Assert.Equal(CargoHelper.operatorID, saved["OwnerID"]);
+            Assert.Equal("Cargo", saved["CCustomerType"]);
+            Assert.Equal("Tracking", saved["CPossibilityID"]);
+            Assert.Equal("Tracking", saved["CCustomerStatusID"]);
+        }
+
+        [Fact]
         public void CustomerMng_CustomerWithContactLogIsSaved_ReSaved_AndOpenedAgain()
         {
             string customerID = null;
