@@ -109,6 +109,9 @@ namespace Infragistics.Win.UltraWinTabControl
             }
         }
 
+        // The designer sets the size inside SuspendLayout/ResumeLayout(false): the tab view's Fill is laid out when shown.
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
