@@ -182,8 +182,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 namespace Infragistics.Win.UltraWinChart
 {
     /// <summary>
-    /// A chart over a DataTable/DataSet: the first text column gives the item labels and each number column a
-    /// series (rows and columns swap with Data.SwapRowsAndColumns). Drawn as columns, lines or a funnel.
+    /// A chart over a DataTable/DataSet: each row a series and each number column an item (labelled by the column's
+    /// name), or with Data.SwapRowsAndColumns each number column a series over the rows (labelled by the first text
+    /// column); a funnel takes its slices from the rows of the first number column. Drawn as columns, lines or a funnel.
     /// </summary>
     public class UltraChart : UltraControlBase
     {
@@ -253,7 +254,7 @@ namespace Infragistics.Win.UltraWinChart
                     }
                     byRow.Add(values);
                 }
-                if (Data.SwapRowsAndColumns)
+                if (Data.SwapRowsAndColumns == (ChartType == ChartType.FunnelChart || ChartType == ChartType.FunnelChart3D))
                 {
                     foreach (PropertyDescriptor p in numbers) labels.Add(p.Name);
                     seriesNames.AddRange(rowLabels);

@@ -363,9 +363,11 @@ namespace Infragistics.Win.UltraWinExplorerBar
             {
                 UltraExplorerBarGroup group = g;
                 Button h = MakeButton(g.Text, header, new Rectangle(Margins.Left, y, width, headerHeight), true);
+                // tall enough for the header's own font: a text that doesn't fit is not drawn at all
+                h.Height = Math.Max(headerHeight, h.Font.Height + 12);
                 h.Click += (s, e) => OnHeaderClick(group);
                 panel.Controls.Add(h);
-                y += headerHeight + 1;
+                y += h.Height + 1;
                 if (g.Expanded)
                 {
                     foreach (UltraExplorerBarItem i in g.Items)
