@@ -17,7 +17,7 @@ namespace CargoQuoteLib.Tests
     /// <summary>
     /// 003's jobs through its own screens, against the server stand-in: rates published and found,
     /// a tender posted, bid on and opened, a group created with an invitation and an approved
-    /// application, bulk mail set up and queued, and the profile saved.
+    /// application, a rate's viewer listed and invited, bulk mail set up and queued, and the profile saved.
     /// </summary>
     [Collection("server")]
     public class QuoteLibScreenTests
@@ -194,6 +194,7 @@ namespace CargoQuoteLib.Tests
         {
             string groupName = "测试群" + Guid.NewGuid().ToString("N").Substring(0, 6);
             string invitee = "new" + Guid.NewGuid().ToString("N").Substring(0, 6) + "@example.com";
+            string pod = Unique("PORT");
             ScreenHost.Run(host =>
             {
                 server.Login(server.Owner);
@@ -226,29 +227,98 @@ namespace CargoQuoteLib.Tests
                 UltraGridRow invited = list.Rows.Cast<UltraGridRow>().Single(r => invitee.Equals(r.Cells["OperatorInfor"].Value));
                 Assert.Equal("点击再次邀请", invited.Cells["IsSystemOp"].Value);
 
-                // Another login applies to join, as UCChannelMethod1 saves it.
-                server.Login(server.Other);
-                CGroupJoinApplyData apply = new CGroupJoinApplyData();
-                DataRow a = apply.Tables[0].NewRow();
-                apply.Tables[0].Rows.Add(a);
-                a["CGroupID"] = groupID;
-                a["ApplyID"] = CargoHelper.operatorID;
-                a["ApplyTime"] = DateTime.Now;
-                a["CGroupJoinApplyStatusID"] = "New";
-                Assert.True(CargoLayer.SaveCGroupMemberANDApplyANDFComm(new CGroupMemberData(), apply, new FCommData()));
-                string applicant = CargoHelper.operatorID;
+                // A rate for the group alone: UCChannelMethod1 finds groups by their rates' routes.
+                CQuoteLibDetailData line = new CQuoteLibDetailData();
+                DataRow l = line.Tables[0].NewRow();
+                l["POL"] = "SHANGHAI";
+                l["POD"] = pod;
+                l["Price20"] = 900m;
+                l["ValidStartDate"] = DateTime.Today;
+                l["ValidEndDate"] = DateTime.Today.AddDays(30);
+                l["PublisherID"] = CargoHelper.operatorID;
+                line.Tables[0].Rows.Add(l);
+                UCBase publish = host.Open("CargoQuoteLib.UCQuoteMainSea", ScreenHost.Parms("dsCQuoteLibDetailData", line));
+                UltraGrid groups = ScreenHost.Field<UltraGrid>(publish, "UGGroupList");
+                host.Type(groups, groups.Rows.Cast<UltraGridRow>().ToList().FindIndex(r => groupID.Equals(r.Cells["CGroupID"].Value)), "IsSelected", true);
+                host.Click(publish, "UBPublish");
 
+                // The second 56Price login finds the group by the route and applies to join.
+                server.Login(server.OtherSeller);
+                string applicant = CargoHelper.operatorID;
+                UCBase find = host.Open("CargoQuoteLib.UCChannelMethod1", new Hashtable());
+                ScreenHost.SetText(find, "UCEPOD", pod);
+                host.Click(find, "UBQuery");
+                UltraGrid found = ScreenHost.Field<UltraGrid>(find, "UGGroupList");
+                found.ActiveRow = found.Rows.Cast<UltraGridRow>().Single(r => groupID.Equals(r.Cells["CGroupID"].Value));
+                host.Click(find, "UBApplyJoinGroup");
+                Assert.Contains("恭喜您,您的加入申请已提交成功,请耐心等待该业务群群主的批准！", host.Messages);
+
+                // The owner ticks it in 申请处理 of the member list and approves it.
                 server.Login(server.Owner);
-                UCMNG3GroupApply approve = new UCMNG3GroupApply();
-                approve.cgroupID = groupID;
-                host.Show(approve);
-                UltraGrid applications = ScreenHost.Field<UltraGrid>(approve, "UGGroupApplyRecord");
-                Assert.Equal(1, applications.Rows.Count);
-                applications.Rows[0].Cells["IsSelected"].Value = true;
-                host.Click(approve, "UBOK");
-                Assert.Equal(0, applications.Rows.Count);
+                memberList = host.Open("CargoQuoteLib.UCMNG3MemberList", new Hashtable());
+                list = ScreenHost.Field<UltraGrid>(memberList, "UGMemberList");
+                list.ActiveRow = list.Rows.Cast<UltraGridRow>().First(r => groupID.Equals(r.Cells["CGroupID"].Value));
+                host.OnDialog = f =>
+                {
+                    if (!(f is UCMNG3GroupApply))
+                    {
+                        return false;
+                    }
+                    f.BeginInvoke((System.Windows.Forms.MethodInvoker)(() =>
+                    {
+                        host.Type(ScreenHost.Field<UltraGrid>(f, "UGGroupApplyRecord"), 0, "IsSelected", true);
+                        host.Click(f, "UBOK");
+                        f.Close();
+                    }));
+                    return true;
+                };
+                host.Click(memberList, "UBApplyProcess");
+                Assert.Contains("恭喜你，审核成功！", host.Messages);
                 members = CargoLayer.GetCGroupMemberByCondition(string.Format("where CGroupID='{0}' AND OperatorID='{1}'", groupID, applicant));
                 Assert.Equal(1, members.Tables[0].Rows.Count);
+            });
+        }
+
+        /// <summary>
+        /// The second 56Price login opens a seeded rate from the rate search; its publisher finds the
+        /// view under 谁查看了我的报价 and invites the viewer into a group from there.
+        /// </summary>
+        [Fact]
+        public void QuoteView_ListsAnotherLoginsView_AndInvitesTheViewerIntoAGroup()
+        {
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.OtherSeller);
+                string viewer = CargoHelper.operatorID;
+                UCBase inquiry = host.Open("CargoQuoteLib.UCInquiryMain", new Hashtable());
+                ScreenHost.SetText(inquiry, "UCEPOL", "JIUJIANG");
+                ScreenHost.SetText(inquiry, "UCEPOD", "LOS ANGELES");
+                host.Click(inquiry, "UBQuery");
+                UltraGrid rates = ScreenHost.Field<UltraGrid>(inquiry, "UGList");
+                rates.ActiveRow = rates.Rows[0];
+                host.Click(inquiry, "UBDetail");
+                Assert.Contains("UCInquiryMainSea:整柜运价详细信息", host.Messages);
+
+                server.Login(server.Owner);
+                UCBase views = host.Open("CargoQuoteLib.UCQuoteView", new Hashtable());
+                host.Click(views, "UBQuery");
+                UltraGrid list = ScreenHost.Field<UltraGrid>(views, "UGCQuoteViewed");
+                list.ActiveRow = list.Rows.Cast<UltraGridRow>().Single(r => viewer.Equals(r.Cells["ViewerID"].Value));
+                Assert.Equal("LOS ANGELES", list.ActiveRow.Cells["POD"].Value);
+                host.OnDialog = f =>
+                {
+                    if (f is UCMNGMethod1Deal)
+                    {
+                        ScreenHost.Field<UltraCombo>(f, "UCGroup").Value = "T00003";
+                        host.ClickLater(f, "UBOK");
+                        return true;
+                    }
+                    return false;
+                };
+                host.Click(views, "UBInviteJoinGroup");
+                Assert.StartsWith("CargoQuoteLib.UCMNGMethod1Success", host.Navigations.Last());
+                DataSet member = CargoLayer.GetCGroupMemberByCondition(string.Format("where CGroupID='T00003' AND OperatorID='{0}'", viewer));
+                Assert.Equal(1, member.Tables[0].Rows.Count);
             });
         }
 

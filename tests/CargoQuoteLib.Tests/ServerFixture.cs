@@ -18,9 +18,10 @@ namespace CargoQuoteLib.Tests
     {
         private readonly StandInServer server;
 
-        /// <summary>Two seeded logins (e-mail, password).</summary>
+        /// <summary>Seeded logins (e-mail, password): the owner of the seeded groups and rates, a 56CRM login and a second 56Price login.</summary>
         public readonly string[] Owner = { "price@cargocrm.test", "cargo123" };
         public readonly string[] Other = { "crm@cargocrm.test", "cargo123" };
+        public readonly string[] OtherSeller = { "price2@cargocrm.test", "cargo123" };
 
         public ServerFixture()
         {
