@@ -160,7 +160,7 @@ namespace CargoQuoteLib.Tests
                 Assert.StartsWith("1、货物名称:", Convert.ToString(bids.Tables[0].Rows[0]["BidDesc"]));
                 string id = Convert.ToString(bids.Tables[0].Rows[0]["CQuoteBidID"]);
 
-                server.Login(server.Other);
+                server.Login(server.OtherSeller);
                 frmQuoteBidReply reply = new frmQuoteBidReply();
                 reply.id = id;
                 host.Show(reply);
@@ -181,7 +181,7 @@ namespace CargoQuoteLib.Tests
                 Assert.Contains(" QQ:", Convert.ToString(replies.Rows[0].Cells["ReplyerName"].Value));
 
                 // The bidder sees the bid chosen under 我应标的项目.
-                server.Login(server.Other);
+                server.Login(server.OtherSeller);
                 UCBase mine = host.Open("CargoQuoteLib.UCQuoteBidReplyList", new Hashtable());
                 host.Click(mine, "UBQuery2");
                 UltraGrid myBids = ScreenHost.Field<UltraGrid>(mine, "UGCQuoteBidReplyList");
