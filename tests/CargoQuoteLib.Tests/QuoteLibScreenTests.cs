@@ -410,7 +410,7 @@ namespace CargoQuoteLib.Tests
             string pod = Unique("POD");
             ScreenHost.Run(host =>
             {
-                server.Login(server.Other);
+                server.Login(server.OtherSeller);
                 UCBase post = host.Open("CargoQuoteLib.UCChannelMethod3", ScreenHost.Parms("mode", "N", "type", "Sea", "pol", "NINGBO", "pod", pod));
                 ScreenHost.SetText(post, "UTEGoodsDesc", "1x20GP");
                 host.Click(post, "UBSubmit");
