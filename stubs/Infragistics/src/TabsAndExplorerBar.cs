@@ -363,8 +363,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
             {
                 UltraExplorerBarGroup group = g;
                 Button h = MakeButton(g.Text, header, new Rectangle(Margins.Left, y, width, headerHeight), true);
-                // tall enough for the header's own font: a text that doesn't fit is not drawn at all
-                h.Height = Math.Max(headerHeight, h.Font.Height + 12);
                 h.Click += (s, e) => OnHeaderClick(group);
                 panel.Controls.Add(h);
                 y += h.Height + 1;
@@ -376,7 +374,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
                         Button b = MakeButton(i.Text, item, new Rectangle(Margins.Left + 8, y, width - 8, headerHeight), false);
                         b.Click += (s, e) => { if (ItemClick != null) ItemClick(this, new ItemEventArgs(it)); };
                         panel.Controls.Add(b);
-                        y += headerHeight;
+                        y += b.Height;
                     }
                 }
                 y += GroupSpacing;
@@ -406,6 +404,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
             // a font of its own for each button (Apply makes a new one), so that disposing a button frees only its own
             Appearance fa = isHeader ? Appearance.Merge(a, new Appearance { FontData = { Bold = DefaultableBoolean.True } }) : a;
             if (!fa.FontData.IsEmpty) b.Font = fa.FontData.Apply(Font);
+            // tall enough for its own font: Mono draws no text that doesn't fit
+            b.Height = Math.Max(bounds.Height, b.Font.Height + 12);
             return b;
         }
 
