@@ -242,7 +242,7 @@ namespace CargoQuoteLib
                 dr["运输天数"] = drTemp["ShippingDays"];
                 dr["码头"] = drTemp["ShipSite"];
                 dr["限重"] = drTemp["LimitWeight"];
-                dr["价格说明"] = drTemp["PriceType"];
+                dr["价格说明"] = CargoHelper.GetPriceTypeByKey(GHelper.GetDBString(drTemp["PriceType"]));
                 dr["其他说明"] = drTemp["PriceDesc"];
                 dr["生效日期"] = drTemp["ValidStartDate"];
                 dr["失效日期"] = drTemp["ValidEndDate"];
@@ -315,7 +315,7 @@ namespace CargoQuoteLib
                 dr["Price1000"] = drTemp["Price1000"];
                 dr["航班周期"] = drTemp["FlightPeriod"];
                 dr["抵运天数"] = drTemp["TransDays"];
-                dr["价格说明"] = drTemp["PriceType"];
+                dr["价格说明"] = CargoHelper.GetPriceTypeByKey(GHelper.GetDBString(drTemp["PriceType"]));
                 dr["其他说明"] = drTemp["PriceDesc"];
                 dr["生效日期"] = drTemp["ValidStartDate"];
                 dr["失效日期"] = drTemp["ValidEndDate"];
@@ -379,7 +379,7 @@ namespace CargoQuoteLib
                 dr["PriceT"] = drTemp["PriceT"];
                 dr["预计船期"] = drTemp["ShippingDate"];
                 dr["运输天数"] = drTemp["ShippingDays"];
-                dr["价格说明"] = drTemp["PriceType"];
+                dr["价格说明"] = CargoHelper.GetPriceTypeByKey(GHelper.GetDBString(drTemp["PriceType"]));
                 dr["其他说明"] = drTemp["PriceDesc"];
                 dr["生效日期"] = drTemp["ValidStartDate"];
                 dr["失效日期"] = drTemp["ValidEndDate"];
@@ -434,8 +434,6 @@ namespace CargoQuoteLib
                 fieldUpdate.Add("$运输天数", GHelper.GetDBString(ds.Tables[0].Rows[0]["ShippingDays"]));
                 fieldUpdate.Add("$码头", GHelper.GetDBString(ds.Tables[0].Rows[0]["ShipSite"]));
                 fieldUpdate.Add("$限重", GHelper.GetDBString(ds.Tables[0].Rows[0]["LimitWeight"]));
-                // Only the single-quote export turns the PriceType key into text through
-                // GetPriceTypeByKey. The All export copies the raw key into the sheet.
                 fieldUpdate.Add("$价格说明", CargoHelper.GetPriceTypeByKey(GHelper.GetDBString(ds.Tables[0].Rows[0]["PriceType"])));
                 fieldUpdate.Add("$其他说明", GHelper.GetDBString(ds.Tables[0].Rows[0]["PriceDesc"]));
                 fieldUpdate.Add("$生效日期", GHelper.GetDBString(ds.Tables[0].Rows[0]["ValidStartDate"]));

@@ -154,9 +154,9 @@ namespace CargoQuoteLib
 
         private void UGChannelList_InitializeRow(object sender, Infragistics.Win.UltraWinGrid.InitializeRowEventArgs e)
         {
-            // InitializeRow runs for every bound row, so the publisher's name is looked up once
-            // per row from PublisherID.
-            e.Row.Cells["OperatorName"].Value = BaseHelper.GetOperatorNameByOperatorID(e.Row.Cells["PublisherID"].Value.ToString());
+            // InitializeRow runs for every bound row, so the poster's name is looked up once
+            // per row from OwnerID.
+            e.Row.Cells["OperatorName"].Value = BaseHelper.GetOperatorNameByOperatorID(e.Row.Cells["OwnerID"].Value.ToString());
         }
 
         private void UGChannelList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)

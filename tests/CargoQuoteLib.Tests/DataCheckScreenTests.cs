@@ -25,10 +25,11 @@ namespace CargoQuoteLib.Tests
 
         /// <summary>
         /// 作废 voids only the ticked one of two groups; of two pending logins the ticked one is
-        /// approved by 通过, then the other refused by 不通过.
+        /// approved by 通过, then the other refused by 不通过; a request posted by another login is
+        /// listed under 找庄家 with its poster's name.
         /// </summary>
         [Fact]
-        public void DataCheck_VoidsTheTickedGroup_AndPassesOrRefusesTheTickedLogin()
+        public void DataCheck_VoidsTheTickedGroup_PassesOrRefusesTheTickedLogin_AndNamesThePoster()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
             string[] groups = { "DV" + tag, "DK" + tag };
@@ -54,6 +55,13 @@ namespace CargoQuoteLib.Tests
                 }
                 Assert.True(CargoLayer.SaveCGroupSingle(group));
                 Assert.True(CargoLayer.SaveOperator(pending, new OperatorRoleData(), new OperatorDefaultWindowData()));
+                CQuoteChannelData request = new CQuoteChannelData();
+                request.Tables[0].Rows.Add(request.Tables[0].NewRow());
+                request.Tables[0].Rows[0]["POD"] = groups[0];
+                request.Tables[0].Rows[0]["CreateTime"] = CargoHelper.GetSysTime();
+                request.Tables[0].Rows[0]["OwnerID"] = "PRC0001";
+                request.Tables[0].Rows[0]["IsDisabled"] = false;
+                Assert.True(CargoLayer.SaveCQuoteChannel(ref request));
 
                 Func<UltraGrid, string, string, int> rowOf = (grid, key, id) =>
                     grid.Rows.Cast<UltraGridRow>().ToList().FindIndex(r => id.Equals(r.Cells[key].Value));
@@ -64,6 +72,7 @@ namespace CargoQuoteLib.Tests
                     host.Click(f, button);
                 };
                 int groupsLeft = -1;
+                object poster = null;
                 int[] pendingLeft = new int[2];
                 host.OnDialog = f =>
                 {
@@ -75,6 +84,8 @@ namespace CargoQuoteLib.Tests
                     {
                         try
                         {
+                            UltraGrid requests = ScreenHost.Field<UltraGrid>(f, "UGChannelList");
+                            poster = requests.Rows[rowOf(requests, "POD", groups[0])].Cells["OperatorName"].Value;
                             tickAndClick(f, "UGGroupList", "CGroupID", groups[0], "UBDisabled");
                             groupsLeft = rowOf(ScreenHost.Field<UltraGrid>(f, "UGGroupList"), "CGroupID", groups[1]) >= 0 ? 1 : 0;
                             // 申请审核, the last tab.
@@ -96,6 +107,7 @@ namespace CargoQuoteLib.Tests
 
                 Assert.Equal(new[] { "提交成功！", "提交成功！", "提交成功！" }, host.Messages);
                 Assert.Equal(1, groupsLeft);
+                Assert.Equal("李明", poster);
                 Assert.Equal(new[] { 1, 0 }, pendingLeft);
                 Func<string, bool> voided = id => Convert.ToBoolean(CargoLayer.GetCGroupByCGroupID(id).Tables[0].Rows[0]["IsDisabled"]);
                 Assert.True(voided(groups[0]));

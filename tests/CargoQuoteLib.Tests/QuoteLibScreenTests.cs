@@ -15,7 +15,7 @@ using Xunit;
 namespace CargoQuoteLib.Tests
 {
     /// <summary>
-    /// 003's jobs through its own screens, against the server stand-in: rates published and found,
+    /// 003's jobs through its own screens, against the server stand-in: rates published, found and exported,
     /// a tender posted, bid on and opened, a group created with an invitation and an approved
     /// application, a rate's viewer listed and invited, bulk mail set up and queued, and the profile saved.
     /// </summary>
@@ -136,6 +136,70 @@ namespace CargoQuoteLib.Tests
                 host.Click(mine, "UBQuery");
                 UltraGrid found = ScreenHost.Field<UltraGrid>(mine, "UGList");
                 Assert.Equal(700m, Convert.ToDecimal(found.Rows.Cast<UltraGridRow>().Single().Cells["Price20"].Value));
+            });
+        }
+
+        /// <summary>
+        /// Sea, air and consol rates of both price types, exported together from the rate search
+        /// and imported again in 发布运价, keep each line's price type.
+        /// </summary>
+        [Fact]
+        public void Rates_ExportedAllFromTheSearch_AreImportedWithTheirPriceTypes()
+        {
+            ScreenHost.Run(host =>
+            {
+                server.Login(server.Owner);
+                foreach (string type in new[] { "Sea", "Air", "Consol" })
+                {
+                    string pod = Unique("PORT");
+                    string carrier = type == "Air" ? "AirCorp" : "Shipping";
+                    DataSet lines = type == "Sea" ? new CQuoteLibDetailData() : type == "Air" ? (DataSet)new CQuoteLibAirDetailData() : new CQuoteLibConsolDetailData();
+                    foreach (string priceType in new[] { "TelConfirm", "AccuratePrice" })
+                    {
+                        DataRow row = lines.Tables[0].NewRow();
+                        row["POL"] = "SHANGHAI";
+                        row["POD"] = pod;
+                        row[carrier] = priceType;
+                        row["ValidStartDate"] = DateTime.Today;
+                        row["ValidEndDate"] = DateTime.Today.AddDays(30);
+                        row["PriceType"] = priceType;
+                        lines.Tables[0].Rows.Add(row);
+                    }
+                    string screen = "CargoQuoteLib.UCQuoteMain" + type;
+                    host.Click(host.Open(screen, ScreenHost.Parms("IsPublic", "1", "dsCQuoteLib" + (type == "Sea" ? "" : type) + "DetailData", lines)), "UBPublish");
+
+                    UCBase inquiry = host.Open("CargoQuoteLib.UCInquiryMain", new Hashtable());
+                    ScreenHost.Field<UltraOptionSet>(inquiry, "UOSQuoteTypeID").Value = type;
+                    ScreenHost.SetText(inquiry, "UCEPOD", pod);
+                    host.Click(inquiry, "UBQuery");
+                    UCInquiryExport export = null;
+                    host.OnDialog = f =>
+                    {
+                        if (f is UCInquiryExport)
+                        {
+                            export = (UCInquiryExport)f;
+                            ScreenHost.Field<UltraOptionSet>(f, "UOSSelect").Value = "All";
+                        }
+                        else if (f is frmExcelImport)
+                        {
+                            ScreenHost.SetText(f, "UTEFile", export.openFilePath);
+                        }
+                        else
+                        {
+                            return false;
+                        }
+                        host.ClickLater(f, "UBOK");
+                        return true;
+                    };
+                    host.Click(inquiry, "UBExport");
+                    Assert.True(File.Exists(export.openFilePath));
+
+                    UCBase publish = host.Open(screen, new Hashtable());
+                    host.Click(publish, "UBImport");
+                    DataTable imported = ((DataView)ScreenHost.Field<UltraGrid>(publish, "UGQuoteList").DataSource).Table;
+                    Assert.Equal(2, imported.Rows.Count);
+                    Assert.All(imported.Rows.Cast<DataRow>(), r => Assert.Equal(r[carrier], r["PriceType"]));
+                }
             });
         }
 
