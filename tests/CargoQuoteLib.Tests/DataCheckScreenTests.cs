@@ -34,6 +34,7 @@ namespace CargoQuoteLib.Tests
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
             string[] groups = { "DV" + tag, "DK" + tag };
             string[] logins = { "PA" + tag, "PR" + tag };
+            string requestPod = "RQ" + tag;
             ScreenHost.Run(host =>
             {
                 server.Login(server.Owner);
@@ -55,12 +56,14 @@ namespace CargoQuoteLib.Tests
                 }
                 Assert.True(CargoLayer.SaveCGroupSingle(group));
                 Assert.True(CargoLayer.SaveOperator(pending, new OperatorRoleData(), new OperatorDefaultWindowData()));
+                // A 找庄家 request of the second 56Price login (PRC0001, 李明).
                 CQuoteChannelData request = new CQuoteChannelData();
-                request.Tables[0].Rows.Add(request.Tables[0].NewRow());
-                request.Tables[0].Rows[0]["POD"] = groups[0];
-                request.Tables[0].Rows[0]["CreateTime"] = CargoHelper.GetSysTime();
-                request.Tables[0].Rows[0]["OwnerID"] = "PRC0001";
-                request.Tables[0].Rows[0]["IsDisabled"] = false;
+                DataRow req = request.Tables[0].NewRow();
+                req["POD"] = requestPod;
+                req["CreateTime"] = CargoHelper.GetSysTime();
+                req["OwnerID"] = "PRC0001";
+                req["IsDisabled"] = false;
+                request.Tables[0].Rows.Add(req);
                 Assert.True(CargoLayer.SaveCQuoteChannel(ref request));
 
                 Func<UltraGrid, string, string, int> rowOf = (grid, key, id) =>
@@ -85,7 +88,7 @@ namespace CargoQuoteLib.Tests
                         try
                         {
                             UltraGrid requests = ScreenHost.Field<UltraGrid>(f, "UGChannelList");
-                            poster = requests.Rows[rowOf(requests, "POD", groups[0])].Cells["OperatorName"].Value;
+                            poster = requests.Rows[rowOf(requests, "POD", requestPod)].Cells["OperatorName"].Value;
                             tickAndClick(f, "UGGroupList", "CGroupID", groups[0], "UBDisabled");
                             groupsLeft = rowOf(ScreenHost.Field<UltraGrid>(f, "UGGroupList"), "CGroupID", groups[1]) >= 0 ? 1 : 0;
                             // 申请审核, the last tab.
