@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -140,8 +141,9 @@ namespace CargoQuoteLib.Tests
         }
 
         /// <summary>
-        /// Sea, air and consol rates of both price types, exported together from the rate search
-        /// and imported again in 发布运价, keep each line's price type.
+        /// Sea, air and consol rates of both price types, searched one after another on one screen,
+        /// show only their own type's columns, and exported together from the rate search and
+        /// imported again in 发布运价, keep each line's price type.
         /// </summary>
         [Fact]
         public void Rates_ExportedAllFromTheSearch_AreImportedWithTheirPriceTypes()
@@ -149,56 +151,70 @@ namespace CargoQuoteLib.Tests
             ScreenHost.Run(host =>
             {
                 server.Login(server.Owner);
-                foreach (string type in new[] { "Sea", "Air", "Consol" })
+                string[] types = { "Sea", "Air", "Consol" };
+                Dictionary<string, string> pods = types.ToDictionary(t => t, t => Unique("PORT"));
+                Func<string, string> carrier = type => type == "Air" ? "AirCorp" : "Shipping";
+                foreach (string type in types)
                 {
-                    string pod = Unique("PORT");
-                    string carrier = type == "Air" ? "AirCorp" : "Shipping";
                     DataSet lines = type == "Sea" ? new CQuoteLibDetailData() : type == "Air" ? (DataSet)new CQuoteLibAirDetailData() : new CQuoteLibConsolDetailData();
                     foreach (string priceType in new[] { "TelConfirm", "AccuratePrice" })
                     {
                         DataRow row = lines.Tables[0].NewRow();
                         row["POL"] = "SHANGHAI";
-                        row["POD"] = pod;
-                        row[carrier] = priceType;
+                        row["POD"] = pods[type];
+                        row[carrier(type)] = priceType;
                         row["ValidStartDate"] = DateTime.Today;
                         row["ValidEndDate"] = DateTime.Today.AddDays(30);
                         row["PriceType"] = priceType;
                         lines.Tables[0].Rows.Add(row);
                     }
-                    string screen = "CargoQuoteLib.UCQuoteMain" + type;
-                    host.Click(host.Open(screen, ScreenHost.Parms("IsPublic", "1", "dsCQuoteLib" + (type == "Sea" ? "" : type) + "DetailData", lines)), "UBPublish");
+                    host.Click(host.Open("CargoQuoteLib.UCQuoteMain" + type, ScreenHost.Parms("IsPublic", "1", "dsCQuoteLib" + (type == "Sea" ? "" : type) + "DetailData", lines)), "UBPublish");
+                }
 
-                    UCBase inquiry = host.Open("CargoQuoteLib.UCInquiryMain", new Hashtable());
-                    ScreenHost.Field<UltraOptionSet>(inquiry, "UOSQuoteTypeID").Value = type;
-                    ScreenHost.SetText(inquiry, "UCEPOD", pod);
-                    host.Click(inquiry, "UBQuery");
-                    UCInquiryExport export = null;
-                    host.OnDialog = f =>
+                UCBase inquiry = host.Open("CargoQuoteLib.UCInquiryMain", new Hashtable());
+                Dictionary<string, string> files = new Dictionary<string, string>();
+                UCInquiryExport export = null;
+                string importFile = null;
+                host.OnDialog = f =>
+                {
+                    if (f is UCInquiryExport)
                     {
-                        if (f is UCInquiryExport)
-                        {
-                            export = (UCInquiryExport)f;
-                            ScreenHost.Field<UltraOptionSet>(f, "UOSSelect").Value = "All";
-                        }
-                        else if (f is frmExcelImport)
-                        {
-                            ScreenHost.SetText(f, "UTEFile", export.openFilePath);
-                        }
-                        else
-                        {
-                            return false;
-                        }
-                        host.ClickLater(f, "UBOK");
-                        return true;
-                    };
+                        export = (UCInquiryExport)f;
+                        ScreenHost.Field<UltraOptionSet>(f, "UOSSelect").Value = "All";
+                    }
+                    else if (f is frmExcelImport)
+                    {
+                        ScreenHost.SetText(f, "UTEFile", importFile);
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                    host.ClickLater(f, "UBOK");
+                    return true;
+                };
+                foreach (string type in types)
+                {
+                    ScreenHost.Field<UltraOptionSet>(inquiry, "UOSQuoteTypeID").Value = type;
+                    ScreenHost.SetText(inquiry, "UCEPOD", pods[type]);
+                    host.Click(inquiry, "UBQuery");
+                    UltraGrid list = ScreenHost.Field<UltraGrid>(inquiry, "UGList");
+                    DataTable found = ((DataView)list.DataSource).Table;
+                    Assert.All(list.DisplayLayout.Bands[0].Columns.Where(c => !c.Hidden), c => Assert.True(found.Columns.Contains(c.Key), c.Key));
                     host.Click(inquiry, "UBExport");
-                    Assert.True(File.Exists(export.openFilePath));
+                    // The next export deletes this one's folder.
+                    files[type] = Path.Combine(Path.GetTempPath(), pods[type] + ".xls");
+                    File.Copy(export.openFilePath, files[type]);
+                }
 
-                    UCBase publish = host.Open(screen, new Hashtable());
+                foreach (string type in types)
+                {
+                    importFile = files[type];
+                    UCBase publish = host.Open("CargoQuoteLib.UCQuoteMain" + type, new Hashtable());
                     host.Click(publish, "UBImport");
                     DataTable imported = ((DataView)ScreenHost.Field<UltraGrid>(publish, "UGQuoteList").DataSource).Table;
                     Assert.Equal(2, imported.Rows.Count);
-                    Assert.All(imported.Rows.Cast<DataRow>(), r => Assert.Equal(r[carrier], r["PriceType"]));
+                    Assert.All(imported.Rows.Cast<DataRow>(), r => Assert.Equal(r[carrier(type)], r["PriceType"]));
                 }
             });
         }

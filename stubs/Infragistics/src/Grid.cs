@@ -60,6 +60,7 @@ namespace Infragistics.Win.UltraWinGrid
             List = DataHelper.Resolve(dataSource, null);
             rowCache.Clear();
             UltraGridBand band = displayLayout.Bands[0];
+            List<UltraGridColumn> wasBound = new List<UltraGridColumn>(band.Columns).FindAll(c => c.IsBound);
             foreach (UltraGridColumn c in band.Columns) c.Property = null;
             foreach (PropertyDescriptor p in DataHelper.Fields(List))
             {
@@ -67,6 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
                 UltraGridColumn c = band.Columns.Find(p.Name) ?? band.Columns.Add(new UltraGridColumn(p.Name, band.Columns.Count));
                 c.Property = p;
             }
+            foreach (UltraGridColumn c in wasBound) if (!c.IsBound) band.Columns.Remove(c);
             Binding = true;
             try
             {

@@ -336,6 +336,9 @@ namespace Infragistics.Win.UltraWinGrid
             return column;
         }
 
+        /// <summary>A column bound to a field that the new data source lacks.</summary>
+        internal void Remove(UltraGridColumn column) { columns.Remove(column); }
+
         public void AddRange(object[] range)
         {
             foreach (object o in range)
