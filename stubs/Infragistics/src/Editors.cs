@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using RadioButtonState = System.Windows.Forms.VisualStyles.RadioButtonState;
 
 namespace Infragistics.Win.UltraWinEditors
 {
@@ -531,7 +532,7 @@ namespace Infragistics.Win.UltraWinEditors
             int x = 2, y = 1;
             foreach (RadioButton b in buttons)
             {
-                b.Size = new Size(vertical ? Width - 4 : TextRenderer.MeasureText(b.Text, Font).Width + 24, h - ItemSpacingVertical);
+                b.Size = new Size(vertical ? Width - 4 : OptionButton.TextLeft + TextRenderer.MeasureText(b.Text, b.Font, Size.Empty, TextFormatFlags.NoPadding).Width + 1, h - ItemSpacingVertical);
                 b.Location = new Point(x, y);
                 if (vertical) y += h; else x += b.Width + 6;
             }
@@ -544,7 +545,7 @@ namespace Infragistics.Win.UltraWinEditors
             for (int i = 0; i < items.Count; i++)
             {
                 int index = i;
-                RadioButton b = new RadioButton { Text = items[i].ToString(), AutoCheck = true, BackColor = Color.Transparent, Checked = i == checkedIndex };
+                RadioButton b = new OptionButton { Text = items[i].ToString(), AutoCheck = true, BackColor = Color.Transparent, Checked = i == checkedIndex };
                 if (items[i].CheckState == CheckState.Checked && checkedIndex < 0) { checkedIndex = i; b.Checked = true; }
                 b.CheckedChanged += (s, e) => { if (((RadioButton)s).Checked) CheckedIndex = index; };
                 b.MouseEnter += (s, e) => { if (MouseEnterElement != null) MouseEnterElement(this, new UIElementEventArgs(s)); };
@@ -553,6 +554,24 @@ namespace Infragistics.Win.UltraWinEditors
                 Controls.Add(b);
             }
             PerformLayout();
+        }
+
+        /// <summary>One item drawn as the option set draws it: the glyph at the left edge and the text right after it, with no padding.</summary>
+        private sealed class OptionButton : RadioButton
+        {
+            internal const int TextLeft = 16;
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                RadioButtonState state = Checked
+                    ? (Enabled ? RadioButtonState.CheckedNormal : RadioButtonState.CheckedDisabled)
+                    : (Enabled ? RadioButtonState.UncheckedNormal : RadioButtonState.UncheckedDisabled);
+                Size glyph = RadioButtonRenderer.GetGlyphSize(e.Graphics, state);
+                RadioButtonRenderer.DrawRadioButton(e.Graphics, new Point(0, (Height - glyph.Height) / 2), state);
+                Rectangle text = new Rectangle(TextLeft, 0, Math.Max(0, Width - TextLeft), Height);
+                TextRenderer.DrawText(e.Graphics, Text, Font, text, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.NoPadding | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
         }
     }
 
