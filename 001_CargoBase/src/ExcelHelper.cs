@@ -133,9 +133,11 @@ namespace CargoBase
                         object oValue = sheet.GetRow(i).GetCell(j);
                         if (oValue == null || !oValue.ToString().StartsWith("$"))
                             continue;
-                        // Only the type markers "$D", "$T" and "$C" are removed. The key keeps its
+                        // Only a type marker "$D", "$T" or "$C" at the end is removed. The key keeps its
                         // leading "$" so it matches the "$" + column name built below.
-                        string sKey = oValue.ToString().Replace("$D", "").Replace("$T","").Replace("$C","");
+                        string sKey = oValue.ToString();
+                        if (sKey.Length > 2 && (sKey.EndsWith("$D") || sKey.EndsWith("$T") || sKey.EndsWith("$C")))
+                            sKey = sKey.Substring(0, sKey.Length - 2);
                         // Two cells with the same marker make Add throw, and the catch then
                         // reports the export as failed.
                         ht.Add(sKey, i.ToString() + "," + j.ToString());
@@ -261,21 +263,21 @@ namespace CargoBase
                             string sOnce = string.Empty;
                             string sType = string.Empty;
                             #region 分类型
-                            // Type letters are searched anywhere in the text with Contains. D is
+                            // Type letters are taken from the end of the text. D is
                             // tested before T and C, so each cell takes only one type.
-                            if (cell.ToString().Contains("$D"))
+                            if (cell.ToString().EndsWith("$D"))
                             {
-                                sOnce = cell.ToString().Replace("$D", "");
+                                sOnce = cell.ToString().Substring(0, cell.ToString().Length - 2);
                                 sType = "D";
                             }
-                            else if (cell.ToString().Contains("$T"))
+                            else if (cell.ToString().EndsWith("$T"))
                             {
-                                sOnce = cell.ToString().Replace("$T", "");
+                                sOnce = cell.ToString().Substring(0, cell.ToString().Length - 2);
                                 sType = "T";
                             }
-                            else if (cell.ToString().Contains("$C"))
+                            else if (cell.ToString().EndsWith("$C"))
                             {
-                                sOnce = cell.ToString().Replace("$C", "");
+                                sOnce = cell.ToString().Substring(0, cell.ToString().Length - 2);
                                 sType = "C";
                             }
                             else { sOnce = cell.ToString(); }
@@ -608,7 +610,7 @@ namespace CargoBase
                 if (Isdone)
                 {
                     //将已经标识好的颜色写回文件
-                    FileStream fs1 = new FileStream(excelFilePath, FileMode.Open, FileAccess.Write);
+                    FileStream fs1 = new FileStream(excelFilePath, FileMode.Create, FileAccess.Write);
                     // The marks are saved into the uploaded file itself, so the user can open it
                     // and see the red cells.
                     hssfworkbook.Write(fs1);
@@ -620,7 +622,7 @@ namespace CargoBase
                 {
                     // The file is written back even when nothing was marked, which also keeps the
                     // fill reset done on valid cells.
-                    FileStream fs1 = new FileStream(excelFilePath, FileMode.Open, FileAccess.Write);
+                    FileStream fs1 = new FileStream(excelFilePath, FileMode.Create, FileAccess.Write);
                     hssfworkbook.Write(fs1);
                     fs1.Close();
                 }
@@ -906,6 +908,8 @@ namespace CargoBase
                 // The header's LastCellNum is one past its last column, so the result text lands
                 // in the first free column. Example: headers in columns 0 to 4 give iAddCell 5.
                 int iAddCell = sheet.GetRow(0).LastCellNum;
+                ICellStyle errorStyle = GetErrorCellStyle(hssfworkbook);
+                ICellStyle successStyle = GetSuccessCellStyle(hssfworkbook);
                 //第一行不要
                 for (int i = 1; i <= sheet.LastRowNum; i++)
                 {
@@ -923,9 +927,9 @@ namespace CargoBase
                             {
                                 sheet.GetRow(i).CreateCell(j);
                             }
-                            // A new style is created for each cell, and each one is added to the
-                            // workbook.
-                            sheet.GetRow(i).GetCell(j).CellStyle = GetErrorCellStyle(hssfworkbook);
+                            // One error style, created before the loop, is shared by all
+                            // these cells.
+                            sheet.GetRow(i).GetCell(j).CellStyle = errorStyle;
                         }
                         if (sheet.GetRow(i).GetCell(iAddCell) == null)
                         {
@@ -943,7 +947,7 @@ namespace CargoBase
                             {
                                 sheet.GetRow(i).CreateCell(j);
                             }
-                            sheet.GetRow(i).GetCell(j).CellStyle = GetSuccessCellStyle(hssfworkbook);
+                            sheet.GetRow(i).GetCell(j).CellStyle = successStyle;
                         }
                         if (sheet.GetRow(i).GetCell(iAddCell) == null)
                         {
