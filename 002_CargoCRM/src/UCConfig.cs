@@ -215,6 +215,9 @@ namespace CargoCRM
 
                 }
 
+                if (CargoHelper.OperatorClientConfig == null)
+                    CargoHelper.OperatorClientConfig = new RENRILIA.CargoCRM.Common.Data.COperatorClientConfigData();
+
                 // When the table has no rows, a new row keyed by operator and client id is added.
                 // This way Rows[0] below always exists.
                 if (CargoHelper.OperatorClientConfig == null || CargoHelper.OperatorClientConfig.Tables[0].Rows.Count == 0)
