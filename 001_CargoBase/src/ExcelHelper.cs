@@ -383,6 +383,8 @@ namespace CargoBase
                     fs.Close();
                     return null;
                 }
+                // One error style is shared by all the cells that fail their type check.
+                ICellStyle errorStyle = GetErrorCellStyle(hssfworkbook);
                 if (!IsMultiRow)//不是带行的模板
                 {
                     foreach (object key in htPosition.Keys)
@@ -446,17 +448,17 @@ namespace CargoBase
                                         if (sType.Equals("D") && !double.TryParse(cell.ToString(), out d))
                                         {
                                             Isdone = true;
-                                            cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                            cell.CellStyle = errorStyle;
                                         }
                                         else if (sType.Equals("T") && !DateTime.TryParse(cell.ToString(), out d1))
                                         {
                                             Isdone = true;
-                                            cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                            cell.CellStyle = errorStyle;
                                         }
                                         else if (sType.Equals("C") && !CargoHelper.IsChaOrDigit(cell.ToString()))
                                         {
                                             Isdone = true;
-                                            cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                            cell.CellStyle = errorStyle;
                                         }
                                         else
                                         {
@@ -493,18 +495,18 @@ namespace CargoBase
                                     if (sType.Equals("D") && !double.TryParse(cell.ToString(), out d))
                                     {
                                         Isdone = true;
-                                        cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                        cell.CellStyle = errorStyle;
 
                                     }
                                     else if (sType.Equals("T") && !DateTime.TryParse(cell.ToString(), out d1))
                                     {
                                         Isdone = true;
-                                        cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                        cell.CellStyle = errorStyle;
                                     }
                                     else if (sType.Equals("C") && !CargoHelper.IsChaOrDigit(cell.ToString()))
                                     {
                                         Isdone = true;
-                                        cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                        cell.CellStyle = errorStyle;
                                     }
                                     else
                                     {
@@ -575,17 +577,17 @@ namespace CargoBase
                                     if (sType.Equals("D") && !double.TryParse(cell.ToString(), out d))
                                     {
                                         Isdone = true;
-                                        cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                        cell.CellStyle = errorStyle;
                                     }
                                     else if (sType.Equals("T") && !DateTime.TryParse(cell.ToString(), out d1))
                                     {
                                         Isdone = true;
-                                        cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                        cell.CellStyle = errorStyle;
                                     }
                                     else if (sType.Equals("C") && !CargoHelper.IsChaOrDigit(cell.ToString()))
                                     {
                                         Isdone = true;
-                                        cell.CellStyle = GetErrorCellStyle(hssfworkbook);
+                                        cell.CellStyle = errorStyle;
                                     }
                                     else
                                     {
