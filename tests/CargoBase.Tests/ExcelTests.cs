@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Threading.Tasks;
 using CargoBase;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -96,6 +97,30 @@ namespace Cargo.Tests
                 int resultColumn = sheet.GetRow(0).LastCellNum;
                 Assert.Equal("导入成功", sheet.GetRow(1).GetCell(resultColumn).ToString());
                 Assert.Equal("导入失败：关键字为空", sheet.GetRow(2).GetCell(resultColumn).ToString());
+            }
+        }
+
+        [Fact]
+        public void CustomerImportResultsOfSeveralHundredRowsAreWritten()
+        {
+            string[][] rows = new string[500][];
+            for (int i = 0; i < rows.Length; i++)
+            {
+                rows[i] = new[] { "张三" + i, "张先生", "甲公司", "", "021-5555" + i, "", "", "", "" };
+            }
+            string upload = Upload("物流询报价网-客户导入模板.xls", rows);
+            Hashtable failed = new Hashtable();
+            failed.Add(7, ExcelHelper.FAIL_TYPE_KEYNULL);
+
+            string error = Path.Combine(dir, "error.xls");
+            // A failure is told in a message box that waits for the user.
+            Task<bool> write = Task.Run(() => ExcelHelper.ProcessExcelFileDataImportErr(failed, upload, error));
+            Assert.True(write.Wait(TimeSpan.FromSeconds(60)) && write.Result);
+            using (FileStream fs = File.OpenRead(error))
+            {
+                ISheet sheet = new HSSFWorkbook(fs).GetSheetAt(0);
+                Assert.Equal("导入失败：关键字为空", sheet.GetRow(7).GetCell(9).ToString());
+                Assert.Equal("导入成功", sheet.GetRow(500).GetCell(9).ToString());
             }
         }
     }
