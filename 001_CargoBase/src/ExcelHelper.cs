@@ -109,17 +109,17 @@ namespace CargoBase
                 return false;
             }
             bool flag = true;
-            FileStream fileStream_1 = null;
-            FileStream fileStream_0 = null;
+            FileStream targetStream = null;
+            FileStream templateStream = null;
             try
             {
-                fileStream_0 = new FileStream(modleFileName, FileMode.Open, FileAccess.Read);
-                HSSFWorkbook hssfworkbook = new HSSFWorkbook(fileStream_0);
+                templateStream = new FileStream(modleFileName, FileMode.Open, FileAccess.Read);
+                HSSFWorkbook hssfworkbook = new HSSFWorkbook(templateStream);
                 //只获取第一页
                 ISheet sheet = hssfworkbook.GetSheetAt(0);
                 if (sheet == null)
                 {
-                    fileStream_0.Close();
+                    templateStream.Close();
                     CargoHelper.MsgInformation("模板格式不正确，请联系客服！");
                     return false;
                 }
@@ -197,12 +197,12 @@ namespace CargoBase
                 sheet.ForceFormulaRecalculation = true;
 
                 // FileMode.Create overwrites an existing target file.
-                fileStream_1 = new FileStream(targetFileName, FileMode.Create);
+                targetStream = new FileStream(targetFileName, FileMode.Create);
                 //向excel文件写入内容
-                hssfworkbook.Write(fileStream_1);
+                hssfworkbook.Write(targetStream);
 
-                fileStream_0.Close();
-                fileStream_1.Close();
+                templateStream.Close();
+                targetStream.Close();
 
             }
             catch (Exception ex)
@@ -213,11 +213,11 @@ namespace CargoBase
             }
             finally
             {
-                if (fileStream_0 != null)
+                if (templateStream != null)
                 {
-                    fileStream_0.Close();
+                    templateStream.Close();
                 }
-                if (fileStream_1 != null) fileStream_1.Close();
+                if (targetStream != null) targetStream.Close();
             }
             return flag;
         }
@@ -236,16 +236,16 @@ namespace CargoBase
             // any exception the entries read so far are returned rather than null.
             if (! File.Exists(templateFilePath))
                 return null;
-            FileStream fileStream_0 = null;
+            FileStream templateStream = null;
             try
             {
-                fileStream_0 = new FileStream(templateFilePath, FileMode.Open, FileAccess.Read);
-                HSSFWorkbook hssfworkbook = new HSSFWorkbook(fileStream_0);
+                templateStream = new FileStream(templateFilePath, FileMode.Open, FileAccess.Read);
+                HSSFWorkbook hssfworkbook = new HSSFWorkbook(templateStream);
                 //只获取第一页
                 ISheet sheet = hssfworkbook.GetSheetAt(0);
                 if (sheet == null)
                 {
-                    fileStream_0.Close();
+                    templateStream.Close();
                     return ht;
                 }
                 for (int i = 0; i <= sheet.LastRowNum; i++)
@@ -335,7 +335,7 @@ namespace CargoBase
                         }
                     }
                 }
-                fileStream_0.Close();
+                templateStream.Close();
             }
             catch (Exception ex)
             {
@@ -344,7 +344,7 @@ namespace CargoBase
             }
             finally
             {
-                if (fileStream_0 != null) fileStream_0.Close();
+                if (templateStream != null) templateStream.Close();
             }
             return ht;
         }
@@ -667,18 +667,18 @@ namespace CargoBase
                 return false;
             }
             bool flag = true;
-            FileStream fileStream_1 = null;
-            FileStream fileStream_0 = null;
+            FileStream targetStream = null;
+            FileStream templateStream = null;
             try
             {
-                fileStream_0 = new FileStream(modleFileName, FileMode.Open, FileAccess.Read);
-                HSSFWorkbook hssfworkbook = new HSSFWorkbook(fileStream_0);
+                templateStream = new FileStream(modleFileName, FileMode.Open, FileAccess.Read);
+                HSSFWorkbook hssfworkbook = new HSSFWorkbook(templateStream);
                 //只获取第一页的内容
                 ISheet sheet = hssfworkbook.GetSheetAt(0);
                 if (sheet == null)
                 {
                     CargoHelper.MsgInformation("模板格式发生错误，请联系客服！");
-                    fileStream_0.Close();
+                    templateStream.Close();
                     return false;
                 }
                 for (int i = 0; i <= sheet.LastRowNum; i++)
@@ -751,12 +751,12 @@ namespace CargoBase
                 sheet.ForceFormulaRecalculation = true;
 
                 // FileMode.Create overwrites an existing target file.
-                fileStream_1 = new FileStream(targetFileName, FileMode.Create);
+                targetStream = new FileStream(targetFileName, FileMode.Create);
                 //向excel文件写入内容
-                hssfworkbook.Write(fileStream_1);
+                hssfworkbook.Write(targetStream);
                 
-                fileStream_0.Close();
-                fileStream_1.Close();
+                templateStream.Close();
+                targetStream.Close();
             }
             catch (Exception ex)
             {
@@ -766,11 +766,11 @@ namespace CargoBase
             }
             finally
             {
-                if (fileStream_0 != null)
+                if (templateStream != null)
                 {
-                    fileStream_0.Close();
+                    templateStream.Close();
                 }
-                if (fileStream_1 != null) fileStream_1.Close();
+                if (targetStream != null) targetStream.Close();
             }
             return flag;
         }
@@ -893,18 +893,18 @@ namespace CargoBase
             // A null or empty table returns false without writing anything.
             if (htRows == null || htRows.Count == 0) { return false; }
             if (!File.Exists(excelFilePath)) { return false; }
-            FileStream fileStream_0 = null;
+            FileStream uploadStream = null;
             try
             {
                 // The upload is only read. The marked copy goes to errorFilePath, overwriting any
                 // file already there.
-                fileStream_0 = new FileStream(excelFilePath, FileMode.Open, FileAccess.Read);
-                HSSFWorkbook hssfworkbook = new HSSFWorkbook(fileStream_0);
+                uploadStream = new FileStream(excelFilePath, FileMode.Open, FileAccess.Read);
+                HSSFWorkbook hssfworkbook = new HSSFWorkbook(uploadStream);
                 //只获取第一页
                 ISheet sheet = hssfworkbook.GetSheetAt(0);
                 if (sheet == null)
                 {
-                    fileStream_0.Close();
+                    uploadStream.Close();
                     return false;
                 }
                 // The header's LastCellNum is one past its last column, so the result text lands
@@ -959,7 +959,7 @@ namespace CargoBase
                     }
                 }
                 
-                fileStream_0.Close();
+                uploadStream.Close();
 
                 //将已经标识好的颜色写回文件
                 FileStream fs1 = new FileStream(errorFilePath, FileMode.Create);
@@ -974,9 +974,9 @@ namespace CargoBase
             }
             finally
             {
-                if (fileStream_0 != null)
+                if (uploadStream != null)
                 {
-                    fileStream_0.Close();
+                    uploadStream.Close();
                 }
             }
             return true;
