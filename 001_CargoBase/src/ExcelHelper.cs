@@ -108,7 +108,7 @@ namespace CargoBase
                 CargoHelper.MsgInformation("模板文件不存在，请联系客服获取模板！");
                 return false;
             }
-            bool flag = true;
+            bool succeeded = true;
             FileStream targetStream = null;
             FileStream templateStream = null;
             try
@@ -209,7 +209,7 @@ namespace CargoBase
             {
                 Logger.ClientLog(ex);
                 CargoHelper.MsgInformation("很抱歉，导出失败！请联系客服！" + ex.Message);
-                flag = false;
+                succeeded = false;
             }
             finally
             {
@@ -219,7 +219,7 @@ namespace CargoBase
                 }
                 if (targetStream != null) targetStream.Close();
             }
-            return flag;
+            return succeeded;
         }
         #endregion
 
@@ -666,7 +666,7 @@ namespace CargoBase
                 CargoHelper.MsgInformation("模板文件不存在，请联系客服获取模板！");
                 return false;
             }
-            bool flag = true;
+            bool succeeded = true;
             FileStream targetStream = null;
             FileStream templateStream = null;
             try
@@ -762,7 +762,7 @@ namespace CargoBase
             {
                 Logger.ClientLog(ex);
                 CargoHelper.MsgInformation("导出失败！" + ex.Message);
-                flag = false;
+                succeeded = false;
             }
             finally
             {
@@ -772,7 +772,7 @@ namespace CargoBase
                 }
                 if (targetStream != null) targetStream.Close();
             }
-            return flag;
+            return succeeded;
         }
         #endregion
 
