@@ -465,7 +465,7 @@ namespace CargoBase
                                             //有时候取出来的颜色是错的，所以需要做一个修改
                                             if (cell.CellStyle.FillForegroundColor == 2)
                                             {
-                                                cell.CellStyle.FillForegroundColor = (short)12;
+                                                cell.CellStyle.FillForegroundColor = 12;
                                             }
                                             htResult.Add(keys[0] + ":" + i.ToString(), cell);
                                         }
@@ -513,7 +513,7 @@ namespace CargoBase
                                         //有时候取出来的颜色是错的，所以需要做一个修改
                                         if (cell.CellStyle.FillForegroundColor == 2)
                                         {
-                                            cell.CellStyle.FillForegroundColor = (short)12;
+                                            cell.CellStyle.FillForegroundColor = 12;
                                         }
                                         htResult.Add(sKeyOnce, cell);
                                     }
@@ -594,7 +594,7 @@ namespace CargoBase
                                         //有时候取出来的颜色是错的，所以需要做一个修改
                                         if (cell.CellStyle.FillForegroundColor == 2)
                                         {
-                                            cell.CellStyle.FillForegroundColor = (short)12;
+                                            cell.CellStyle.FillForegroundColor = 12;
                                         }
                                         htResult.Add(sKeyOnce + ":" + i.ToString(), cell);
                                     }
@@ -991,7 +991,7 @@ namespace CargoBase
             ICellStyle cellStyle = hssfworkbook.CreateCellStyle();
             // The read path checks for fill index 2 when resetting old marks, so these two numbers
             // must change together.
-            cellStyle.FillForegroundColor = (short)2;
+            cellStyle.FillForegroundColor = 2;
             cellStyle.FillPattern = FillPattern.SolidForeground;
             cellStyle.BorderLeft = BorderStyle.Thin;
             cellStyle.BorderRight = BorderStyle.Thin;
@@ -1011,7 +1011,7 @@ namespace CargoBase
             ICellStyle cellStyle = hssfworkbook.CreateCellStyle();
             // 12 is the same index the read path sets on valid cells that still had the error
             // fill.
-            cellStyle.FillForegroundColor = (short)12;
+            cellStyle.FillForegroundColor = 12;
             cellStyle.FillPattern = FillPattern.SolidForeground;
             cellStyle.BorderLeft = BorderStyle.Thin;
             cellStyle.BorderRight = BorderStyle.Thin;
