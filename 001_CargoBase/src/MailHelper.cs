@@ -709,12 +709,11 @@ namespace CargoBase
                             int j1 = 0;//为值的偏移量的计数
                             foreach (int line in arrayLine)
                             {
-                                int kk = (int)line;
                                 // The query is lazy and yields only rows that still have no
                                 // mailbox, so each assignment drops one row from it. Subtracting
                                 // j1, the number already assigned, maps each recorded position
                                 // onto the shortened sequence.
-                                queryCanSendEnd.ElementAt(kk - j1)["MailServerID"] = strKey;//将上述数据进行写入
+                                queryCanSendEnd.ElementAt(line - j1)["MailServerID"] = strKey;//将上述数据进行写入
                                 j1++;
                             }
                             arrayLine.Clear();//清空原有数据
@@ -827,10 +826,9 @@ namespace CargoBase
                             int j1 = 0;//为值的偏移量的计数
                             foreach (int line in arrayLine)
                             {
-                                int kk = (int)line;
                                 // Same offset as in today's batch: every assignment removes a row
                                 // from the lazy query, so later positions shift down by j1.
-                                queryCanSendEnd.ElementAt(kk - j1)["MailServerID"] = strKey;//将上述数据进行写入
+                                queryCanSendEnd.ElementAt(line - j1)["MailServerID"] = strKey;//将上述数据进行写入
                                 j1++;
                             }
                             arrayLine.Clear();//清空原有数据
