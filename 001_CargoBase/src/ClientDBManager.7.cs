@@ -88,8 +88,7 @@ namespace CargoBase
                     using (var ds = _documentStore.OpenSession())
                     {
                         List<PhoneRecord> list = ds.Query<PhoneRecord>().Where(x => x.OperatorID == operatorID).ToList<PhoneRecord>();
-                        List<PhoneRecord> list2 = list.Where(x => customer.Tel.Split('/').Select(t => t.Trim()).Contains(x.CallNumber)).ToList<PhoneRecord>();
-                        return list2;
+                        return list.Where(x => customer.Tel.Split('/').Select(t => t.Trim()).Contains(x.CallNumber)).ToList<PhoneRecord>();
                     }
                 }
                 else if (customer != null)
