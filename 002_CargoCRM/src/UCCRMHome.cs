@@ -42,7 +42,7 @@ namespace CargoCRM
             dsb.Tables.Add(tableb);
 
             // The funnel widths are the constants 100/90/80/70. The actual per-stage counts appear
-            // only in UL1 to UL4, set in Load0.
+            // only in UL1 to UL4, set in LoadStageCounts.
             DataRow newrow = dsb.Tables[0].NewRow();
             // The row is added before its fields are set. That works because the table holds this
             // same row object.
@@ -91,7 +91,7 @@ namespace CargoCRM
             if (CargoHelper.DBManager != null)
             {
                 CargoHelper.ProcessSendedEmail();
-                // Each list is replaced as a whole. Load0 reads them only after the worker has
+                // Each list is replaced as a whole. LoadStageCounts reads them only after the worker has
                 // completed.
                 listCustomer = CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID);
                 listCustomerDeveloping = CargoHelper.DBManager.GetCustomerDevelopingByCreateID(CargoHelper.operatorID);
@@ -106,11 +106,11 @@ namespace CargoCRM
             // thread, so the labels can be set directly.
             if (CargoHelper.DBManager != null)
             {
-                // Load0 must run after bw_DoWork, because it counts the lists that the worker
+                // LoadStageCounts must run after bw_DoWork, because it counts the lists that the worker
                 // filled.
-                Load0();
-                Load1();
-                Load2();
+                LoadStageCounts();
+                LoadMonthProgress();
+                LoadFollowUpCounts();
             }
         }
 
@@ -118,7 +118,7 @@ namespace CargoCRM
         /// <summary>
         /// The four stage labels take the form "name:count", for example "资料搜集:12".
         /// </summary>
-        private void Load0()
+        private void LoadStageCounts()
         {
             UL1.Text = "资料搜集:" + listCustomer.Count;
             UL2.Text = "电话营销:" + listCustomerDeveloping.Count;
@@ -130,7 +130,7 @@ namespace CargoCRM
         /// Compares this month's actual figures with the targets. The actuals are always read from
         /// the database, even when no OperatorConfig exists.
         /// </summary>
-        private void Load1()
+        private void LoadMonthProgress()
         {
             UL10.Text = CargoHelper.DBManager.GetNewDevCustomerNumMonth(CargoHelper.operatorID).ToString();
             UL13.Text = CargoHelper.DBManager.GetContactDevCustomerNumMonth(CargoHelper.operatorID).ToString();
@@ -199,7 +199,7 @@ namespace CargoCRM
             }
         }
 
-        private void Load2()
+        private void LoadFollowUpCounts()
         {
             // Each row uses the same three argument pairs, (0,0), (1,2) and (0,7). The click
             // handlers for the three columns pass modes "1", "2" and "7" in that same order.
@@ -233,13 +233,13 @@ namespace CargoCRM
                 UCConfigSetRemind4 dl = new UCConfigSetRemind4();
                 // Setting Owner keeps the dialog tied to the hosting form.
                 dl.Owner = this.ParentForm;
-                // ShowDialog blocks until the dialog closes, so Load1 below reads the targets as
+                // ShowDialog blocks until the dialog closes, so LoadMonthProgress below reads the targets as
                 // saved.
                 dl.ShowDialog();
 
                 // Only the target block is refreshed. The stage counts and follow-up counts keep
                 // their earlier values.
-                Load1();
+                LoadMonthProgress();
             }
         }
 
