@@ -2100,9 +2100,9 @@ namespace CargoCRM
             this.LBNextPlanTime.Text = string.Empty;
         }
 
-        private string GetLoginInfor(string p)
+        private string GetLoginInfor(string operatorID)
         {
-            string condition = string.Format("where {0}='{1}'", "OperatorID", SafeSql(p));
+            string condition = string.Format("where {0}='{1}'", "OperatorID", SafeSql(operatorID));
 
             DataSet ds = CargoLayer.GetSessionByCondition(condition);
             return string.Format("共计登陆：{0}", ds.Tables[0].Rows.Count.ToString());
