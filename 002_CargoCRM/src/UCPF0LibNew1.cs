@@ -494,7 +494,7 @@ namespace CargoCRM
                 }
             }
 
-            List<Customer> EmailRowList = new List<Customer>();
+            List<Customer> newCustomers = new List<Customer>();
 
             // Runs only when every row is valid. All models are built first, then passed to one
             // UpdateCustomerList call.
@@ -520,10 +520,10 @@ namespace CargoCRM
                 clModel.QQ = CargoHelper.GetDBString(this.UGCustomerList.Rows[i].Cells["QQ"].Value);
                 clModel.UpdateTime = System.DateTime.Now;
 
-                EmailRowList.Add(clModel);
+                newCustomers.Add(clModel);
             }
             // On failure the dialog stays open with the rows kept, so the user can retry.
-            if (CargoHelper.DBManager.UpdateCustomerList(EmailRowList))
+            if (CargoHelper.DBManager.UpdateCustomerList(newCustomers))
             {
                 CargoHelper.DBManager.UpdateLastTime(); 
                 CargoHelper.MsgInformation("恭喜您，保存成功！");
