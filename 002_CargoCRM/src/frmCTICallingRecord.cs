@@ -82,7 +82,7 @@ namespace CargoCRM
             {
                 // Only customers created by the current operator are candidates for matching
                 // numbers to names.
-                List<Customer> customer = CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID);
+                List<Customer> customers = CargoHelper.DBManager.GetCustomerByCreateID(CargoHelper.operatorID);
 
                 List<PhoneRecord> phoneRecords = CargoHelper.DBManager.GetPhoneRecordByCallTime(Convert.ToDateTime(this.UDTEStart.Value), Convert.ToDateTime(this.UDTEEnd.Value), CargoHelper.operatorID);
 
@@ -102,7 +102,7 @@ namespace CargoCRM
                         {
                             // A customer matches when its Tel contains the call number, and the
                             // first match wins. An empty CallNumber matches every customer.
-                            var cus = customer.Where(x => x.Tel.ToLower().Contains(this.UGList.Rows[i].Cells["CallNumber"].Value.GetDBString()));
+                            var cus = customers.Where(x => x.Tel.ToLower().Contains(this.UGList.Rows[i].Cells["CallNumber"].Value.GetDBString()));
 
                             if (cus.Count() > 0)
                             {
@@ -112,7 +112,7 @@ namespace CargoCRM
                         }
                         else
                         {
-                            var cus = customer.Where(x => x.Tel.ToLower().Contains(this.UGList.Rows[i].Cells["CallNumber"].Value.GetDBString()));
+                            var cus = customers.Where(x => x.Tel.ToLower().Contains(this.UGList.Rows[i].Cells["CallNumber"].Value.GetDBString()));
 
                             if (cus.Count() > 0)
                             {
