@@ -171,8 +171,8 @@ namespace CargoCRM
             UDTENextTime.Value = opportunity.NextPlanTime;
             if (UCCustomerID.Value != null)
             {
-                Customer c = CargoHelper.DBManager.GetCustomerByCustomerID(UCCustomerID.Value.ToString());
-                int TotalSecs = Convert.ToInt32( c.TotalCallLength);
+                Customer customer = CargoHelper.DBManager.GetCustomerByCustomerID(UCCustomerID.Value.ToString());
+                int TotalSecs = Convert.ToInt32( customer.TotalCallLength);
                 ULCallLength.Text = "累计通话:" + CargoHelper.GetFormatTimeByTotalSecs(TotalSecs);
             }
             
@@ -395,13 +395,13 @@ namespace CargoCRM
         /// <param name="e"></param>
         private void ULSetNextPlanTime_Click(object sender, EventArgs e)
         {
-            SetTime s = new SetTime();
-            s.Owner = ParentForm;
-            s.ShowDialog();
+            SetTime setTime = new SetTime();
+            setTime.Owner = ParentForm;
+            setTime.ShowDialog();
             // dtTime stays null when the dialog closes without a choice, so the field is kept.
-            if (s.dtTime != null)
+            if (setTime.dtTime != null)
             {
-                UDTENextTime.Value = s.dtTime;
+                UDTENextTime.Value = setTime.dtTime;
             }
         }
 
