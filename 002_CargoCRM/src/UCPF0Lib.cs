@@ -196,8 +196,8 @@ namespace CargoCRM
         }
         private void InitControl()
         {
-            int num = CargoBase.CargoHelper.DBManager.GetCustomerDevelopingNumByCreateID(CargoBase.CargoHelper.operatorID);
-            UL1.Text = tip.Replace("n", num.ToString());
+            int developingNum = CargoBase.CargoHelper.DBManager.GetCustomerDevelopingNumByCreateID(CargoBase.CargoHelper.operatorID);
+            UL1.Text = tip.Replace("n", developingNum.ToString());
         }
         private void ULExcelImport_Click(object sender, EventArgs e)
         {
