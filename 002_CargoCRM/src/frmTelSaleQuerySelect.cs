@@ -7,7 +7,7 @@ namespace CargoCRM
 {
     public partial class frmTelSaleQuerySelect : Form
     {
-        private int Num = 30; //常规名单数	30
+        private int regularListNum = 30; //常规名单数	30
         /// <summary>
         /// Stays empty if the window is closed without choosing a step.
         /// </summary>
@@ -38,7 +38,7 @@ namespace CargoCRM
             int countNum = CargoHelper.DBManager.GetCustomerDevelopingNumByCreateID(CargoHelper.operatorID);
             // Exactly 30 leads still counts as the small case, so only the group offering to list
             // all leads or add more is shown.
-            if (countNum <= Num)
+            if (countNum <= regularListNum)
             {
                 this.UGNumLess.Visible = true;
                 // Replace swaps the "n" placeholder once; a second run finds no "n" and leaves the
