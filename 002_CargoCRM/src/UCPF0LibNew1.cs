@@ -540,7 +540,7 @@ namespace CargoCRM
         {
             // Runs during DataBind; makes the Type cell a drop-down that stores the Value key and
             // shows the Text caption.
-            e.Layout.Bands[0].Columns["Type"].ValueList = e.Layout.ValueLists["Type"] as Infragistics.Win.IValueList;
+            e.Layout.Bands[0].Columns["Type"].ValueList = e.Layout.ValueLists["Type"];
         }
 
     }

@@ -616,7 +616,7 @@ namespace CargoCRM
             // The grid raises this event when it binds. It relies on the "Status" value list
             // created in InitUGList, which must already exist at that point.
             e.Layout.Bands[0].Columns["Status"].ValueList =
-                (Infragistics.Win.IValueList)e.Layout.ValueLists["Status"];
+                e.Layout.ValueLists["Status"];
         }
     }
 }

@@ -58,7 +58,7 @@ namespace CargoCRM
 
         private void UGOpportunityList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            e.Layout.Bands[0].Columns["Status"].ValueList = (Infragistics.Win.IValueList)e.Layout.ValueLists["Status"];
+            e.Layout.Bands[0].Columns["Status"].ValueList = e.Layout.ValueLists["Status"];
         }
 
         #region 按钮事件
