@@ -133,9 +133,9 @@ namespace CargoCRM
 
         private void ULTip_Click(object sender, EventArgs e)
         {
-            Rectangle r1 = this.UNEContactCycle.Bounds;
-            Point p1 = new Point(r1.Location.X + 185 + this.ParentForm.Location.X + this.UNEContactCycle.Width, r1.Location.Y + 102 + this.ParentForm.Location.Y);
-            this.ultraToolTipManager1.ShowToolTip(UNEContactCycle, p1);
+            Rectangle cycleBounds = this.UNEContactCycle.Bounds;
+            Point tipLocation = new Point(cycleBounds.Location.X + 185 + this.ParentForm.Location.X + this.UNEContactCycle.Width, cycleBounds.Location.Y + 102 + this.ParentForm.Location.Y);
+            this.ultraToolTipManager1.ShowToolTip(UNEContactCycle, tipLocation);
         }
 
         private void ULNewOpportunity_Click(object sender, EventArgs e)
