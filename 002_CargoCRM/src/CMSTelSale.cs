@@ -1636,14 +1636,14 @@ namespace CargoCRM
         /// <param name="e"></param>
         private void UBGet_Click(object sender, EventArgs e)
         {
-            int c = CargoLayer.CreateNewCustomerFromOperator(CargoHelper.operatorID);
-            if (c == -1)
+            int createdCount = CargoLayer.CreateNewCustomerFromOperator(CargoHelper.operatorID);
+            if (createdCount == -1)
             {
                 CargoHelper.MsgInformation("创建失败！");
             }
             else
             {
-                CargoHelper.MsgInformation("创建成功,共计新增:"+c.ToString()+"记录！");
+                CargoHelper.MsgInformation("创建成功,共计新增:"+createdCount.ToString()+"记录！");
             }
         }
 
