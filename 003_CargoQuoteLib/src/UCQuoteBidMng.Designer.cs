@@ -707,12 +707,12 @@ namespace CargoQuoteLib
 		}
 		private void SetDefaultValue()
 		{
-			DataSet cQuoteBidByCQuoteBidID = CargoLayer.GetCQuoteBidByCQuoteBidID(this.id);
-			if (cQuoteBidByCQuoteBidID.Tables[0].Rows.Count == 1)
+			DataSet dsBid = CargoLayer.GetCQuoteBidByCQuoteBidID(this.id);
+			if (dsBid.Tables[0].Rows.Count == 1)
 			{
-				string str = "where CQuoteBidID='" + EscapeSqlValue(this.id) + "' ORDER BY ReplyPrice";
-				DataSet cQuoteBidReplyByCondition = CargoLayer.GetCQuoteBidReplyByCondition(str);
-				DataRow dataRow = cQuoteBidByCQuoteBidID.Tables[0].Rows[0];
+				string condition = "where CQuoteBidID='" + EscapeSqlValue(this.id) + "' ORDER BY ReplyPrice";
+				DataSet dsBidReply = CargoLayer.GetCQuoteBidReplyByCondition(condition);
+				DataRow dataRow = dsBid.Tables[0].Rows[0];
 				this.UCETypeID.Value = RENRILIA.Base.Common.GHelper.GetDBString(dataRow["QuoteLibTypeID"]);
 				this.UCCarrier.Text = RENRILIA.Base.Common.GHelper.GetDBString(dataRow["Carrier"]);
 				this.UCEPOD.Text = RENRILIA.Base.Common.GHelper.GetDBString(dataRow["POD"]);
@@ -724,11 +724,11 @@ namespace CargoQuoteLib
 				this.ULTitle.Text = "实单招标详情-" + BaseHelper.GetBidStatusDescByKey(RENRILIA.Base.Common.GHelper.GetDBString(dataRow["CQuoteBidStatusID"]));
 				if ("Biding".Equals(RENRILIA.Base.Common.GHelper.GetDBString(dataRow["CQuoteBidStatusID"])))
 				{
-					this.LoadUGlist(cQuoteBidReplyByCondition);
+					this.LoadUGlist(dsBidReply);
 					return;
 				}
 				this.UBClose.Enabled = false;
-				this.LoadUGlist(cQuoteBidReplyByCondition);
+				this.LoadUGlist(dsBidReply);
 			}
 		}
 		private void LoadUGlist(DataSet dsBidReply)
@@ -741,10 +741,10 @@ namespace CargoQuoteLib
 			if (RENRILIA.Base.Common.GHelper.GetDBBool(e.Row.Cells["IsBiding"].Value))
 			{
 				e.Row.Cells["OpenBid"].Value = "已开标";
-				string qQString = string.Empty;
-				string mSNString = string.Empty;
-				string operatorContactByOperatorID = BaseHelper.GetOperatorContactByOperatorID(e.Row.Cells["ReplyerID"].Value.ToString(), ref qQString, ref mSNString);
-				e.Row.Cells["ReplyerName"].Value = operatorContactByOperatorID + " QQ:" + qQString + " MSN:" + mSNString;
+				string qq = string.Empty;
+				string msn = string.Empty;
+				string contactName = BaseHelper.GetOperatorContactByOperatorID(e.Row.Cells["ReplyerID"].Value.ToString(), ref qq, ref msn);
+				e.Row.Cells["ReplyerName"].Value = contactName + " QQ:" + qq + " MSN:" + msn;
 				return;
 			}
 			e.Row.Cells["OpenBid"].Value = "开标";
@@ -752,23 +752,23 @@ namespace CargoQuoteLib
 		}
 		private void UBClose_Click(object sender, EventArgs e)
 		{
-			CQuoteBidData cQuoteBidByCQuoteBidID = CargoLayer.GetCQuoteBidByCQuoteBidID(this.id);
-			if (cQuoteBidByCQuoteBidID.Tables[0].Rows.Count == 1)
+			CQuoteBidData dsBid = CargoLayer.GetCQuoteBidByCQuoteBidID(this.id);
+			if (dsBid.Tables[0].Rows.Count == 1)
 			{
-				cQuoteBidByCQuoteBidID.Tables[0].Rows[0]["CQuoteBidStatusID"] = "Closed";
+				dsBid.Tables[0].Rows[0]["CQuoteBidStatusID"] = "Closed";
 			}
 			else
 			{
 				CargoHelper.MsgInformation("关闭失败，请稍后再试！");
 				return;
 			}
-			if (CargoLayer.SaveCQuoteBid(cQuoteBidByCQuoteBidID))
+			if (CargoLayer.SaveCQuoteBid(dsBid))
 			{
 				this.UBClose.Enabled = false;
-				this.ULTitle.Text = "实单招标详情-" + BaseHelper.GetBidStatusDescByKey(RENRILIA.Base.Common.GHelper.GetDBString(cQuoteBidByCQuoteBidID.Tables[0].Rows[0]["CQuoteBidStatusID"]));
-				string str = "where CQuoteBidID='" + EscapeSqlValue(this.id) + "' ORDER BY ReplyPrice";
-				DataSet cQuoteBidReplyByCondition = CargoLayer.GetCQuoteBidReplyByCondition(str);
-				this.LoadUGlist(cQuoteBidReplyByCondition);
+				this.ULTitle.Text = "实单招标详情-" + BaseHelper.GetBidStatusDescByKey(RENRILIA.Base.Common.GHelper.GetDBString(dsBid.Tables[0].Rows[0]["CQuoteBidStatusID"]));
+				string condition = "where CQuoteBidID='" + EscapeSqlValue(this.id) + "' ORDER BY ReplyPrice";
+				DataSet dsBidReply = CargoLayer.GetCQuoteBidReplyByCondition(condition);
+				this.LoadUGlist(dsBidReply);
 				CargoHelper.MsgInformation("感谢您的本次招标！");
 				return;
 			}
@@ -778,16 +778,16 @@ namespace CargoQuoteLib
 		{
 			if (e.Cell.Column.Key.Equals("OpenBid"))
 			{
-				DataSet cQuoteBidByCQuoteBidID = CargoLayer.GetCQuoteBidByCQuoteBidID(this.id);
-				if (cQuoteBidByCQuoteBidID.Tables[0].Rows.Count == 1)
+				DataSet dsBid = CargoLayer.GetCQuoteBidByCQuoteBidID(this.id);
+				if (dsBid.Tables[0].Rows.Count == 1)
 				{
-					if (RENRILIA.Base.Common.GHelper.GetDBString(cQuoteBidByCQuoteBidID.Tables[0].Rows[0]["CQuoteBidStatusID"]).Equals("Closed"))
+					if (RENRILIA.Base.Common.GHelper.GetDBString(dsBid.Tables[0].Rows[0]["CQuoteBidStatusID"]).Equals("Closed"))
 					{
-						this.ULTitle.Text = "实单招标详情-" + BaseHelper.GetBidStatusDescByKey(RENRILIA.Base.Common.GHelper.GetDBString(cQuoteBidByCQuoteBidID.Tables[0].Rows[0]["CQuoteBidStatusID"]));
+						this.ULTitle.Text = "实单招标详情-" + BaseHelper.GetBidStatusDescByKey(RENRILIA.Base.Common.GHelper.GetDBString(dsBid.Tables[0].Rows[0]["CQuoteBidStatusID"]));
 						CargoHelper.MsgInformation("本次招标已经结束不能再开标！");
 						return;
 					}
-					string text = string.Concat(new object[]
+					string openedCondition = string.Concat(new object[]
 					{
 						"where ",
 						"CQuoteBidID",
@@ -799,23 +799,23 @@ namespace CargoQuoteLib
 						true,
 						"'"
 					});
-					DataSet cQuoteBidReplyByCondition = CargoLayer.GetCQuoteBidReplyByCondition(text);
-					if (cQuoteBidReplyByCondition.Tables[0].Rows.Count >= 5)
+					DataSet dsOpened = CargoLayer.GetCQuoteBidReplyByCondition(openedCondition);
+					if (dsOpened.Tables[0].Rows.Count >= 5)
 					{
 						CargoHelper.MsgInformation("您的开标数已达到最大数(5个),不能再开标！");
 						return;
 					}
-					string str = "where " + "CQuoteBidReplyID" + "='" + EscapeSqlValue(e.Cell.Row.Cells["CQuoteBidReplyID"].Value) + "'";
-					CQuoteBidReplyData cQuoteBidReplyByCondition2 = CargoLayer.GetCQuoteBidReplyByCondition(str);
-					if (cQuoteBidReplyByCondition2.Tables[0].Rows.Count == 1)
+					string replyCondition = "where " + "CQuoteBidReplyID" + "='" + EscapeSqlValue(e.Cell.Row.Cells["CQuoteBidReplyID"].Value) + "'";
+					CQuoteBidReplyData replyData = CargoLayer.GetCQuoteBidReplyByCondition(replyCondition);
+					if (replyData.Tables[0].Rows.Count == 1)
 					{
-						cQuoteBidReplyByCondition2.Tables[0].Rows[0]["IsBiding"] = true;
+						replyData.Tables[0].Rows[0]["IsBiding"] = true;
 					}
-					if (CargoLayer.SaveCQuoteBidReply(cQuoteBidReplyByCondition2))
+					if (CargoLayer.SaveCQuoteBidReply(replyData))
 					{
-						string str2 = "where CQuoteBidID='" + EscapeSqlValue(this.id) + "' ORDER BY ReplyPrice";
-						DataSet cQuoteBidReplyByCondition3 = CargoLayer.GetCQuoteBidReplyByCondition(str2);
-						this.UGQuoteBidReplyList.DataSource = cQuoteBidReplyByCondition3.Tables[0].DefaultView;
+						string condition = "where CQuoteBidID='" + EscapeSqlValue(this.id) + "' ORDER BY ReplyPrice";
+						DataSet dsBidReply = CargoLayer.GetCQuoteBidReplyByCondition(condition);
+						this.UGQuoteBidReplyList.DataSource = dsBidReply.Tables[0].DefaultView;
 						this.UGQuoteBidReplyList.DataBind();
 						return;
 					}
