@@ -1121,11 +1121,11 @@ namespace CargoQuoteLib
             // Builds a where clause of the form: where OwnerID='…' AND QuoteLibDetailID='…' AND
             // QuoteLibTypeID='Sea'. The two variable values are quote-escaped; "Sea" is a fixed
             // literal.
-            string[] parameters2 = { "where {0}='{1}' AND {2}='{3}' AND {4}='{5}'", "OwnerID", EscapeSqlValue(CargoHelper.operatorID), "QuoteLibDetailID", EscapeSqlValue(this.id), "QuoteLibTypeID", "Sea" };
-            DataSet set = CargoLayer.GetCQuoteLibBookmarkByCondition(string.Format(parameters2[0], parameters2[1], parameters2[2], parameters2[3], parameters2[4], parameters2[5], parameters2[6]));
+            string[] parameters = { "where {0}='{1}' AND {2}='{3}' AND {4}='{5}'", "OwnerID", EscapeSqlValue(CargoHelper.operatorID), "QuoteLibDetailID", EscapeSqlValue(this.id), "QuoteLibTypeID", "Sea" };
+            DataSet dsBookmark = CargoLayer.GetCQuoteLibBookmarkByCondition(string.Format(parameters[0], parameters[1], parameters[2], parameters[3], parameters[4], parameters[5], parameters[6]));
             // Any existing row for this owner, rate and type means the rate is already bookmarked.
             // No second row is inserted; the user only gets the notice.
-            if (set.Tables[0].Rows.Count > 0)
+            if (dsBookmark.Tables[0].Rows.Count > 0)
             {
                 CargoHelper.MsgInformation("该运价您已经关注过，如果该航线有运价更新,系统将立即邮件通知您!");
             }
@@ -1208,22 +1208,22 @@ namespace CargoQuoteLib
                 }
                 if (!string.IsNullOrEmpty(this.groupID))
                 {
-                    DataSet set5 = CargoLayer.GetCGroupByCGroupID(this.groupID);
-                    if (set5.Tables[0].Rows.Count == 1)
+                    DataSet dsGroup = CargoLayer.GetCGroupByCGroupID(this.groupID);
+                    if (dsGroup.Tables[0].Rows.Count == 1)
                     {
-                        this.ULGroupName.Text = RENRILIA.Base.Common.GHelper.GetDBString(set5.Tables[0].Rows[0]["GroupName"]);
+                        this.ULGroupName.Text = RENRILIA.Base.Common.GHelper.GetDBString(dsGroup.Tables[0].Rows[0]["GroupName"]);
                     }
                 }
-                CQuoteLibViewedData data2 = new CQuoteLibViewedData();
-                DataRow row2 = data2.Tables[0].NewRow();
-                data2.Tables[0].Rows.Add(row2);
-                row2["QuoteLibDetailID"] = this.id;
-                row2["QuoteLibTypeID"] = "Sea";
-                row2["ViewerID"] = CargoHelper.operatorID;
-                row2["ViewTime"] = CargoHelper.GetSysTime();
+                CQuoteLibViewedData viewedData = new CQuoteLibViewedData();
+                DataRow viewedRow = viewedData.Tables[0].NewRow();
+                viewedData.Tables[0].Rows.Add(viewedRow);
+                viewedRow["QuoteLibDetailID"] = this.id;
+                viewedRow["QuoteLibTypeID"] = "Sea";
+                viewedRow["ViewerID"] = CargoHelper.operatorID;
+                viewedRow["ViewTime"] = CargoHelper.GetSysTime();
                 // The save result is ignored, so a failed view log does not stop the dialog or
                 // show any message.
-                CargoLayer.SaveCQuoteLibViewed(data2);
+                CargoLayer.SaveCQuoteLibViewed(viewedData);
             }
             else
             {
