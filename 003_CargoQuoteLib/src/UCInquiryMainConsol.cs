@@ -932,15 +932,15 @@ namespace CargoQuoteLib
             }
             else
             {
-                CQuoteLibBookmarkData data2 = new CQuoteLibBookmarkData();
-                DataRow row = data2.Tables[0].NewRow();
-                data2.Tables[0].Rows.Add(row);
+                CQuoteLibBookmarkData bookmarkData = new CQuoteLibBookmarkData();
+                DataRow row = bookmarkData.Tables[0].NewRow();
+                bookmarkData.Tables[0].Rows.Add(row);
                 row["BookmarkTime"] = CargoHelper.GetSysTime();
                 row["IsToOpportunity"] = false;
                 row["OwnerID"] = CargoHelper.operatorID;
                 row["QuoteLibDetailID"] = this.id;
                 row["QuoteLibTypeID"] = "Consol";
-                if (CargoLayer.SaveCQuoteLibBookmark(data2))
+                if (CargoLayer.SaveCQuoteLibBookmark(bookmarkData))
                 {
                     CargoHelper.MsgInformation("恭喜您,提交成功!如果该航线有运价更新,系统将立即邮件通知您!");
                 }
@@ -960,16 +960,16 @@ namespace CargoQuoteLib
             // Nothing is saved when the dialog leaves mode null or empty.
             if (!string.IsNullOrEmpty(eval.mode))
             {
-                CQuoteLibEValData data2 = new CQuoteLibEValData();
-                DataRow row = data2.Tables[0].NewRow();
-                data2.Tables[0].Rows.Add(row);
+                CQuoteLibEValData evalData = new CQuoteLibEValData();
+                DataRow row = evalData.Tables[0].NewRow();
+                evalData.Tables[0].Rows.Add(row);
                 row["EValTime"] = CargoHelper.GetSysTime();
                 row["EValerDesc"] = eval.UTEEValerDesc.Text.Trim();
                 row["EValerID"] = CargoHelper.operatorID;
                 row["QuoteLibDetailID"] = this.id;
                 row["QuoteLibTypeID"] = "Consol";
                 row["EValResult"] = eval.UOSValResult.Value;
-                if (CargoLayer.SaveCQuoteLibEVal(data2))
+                if (CargoLayer.SaveCQuoteLibEVal(evalData))
                 {
                     CargoHelper.MsgInformation("恭喜您,提交成功!感谢您的评价!");
                 }
@@ -1037,14 +1037,14 @@ namespace CargoQuoteLib
                 }
                 // A view row is written on every successful load, including loads by the
                 // publisher. The save result is not shown to the user.
-                CQuoteLibViewedData data2 = new CQuoteLibViewedData();
-                DataRow row2 = data2.Tables[0].NewRow();
-                data2.Tables[0].Rows.Add(row2);
-                row2["QuoteLibDetailID"] = this.id;
-                row2["QuoteLibTypeID"] = "Consol";
-                row2["ViewerID"] = CargoHelper.operatorID;
-                row2["ViewTime"] = CargoHelper.GetSysTime();
-                CargoLayer.SaveCQuoteLibViewed(data2);
+                CQuoteLibViewedData viewedData = new CQuoteLibViewedData();
+                DataRow viewedRow = viewedData.Tables[0].NewRow();
+                viewedData.Tables[0].Rows.Add(viewedRow);
+                viewedRow["QuoteLibDetailID"] = this.id;
+                viewedRow["QuoteLibTypeID"] = "Consol";
+                viewedRow["ViewerID"] = CargoHelper.operatorID;
+                viewedRow["ViewTime"] = CargoHelper.GetSysTime();
+                CargoLayer.SaveCQuoteLibViewed(viewedData);
             }
             else
             {
