@@ -76,12 +76,12 @@ namespace CargoQuoteLib
             // dropped.
             DataRow drNew = dsCQuoteLibAirDetail.Tables[0].NewRow();
 
-            UCQuoteMainAirDetail deleteOnActived = new UCQuoteMainAirDetail();
-            deleteOnActived.drNew = drNew;
-            deleteOnActived.ShowDialog();
-            if (deleteOnActived.returnMode.Equals("OK"))
+            UCQuoteMainAirDetail detailDialog = new UCQuoteMainAirDetail();
+            detailDialog.drNew = drNew;
+            detailDialog.ShowDialog();
+            if (detailDialog.returnMode.Equals("OK"))
             {
-                dsCQuoteLibAirDetail.Tables[0].Rows.Add(deleteOnActived.drNew);
+                dsCQuoteLibAirDetail.Tables[0].Rows.Add(detailDialog.drNew);
             }
 
         }
@@ -285,9 +285,9 @@ namespace CargoQuoteLib
             //保存数据到数据库
             Dictionary<string, string> dicTOMail = new Dictionary<string, string>();
             // dicTOMail is filled by the save. It is read only when the save succeeds.
-            bool successfulvv = CargoLayer.SaveCQuoteLibAir(dsCQuoteLib, dsCQuoteLibAuth,
+            bool saved = CargoLayer.SaveCQuoteLibAir(dsCQuoteLib, dsCQuoteLibAuth,
                 dsCQuoteLibAirDetail, ref dicTOMail);
-            if (successfulvv)     //保存数据成功的话
+            if (saved)     //保存数据成功的话
             {
                 //发送邮件
                 Hashtable hsSended = new Hashtable();
@@ -316,9 +316,9 @@ namespace CargoQuoteLib
                         {
                             asyEmail.Send();
                         }
-                        catch (Exception hsException)
+                        catch (Exception ex)
                         {
-                            Logger.ClientLog(hsException);
+                            Logger.ClientLog(ex);
                         }
                     }
                 }
@@ -367,12 +367,12 @@ namespace CargoQuoteLib
         /// </summary>
         private void LBDownLoad_Click(object sender, EventArgs e)
         {
-            string f模板名称 = "物流询报价网-空运报价模板.xls";
-            string templatePath = Environment.CurrentDirectory + "\\ModeFile\\" + f模板名称;
+            string templateName = "物流询报价网-空运报价模板.xls";
+            string templatePath = Environment.CurrentDirectory + "\\ModeFile\\" + templateName;
 
             SaveFileDialog saveDialog = new SaveFileDialog();
             saveDialog.RestoreDirectory = true;
-            saveDialog.FileName = f模板名称;
+            saveDialog.FileName = templateName;
             FileInfo myFile = new FileInfo(templatePath);
             // If the template file is not there, nothing happens and no message is shown.
             if (File.Exists(templatePath))
