@@ -342,16 +342,16 @@ namespace CargoQuoteLib
         {
 
             string FileName = "物流询报价网-拼箱报价模板.xls";
-            string mExecutablePath = System.Environment.CurrentDirectory + @"\ModeFile\" + FileName;
+            string templatePath = System.Environment.CurrentDirectory + @"\ModeFile\" + FileName;
             SaveFileDialog sfDlg = new SaveFileDialog();
             // This keeps Environment.CurrentDirectory unchanged after the dialog, since the
             // ModeFile paths are built from it.
             sfDlg.RestoreDirectory = true;
             sfDlg.FileName = FileName;
-            FileInfo file = new FileInfo(mExecutablePath);
+            FileInfo file = new FileInfo(templatePath);
             {
                 // If the template file is missing, the click does nothing.
-                if (File.Exists(mExecutablePath))
+                if (File.Exists(templatePath))
                 {
                     if (sfDlg.ShowDialog() == DialogResult.OK)
                     {
