@@ -377,9 +377,9 @@ namespace CargoQuoteLib
             }
 
             resultType = UOSQuoteTypeID.Value.ToString();
-            dsResult = (DataSet)ds.Copy();
+            dsResult = ds.Copy();
 
-            DataView dv = (DataView)ds.Tables[0].DefaultView;
+            DataView dv = ds.Tables[0].DefaultView;
 
             //建模
             UGList.DataSource = new object();
