@@ -143,13 +143,13 @@ namespace CargoQuoteLib
         {
             // The list is looked up under the key registered in InitControl; a missing key would
             // leave the column without a dropdown.
-            e.Layout.Bands[0].Columns["PriceType"].ValueList = (IValueList)e.Layout.ValueLists["PriceType"];
+            e.Layout.Bands[0].Columns["PriceType"].ValueList = e.Layout.ValueLists["PriceType"];
 
         }
 
         private void UGGroupList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            e.Layout.Bands[0].Columns["CGroupJoinModeID"].ValueList = (IValueList)e.Layout.ValueLists["CGroupJoinModeID"];
+            e.Layout.Bands[0].Columns["CGroupJoinModeID"].ValueList = e.Layout.ValueLists["CGroupJoinModeID"];
         }
         #endregion
 

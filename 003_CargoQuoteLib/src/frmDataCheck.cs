@@ -163,7 +163,7 @@ namespace CargoQuoteLib
         {
             // Shows the stored codes Sea, Air and Consol with their display text. The key must
             // match the list added in Load.
-            e.Layout.Bands[0].Columns["QuoteLibTypeID"].ValueList = (Infragistics.Win.IValueList)e.Layout.ValueLists["QuoteLibTypeID"];
+            e.Layout.Bands[0].Columns["QuoteLibTypeID"].ValueList = e.Layout.ValueLists["QuoteLibTypeID"];
         }
 
         private void UBDisabledChannel_Click(object sender, EventArgs e)
@@ -228,7 +228,7 @@ namespace CargoQuoteLib
 
         private void UGQuoteBidList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
-            e.Layout.Bands[0].Columns["QuoteLibTypeID"].ValueList = (Infragistics.Win.IValueList)e.Layout.ValueLists["QuoteLibTypeID"];
+            e.Layout.Bands[0].Columns["QuoteLibTypeID"].ValueList = e.Layout.ValueLists["QuoteLibTypeID"];
         }
 
         /// <summary>
