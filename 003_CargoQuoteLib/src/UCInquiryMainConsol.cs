@@ -923,10 +923,10 @@ namespace CargoQuoteLib
             // With ids u1 and d7 this gives: where OwnerID='u1' AND QuoteLibDetailID='d7' AND
             // QuoteLibTypeID='Consol'.
             string condition = string.Format("where {0}='{1}' AND {2}='{3}' AND {4}='{5}'", new object[] { "OwnerID", SqlQuote(CargoHelper.operatorID), "QuoteLibDetailID", SqlQuote(this.id), "QuoteLibTypeID", "Consol" });
-            DataSet cQuoteLibBookmarkByCondition = CargoLayer.GetCQuoteLibBookmarkByCondition(condition);
+            DataSet dsBookmark = CargoLayer.GetCQuoteLibBookmarkByCondition(condition);
             // Any matching row counts as already followed, so no second bookmark row is written
             // for the same operator and detail.
-            if (cQuoteLibBookmarkByCondition.Tables[0].Rows.Count > 0)
+            if (dsBookmark.Tables[0].Rows.Count > 0)
             {
                 CargoHelper.MsgInformation("该运价您已经关注过，如果该航线有运价更新,系统将立即邮件通知您!");
             }
@@ -982,12 +982,12 @@ namespace CargoQuoteLib
 
         private void SetDefaultValue()
         {
-            DataSet cQuoteLibConsolDetailByCQuoteLibConsolDetailID = CargoLayer.GetCQuoteLibConsolDetailByCQuoteLibConsolDetailID(this.id);
+            DataSet dsDetail = CargoLayer.GetCQuoteLibConsolDetailByCQuoteLibConsolDetailID(this.id);
             // Exactly one row is required. Zero or several rows are both treated as a missing rate
             // and close the window.
-            if (cQuoteLibConsolDetailByCQuoteLibConsolDetailID.Tables[0].Rows.Count == 1)
+            if (dsDetail.Tables[0].Rows.Count == 1)
             {
-                DataRow row = cQuoteLibConsolDetailByCQuoteLibConsolDetailID.Tables[0].Rows[0];
+                DataRow row = dsDetail.Tables[0].Rows[0];
                 // The publisher cannot follow or rate their own rate. Both links are hidden, but
                 // the details still load.
                 if (GHelper.GetDBString(row["PublisherID"]).Equals(CargoHelper.operatorID))
@@ -1008,31 +1008,31 @@ namespace CargoQuoteLib
                 this.ULPriceT.Text = GHelper.GetDBInt(row["PriceT"]).ToString();
                 this.ULShippingDays.Text = GHelper.GetDBString(row["ShippingDays"]);
                 this.ULPriceType.Text = CargoHelper.GetPriceTypeByKey(CargoHelper.GetDBString(row["PriceType"]));
-                DataSet operatorByOperatorID = CargoLayer.GetOperatorByOperatorID(GHelper.GetDBString(row["PublisherID"]));
+                DataSet dsOperator = CargoLayer.GetOperatorByOperatorID(GHelper.GetDBString(row["PublisherID"]));
                 // The contact name and phone keep their designer text unless exactly one operator
                 // row is found.
-                if (operatorByOperatorID.Tables[0].Rows.Count == 1)
+                if (dsOperator.Tables[0].Rows.Count == 1)
                 {
-                    this.ULContacter.Text = GHelper.GetDBString(operatorByOperatorID.Tables[0].Rows[0]["OperatorName"]);
-                    this.ULContacterTel.Text = GHelper.GetDBString(operatorByOperatorID.Tables[0].Rows[0]["Phone"]);
+                    this.ULContacter.Text = GHelper.GetDBString(dsOperator.Tables[0].Rows[0]["OperatorName"]);
+                    this.ULContacterTel.Text = GHelper.GetDBString(dsOperator.Tables[0].Rows[0]["Phone"]);
                 }
                 string condition = string.Format("where {0}='{1}'", "OperatorID", SqlQuote(GHelper.GetDBString(row["PublisherID"])));
-                DataSet cOperatorInfoByCondition = CargoLayer.GetCOperatorInfoByCondition(condition);
+                DataSet dsOperatorInfo = CargoLayer.GetCOperatorInfoByCondition(condition);
                 // UBQQ.Tag and UBMSN.Tag stay null unless exactly one info row is found. The click
                 // handlers use null to mean "not set".
-                if (cOperatorInfoByCondition.Tables[0].Rows.Count == 1)
+                if (dsOperatorInfo.Tables[0].Rows.Count == 1)
                 {
-                    this.UBQQ.Tag = GHelper.GetDBString(cOperatorInfoByCondition.Tables[0].Rows[0]["QQ"]);
-                    this.UBMSN.Tag = GHelper.GetDBString(cOperatorInfoByCondition.Tables[0].Rows[0]["Msn"]);
+                    this.UBQQ.Tag = GHelper.GetDBString(dsOperatorInfo.Tables[0].Rows[0]["QQ"]);
+                    this.UBMSN.Tag = GHelper.GetDBString(dsOperatorInfo.Tables[0].Rows[0]["Msn"]);
                 }
                 // groupID is optional. When it is empty, the group lookup is skipped and the label
                 // stays blank.
                 if (!string.IsNullOrEmpty(this.groupID))
                 {
-                    DataSet cGroupByCGroupID = CargoLayer.GetCGroupByCGroupID(this.groupID);
-                    if (cGroupByCGroupID.Tables[0].Rows.Count == 1)
+                    DataSet dsGroup = CargoLayer.GetCGroupByCGroupID(this.groupID);
+                    if (dsGroup.Tables[0].Rows.Count == 1)
                     {
-                        this.ULGroupName.Text = GHelper.GetDBString(cGroupByCGroupID.Tables[0].Rows[0]["GroupName"]);
+                        this.ULGroupName.Text = GHelper.GetDBString(dsGroup.Tables[0].Rows[0]["GroupName"]);
                     }
                 }
                 // A view row is written on every successful load, including loads by the

@@ -1158,10 +1158,10 @@ namespace CargoQuoteLib
         /// </summary>
         private void SetDefaultValue()
         {
-            DataSet cQuoteLibDetailByCQuoteLibDetailID = CargoLayer.GetCQuoteLibDetailByCQuoteLibDetailID(this.id);
-            if (cQuoteLibDetailByCQuoteLibDetailID.Tables[0].Rows.Count == 1)
+            DataSet dsDetail = CargoLayer.GetCQuoteLibDetailByCQuoteLibDetailID(this.id);
+            if (dsDetail.Tables[0].Rows.Count == 1)
             {
-                DataRow row = cQuoteLibDetailByCQuoteLibDetailID.Tables[0].Rows[0];
+                DataRow row = dsDetail.Tables[0].Rows[0];
                 // This is an exact, case-sensitive string match. When the publisher opens their
                 // own rate, the bookmark and rating links are hidden, but the view is still logged
                 // below.
@@ -1189,22 +1189,22 @@ namespace CargoQuoteLib
                 this.ULPOR.Text = CargoHelper.GetDBString(row["POR"]);
                 this.ULLimitWeight.Text = CargoHelper.GetDBString(row["LimitWeight"]);
                 this.ULPriceType.Text = CargoHelper.GetPriceTypeByKey(CargoHelper.GetDBString(row["PriceType"]));
-                DataSet operatorByOperatorID = CargoLayer.GetOperatorByOperatorID(RENRILIA.Base.Common.GHelper.GetDBString(row["PublisherID"]));
+                DataSet dsOperator = CargoLayer.GetOperatorByOperatorID(RENRILIA.Base.Common.GHelper.GetDBString(row["PublisherID"]));
                 // Contact name and phone keep their design-time text unless the operator lookup
                 // returns exactly one row.
-                if (operatorByOperatorID.Tables[0].Rows.Count == 1)
+                if (dsOperator.Tables[0].Rows.Count == 1)
                 {
-                    this.ULContacter.Text = RENRILIA.Base.Common.GHelper.GetDBString(operatorByOperatorID.Tables[0].Rows[0]["OperatorName"]);
-                    this.ULContacterTel.Text = RENRILIA.Base.Common.GHelper.GetDBString(operatorByOperatorID.Tables[0].Rows[0]["Phone"]);
+                    this.ULContacter.Text = RENRILIA.Base.Common.GHelper.GetDBString(dsOperator.Tables[0].Rows[0]["OperatorName"]);
+                    this.ULContacterTel.Text = RENRILIA.Base.Common.GHelper.GetDBString(dsOperator.Tables[0].Rows[0]["Phone"]);
                 }
                 string[] parameters = { "where {0}='{1}'", "OperatorID", EscapeSqlValue(RENRILIA.Base.Common.GHelper.GetDBString(row["PublisherID"])) };
-                DataSet coperatorInfoByCondition = CargoLayer.GetCOperatorInfoByCondition(string.Format(parameters[0], parameters[1], parameters[2]));
+                DataSet dsOperatorInfo = CargoLayer.GetCOperatorInfoByCondition(string.Format(parameters[0], parameters[1], parameters[2]));
                 // The chat Tags are set only on an exact single match. Otherwise they stay null,
                 // and the click handlers show their "not set" message.
-                if (coperatorInfoByCondition.Tables[0].Rows.Count == 1)
+                if (dsOperatorInfo.Tables[0].Rows.Count == 1)
                 {
-                    this.UBQQ.Tag = RENRILIA.Base.Common.GHelper.GetDBString(coperatorInfoByCondition.Tables[0].Rows[0]["QQ"]);
-                    this.UBMSN.Tag = RENRILIA.Base.Common.GHelper.GetDBString(coperatorInfoByCondition.Tables[0].Rows[0]["Msn"]);
+                    this.UBQQ.Tag = RENRILIA.Base.Common.GHelper.GetDBString(dsOperatorInfo.Tables[0].Rows[0]["QQ"]);
+                    this.UBMSN.Tag = RENRILIA.Base.Common.GHelper.GetDBString(dsOperatorInfo.Tables[0].Rows[0]["Msn"]);
                 }
                 if (!string.IsNullOrEmpty(this.groupID))
                 {
