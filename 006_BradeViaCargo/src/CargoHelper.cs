@@ -491,7 +491,7 @@ namespace BradeVia.Cargo
         /// </summary>
         public static void OperatorDataChangedToSaveXML(DataSet ds)
         {
-            lock (obj1)
+            lock (operatorDataWriteLock)
             {
                 if (ds != null)
                 {
@@ -516,7 +516,7 @@ namespace BradeVia.Cargo
         /// </summary>
         public static void DefaultDataChangedToSaveXML()
         {
-            lock (obj2)
+            lock (defaultDataWriteLock)
             {
                 if (DSGloable != null)
                 {
@@ -537,7 +537,7 @@ namespace BradeVia.Cargo
         /// </summary>
         public static void GetDefaultDataChangedFROMXML()
         {
-            lock (objread1)
+            lock (defaultDataReadLock)
             {
                 {
                     DSGloable = new DataSet();
@@ -555,7 +555,7 @@ namespace BradeVia.Cargo
         /// </summary>
         public static void GetOperatorDataChangedFROMXML()
         {
-            lock (objread2)
+            lock (operatorDataReadLock)
             {
                 {
                     DSGloable = new DataSet();
@@ -1159,10 +1159,10 @@ namespace BradeVia.Cargo
         public static string GetNextJoinCode()
         {
             string nextJoinCode = CargoLayer.GetNextJoinCode();
-            int ll = 8 - nextJoinCode.Length;
-            if (ll > 0)
+            int paddingLength = 8 - nextJoinCode.Length;
+            if (paddingLength > 0)
             {
-                nextJoinCode = nextJoinCode + GetRandomCode(ll);
+                nextJoinCode = nextJoinCode + GetRandomCode(paddingLength);
             }
             return nextJoinCode;
         }
@@ -1200,10 +1200,10 @@ namespace BradeVia.Cargo
         public static string LastGetDataFromServerTime = string.Empty;
         public static bool IsUserInputed = false;
         public static SynServerUpdateData synServerUpdateData = new SynServerUpdateData();
-        private static object obj1 = new object();
-        private static object obj2 = new object();
-        private static object objread1 = new object();
-        private static object objread2 = new object();
+        private static object operatorDataWriteLock = new object();
+        private static object defaultDataWriteLock = new object();
+        private static object defaultDataReadLock = new object();
+        private static object operatorDataReadLock = new object();
         private static byte[] Keys = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
 
     }
