@@ -236,10 +236,10 @@ namespace BradeVia.Cargo
         public int TodayCanSendNum(MailServerData mailServerData, MailSenderData mailSenderData, DataSet mailSenderLimitData)
         {
             DateTime dtNow = System.DateTime.Now;
-            DateTime dtTomorrow = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-dd") + dayEndTime);
+            DateTime dtWorkEnd = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-dd") + dayEndTime);
             // Minutes until dayEndTime, rounded to whole minutes. After the end time this is zero
             // or negative, and the method returns 0.
-            int totalminutes = System.Convert.ToInt16(dtTomorrow.Subtract(dtNow).TotalMinutes);
+            int totalminutes = System.Convert.ToInt16(dtWorkEnd.Subtract(dtNow).TotalMinutes);
             int totalwaitsendnum =0;
             //计算可以发送的次数
             totalwaitsendnum = totalminutes / sendMinInterval;
@@ -293,8 +293,8 @@ namespace BradeVia.Cargo
         public int DayCanSendNum(MailServerData mailServerData, MailSenderData mailSenderData, DataSet mailSenderLimitData)
         {
             DateTime dtNow = System.DateTime.Now;
-            DateTime dtTomorrow = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-dd") + dayEndTime);
-            int totalminutes = System.Convert.ToInt16(dtTomorrow.Subtract(dtNow).TotalMinutes);
+            DateTime dtWorkEnd = System.Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-dd") + dayEndTime);
+            int totalminutes = System.Convert.ToInt16(dtWorkEnd.Subtract(dtNow).TotalMinutes);
             int totalwaitsendnum = 0;
             //计算可以发送的次数
             totalwaitsendnum = totalminutes / sendMinInterval;
@@ -558,8 +558,8 @@ namespace BradeVia.Cargo
                         planID ++;
                         DateTime dtDayBegin = DateTime.Now;
                         DateTime dtDayEnd = DateTime.Now;
-                        DateTime dtTomorrow = System.Convert.ToDateTime(dtDayEnd.ToString("yyyy-MM-dd") + dayEndTime);
-                        int totalminutes = System.Convert.ToInt16(dtTomorrow.Subtract(dtDayBegin).TotalMinutes);
+                        DateTime dtWorkEnd = System.Convert.ToDateTime(dtDayEnd.ToString("yyyy-MM-dd") + dayEndTime);
+                        int totalminutes = System.Convert.ToInt16(dtWorkEnd.Subtract(dtDayBegin).TotalMinutes);
                         int totalwaitsendnum = 0;
                         int todaysendnumtotal = 0;
                         //计算可以发送的次数
@@ -706,9 +706,9 @@ namespace BradeVia.Cargo
                         DateTime dtDayEnd = DateTime.Now.AddDays(planID);
                         // Later days use the full working window from dayStartTime to dayEndTime,
                         // planID days ahead.
-                        DateTime dtTomorrow = System.Convert.ToDateTime(dtDayEnd.ToString("yyyy-MM-dd") + dayStartTime);
-                        DateTime dtTomorrow2 = System.Convert.ToDateTime(dtDayEnd.ToString("yyyy-MM-dd") + dayEndTime);
-                        int totalminutes = System.Convert.ToInt16(dtTomorrow2.Subtract(dtTomorrow).TotalMinutes);
+                        DateTime dtWorkStart = System.Convert.ToDateTime(dtDayEnd.ToString("yyyy-MM-dd") + dayStartTime);
+                        DateTime dtWorkEnd = System.Convert.ToDateTime(dtDayEnd.ToString("yyyy-MM-dd") + dayEndTime);
+                        int totalminutes = System.Convert.ToInt16(dtWorkEnd.Subtract(dtWorkStart).TotalMinutes);
                         int totalwaitsendnum = 0;
                         int todaysendnumtotal = 0;
                         //计算可以发送的次数
@@ -802,11 +802,11 @@ namespace BradeVia.Cargo
                             {
                                 // Example for a later day: 480 minutes and 100 mails give an
                                 // interval of 4, so the mails go at 09:01, 09:08, 09:12 … 15:40.
-                                takelist.ElementAt(i - 1)["PlanSendTime"] = dtTomorrow.AddMinutes(1);
+                                takelist.ElementAt(i - 1)["PlanSendTime"] = dtWorkStart.AddMinutes(1);
                             }
                             else
                             {
-                                takelist.ElementAt(i - 1)["PlanSendTime"] = dtTomorrow.AddMinutes(i * timeinterval);
+                                takelist.ElementAt(i - 1)["PlanSendTime"] = dtWorkStart.AddMinutes(i * timeinterval);
                             }
                         }
 
@@ -918,10 +918,10 @@ namespace BradeVia.Cargo
                             foreach (var item in drSended)
                             {
                                 DataRow drTemp = item;
-                                string tempReceiverId = Convert.ToDateTime(drTemp["SendedTime"]).ToString("yyyyMMdd");
-                                if (htOldData.ContainsKey(tempReceiverId))
+                                string dayKey = Convert.ToDateTime(drTemp["SendedTime"]).ToString("yyyyMMdd");
+                                if (htOldData.ContainsKey(dayKey))
                                 {
-                                    MailSenderData oldmailSenderData = htOldData[tempReceiverId] as MailSenderData;
+                                    MailSenderData oldmailSenderData = htOldData[dayKey] as MailSenderData;
                                     DataRow drNew = oldmailSenderData.Tables[0].NewRow();
                                     oldmailSenderData.Tables[0].Rows.Add(drNew);
                                     for (int i = 0; i < drTemp.ItemArray.Length; i++)
@@ -940,7 +940,7 @@ namespace BradeVia.Cargo
                                         drNew[i] = drTemp[i];
                                     }
                                     oldmailSenderData.AcceptChanges();
-                                    htOldData.Add(tempReceiverId, oldmailSenderData);
+                                    htOldData.Add(dayKey, oldmailSenderData);
                                 }
                             }
                             //找出失败等待发送信息
@@ -949,10 +949,10 @@ namespace BradeVia.Cargo
                             foreach (var item in drNosend)
                             {
                                 DataRow drTemp = item;
-                                string tempReceiverId = DateTime.Now.ToString("yyyyMMdd");
-                                if (htOldData.ContainsKey(tempReceiverId))
+                                string dayKey = DateTime.Now.ToString("yyyyMMdd");
+                                if (htOldData.ContainsKey(dayKey))
                                 {
-                                    MailSenderData oldmailSenderData = htOldData[tempReceiverId] as MailSenderData;
+                                    MailSenderData oldmailSenderData = htOldData[dayKey] as MailSenderData;
                                     DataRow drNew = oldmailSenderData.Tables[0].NewRow();
                                     oldmailSenderData.Tables[0].Rows.Add(drNew);
                                     for (int i = 0; i < drTemp.ItemArray.Length; i++)
@@ -971,7 +971,7 @@ namespace BradeVia.Cargo
                                         drNew[i] = drTemp[i];
                                     }
                                     oldmailSenderData.AcceptChanges();
-                                    htOldData.Add(tempReceiverId, oldmailSenderData);
+                                    htOldData.Add(dayKey, oldmailSenderData);
                                 }
                             }
                         }
