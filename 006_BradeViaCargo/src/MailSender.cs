@@ -519,7 +519,7 @@ namespace BradeVia.Cargo
                     {
                         MailSenderData mdNew = new MailSenderData();
                         mdNew.ReadXml(fi.FullName);
-                        mdAllSend.Merge((DataSet)mdNew);
+                        mdAllSend.Merge(mdNew);
                         // Each file is deleted once it is merged, so its rows enter the plan only
                         // once.
                         fi.Delete();
@@ -532,7 +532,7 @@ namespace BradeVia.Cargo
             MailSenderData mdXML = GetMailSenderDataFromXML();
             if (mdXML != null)
             {
-                mdXML.Merge((DataSet)mdAllSend);
+                mdXML.Merge(mdAllSend);
 
                 //清空发送计划中的邮箱信息
                 string sql = string.Format("{0}='{1}' OR {0}='{2}'", "Status","Failure", "WaitSend");
@@ -997,7 +997,7 @@ namespace BradeVia.Cargo
                             {
                                 MailSenderData oldmd = new MailSenderData();
                                 oldmd.ReadXml(sFolder + "Sended\\" + key + ".xml");
-                                oldmd.Merge((DataSet)(htOldData[key] as MailSenderData));
+                                oldmd.Merge(htOldData[key] as MailSenderData);
                                 oldmd.WriteXml(sFolder + "Sended\\" + key + ".xml");
                             }
                             catch { }
