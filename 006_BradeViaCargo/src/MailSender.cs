@@ -541,10 +541,9 @@ namespace BradeVia.Cargo
                 DataRow[] drWaitSend = mdXML.Tables[0].Select(sql);
                 foreach (DataRow item in drWaitSend)
                 {
-                    DataRow drSetEmpty = item;
                     // Every waiting or failed row loses its account, so the whole backlog,
                     // including rows planned earlier, is re-planned from scratch.
-                    drSetEmpty["MailServerID"] = null;
+                    item["MailServerID"] = null;
                 }
 
                 //生成待发送计划
@@ -631,12 +630,11 @@ namespace BradeVia.Cargo
 
                         foreach (string mailid in dicTodaymailServerSendNum.Keys)
                         {
-                            string sendparimary = mailid;
                             // Deferred LINQ query: it is re-run on every Count() and ElementAt(),
                             // so it only ever yields rows that no earlier account in this loop has
                             // claimed.
                             var takelistsend = takelist.Where(c => string.IsNullOrEmpty(CargoHelper.GetDBString(c["MailServerID"])));
-                            int sendmaxtotal = dicTodaymailServerSendNum[sendparimary];
+                            int sendmaxtotal = dicTodaymailServerSendNum[mailid];
                             // Stride through the unassigned rows for this account. The divisor is
                             // the account's share of today's total, rounded up. Example: 30 rows
                             // today, an account limit of 50 out of 100 in total gives a share of
@@ -647,7 +645,7 @@ namespace BradeVia.Cargo
                             {
                                 // The account returned by Last() takes every row still unassigned,
                                 // so rows left over from rounding the earlier strides land on it.
-                                if (dicTodaymailServerSendNum.Last().Key.Equals(sendparimary))
+                                if (dicTodaymailServerSendNum.Last().Key.Equals(mailid))
                                 {
                                     takeindexlist.Add(i);
                                     i++;
@@ -672,7 +670,7 @@ namespace BradeVia.Cargo
                                 // down by one. Subtracting the count already assigned keeps each
                                 // saved index on the intended row. Example: saved indices 0, 2, 4
                                 // resolve to ElementAt(0), ElementAt(1), ElementAt(2).
-                                takelistsend.ElementAt(index- idelindex)["MailServerID"] = sendparimary;
+                                takelistsend.ElementAt(index- idelindex)["MailServerID"] = mailid;
                                 idelindex++;
                             }
                             takeindexlist.Clear();   
@@ -763,14 +761,13 @@ namespace BradeVia.Cargo
                         //分配使用邮箱
                         foreach (string mailid in dicTodaymailServerSendNum.Keys)
                         {
-                            string sendparimary = mailid;
                             var takelistsend = takelist.Where(c => string.IsNullOrEmpty(CargoHelper.GetDBString(c["MailServerID"])));
-                            int sendmaxtotal = dicTodaymailServerSendNum[sendparimary];
+                            int sendmaxtotal = dicTodaymailServerSendNum[mailid];
                             double AvgindexofEmail = takelistsend.Count() / Math.Ceiling((((double)todaysendnumtotal * (double)sendmaxtotal) / totalmaxsendnum));
                             int listIndex = 0;
                             for (int i = 0; i < takelistsend.Count(); )
                             {
-                                if (dicTodaymailServerSendNum.Last().Key.Equals(sendparimary))
+                                if (dicTodaymailServerSendNum.Last().Key.Equals(mailid))
                                 {
                                     takeindexlist.Add(i);
                                     i++;
@@ -788,7 +785,7 @@ namespace BradeVia.Cargo
                             foreach (var item in takeindexlist)
                             {
                                 int index = (int)item;
-                                takelistsend.ElementAt(index - idelindex)["MailServerID"] = sendparimary;
+                                takelistsend.ElementAt(index - idelindex)["MailServerID"] = mailid;
                                 idelindex++;
                             }
                             takeindexlist.Clear();   
@@ -915,9 +912,8 @@ namespace BradeVia.Cargo
                             //找出已发送信息
                             string sql2 = string.Format("{0}='{1}' AND {2}<'{3} 00:00:00'", "Status", "Sended", "SendedTime", DateTime.Now.ToString("yyyy-MM-dd"));
                             DataRow[] drSended = mailSenderData.Tables[0].Select(sql2);
-                            foreach (var item in drSended)
+                            foreach (DataRow drTemp in drSended)
                             {
-                                DataRow drTemp = item;
                                 string dayKey = Convert.ToDateTime(drTemp["SendedTime"]).ToString("yyyyMMdd");
                                 if (htOldData.ContainsKey(dayKey))
                                 {
@@ -946,9 +942,8 @@ namespace BradeVia.Cargo
                             //找出失败等待发送信息
                             string sql3 = string.Format("{0}>='{1} 00:00:00' OR {2}='{3}' OR {2}='{4}'", "SendedTime", DateTime.Now.ToString("yyyy-MM-dd"), "Status", "Failure","WaitSend");
                             DataRow[] drNosend= mailSenderData.Tables[0].Select(sql3);
-                            foreach (var item in drNosend)
+                            foreach (DataRow drTemp in drNosend)
                             {
-                                DataRow drTemp = item;
                                 string dayKey = DateTime.Now.ToString("yyyyMMdd");
                                 if (htOldData.ContainsKey(dayKey))
                                 {
