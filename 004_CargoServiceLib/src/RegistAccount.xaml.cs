@@ -101,36 +101,36 @@ namespace CargoServiceLib {
                 row1["PasswdSalt"] = passwdSalt;
                 row1["PasswdHash"] = passwdHash;
                 row1["Status"] = "已审核";
-                DataRow row2 = cOppInfo.Tables[0].NewRow();
-                cOppInfo.Tables[0].Rows.Add(row2);
-                row2["CorpName"] = this.UTECorpName.Text.Trim();
-                row2["Msn"] = this.UTEMSN.Text.Trim();
-                row2["RealName"] = this.UTEName.Text.Trim();
-                row2["Mobile"] = this.UTEPhone.Text.Trim();
-                row2["Email"] = this.UTEUserMail.Text.Trim();
-                row2["QQ"] = this.UTEQQ.Text.Trim();
-                row2["JoinUserNo"] = this.UTEJoinUserNo.Text.Trim();
-                row2["RegistIP"] = CargoHelper.GetIPAddress();
-                row2["UserNo"] = CargoLayer.NextOperatorUserNo();
+                DataRow operatorInfoRow = cOppInfo.Tables[0].NewRow();
+                cOppInfo.Tables[0].Rows.Add(operatorInfoRow);
+                operatorInfoRow["CorpName"] = this.UTECorpName.Text.Trim();
+                operatorInfoRow["Msn"] = this.UTEMSN.Text.Trim();
+                operatorInfoRow["RealName"] = this.UTEName.Text.Trim();
+                operatorInfoRow["Mobile"] = this.UTEPhone.Text.Trim();
+                operatorInfoRow["Email"] = this.UTEUserMail.Text.Trim();
+                operatorInfoRow["QQ"] = this.UTEQQ.Text.Trim();
+                operatorInfoRow["JoinUserNo"] = this.UTEJoinUserNo.Text.Trim();
+                operatorInfoRow["RegistIP"] = CargoHelper.GetIPAddress();
+                operatorInfoRow["UserNo"] = CargoLayer.NextOperatorUserNo();
                 if ((CargoHelper.ClientRole == "56CRM")) {
-                    DataRow row3 = operRoleData.Tables[0].NewRow();
-                    operRoleData.Tables[0].Rows.Add(row3);
-                    row3["RoleID"] = "R0009";
+                    DataRow operatorRoleRow = operRoleData.Tables[0].NewRow();
+                    operRoleData.Tables[0].Rows.Add(operatorRoleRow);
+                    operatorRoleRow["RoleID"] = "R0009";
                 }
                 else {
                     if ((string.IsNullOrEmpty(JoinOperatorID) == true)) {
-                        DataRow row3 = operRoleData.Tables[0].NewRow();
-                        operRoleData.Tables[0].Rows.Add(row3);
-                        row3["RoleID"] = "R0001";
+                        DataRow operatorRoleRow = operRoleData.Tables[0].NewRow();
+                        operRoleData.Tables[0].Rows.Add(operatorRoleRow);
+                        operatorRoleRow["RoleID"] = "R0001";
                     }
                     else {
                         // 根据推荐人的操作员信息，自动添加注册操作员的角色
                         DataSet roleList = CargoLayer.GetOperatorRoleByOperatorID(JoinOperatorID);
                         if ((roleList != null)) {
                             foreach (DataRow roleRow in roleList.Tables[0].Rows) {
-                                DataRow row3 = operRoleData.Tables[0].NewRow();
-                                operRoleData.Tables[0].Rows.Add(row3);
-                                row3["RoleID"] = roleRow["RoleID"];
+                                DataRow operatorRoleRow = operRoleData.Tables[0].NewRow();
+                                operRoleData.Tables[0].Rows.Add(operatorRoleRow);
+                                operatorRoleRow["RoleID"] = roleRow["RoleID"];
                             }
                         }
                     }
@@ -152,8 +152,8 @@ namespace CargoServiceLib {
                     }
                     this.email = this.UTEUserMail.Text.Trim();
                     this.password = this.UTEPassword.Password;
-                    System.Windows.MessageBoxResult result1 = MessageBox.Show("恭喜您,注册成功!是否立即登陆该帐户？", "确定", MessageBoxButton.YesNo);
-                    if ((MessageBoxResult.Yes == result1)) {
+                    System.Windows.MessageBoxResult loginNowAnswer = MessageBox.Show("恭喜您,注册成功!是否立即登陆该帐户？", "确定", MessageBoxButton.YesNo);
+                    if ((MessageBoxResult.Yes == loginNowAnswer)) {
                         this.isNeedLogin = true;
                     }
                     this.Close();
