@@ -38,10 +38,10 @@ namespace BradeVia.Cargo
                 {
                     // This pairs each contact with the account it belongs to by a case-insensitive
                     // username match, so no contact gets the message through another account.
-                    IEnumerable<Contact> cc = from c in contactManager.ContactsList
+                    IEnumerable<Contact> accountContacts = from c in contactManager.ContactsList
                                               where c.Owner.Credentials.Username.ToLower().Equals(network.Credentials.Username.ToLower())
                                               select c;
-                    foreach (Contact contact in cc)
+                    foreach (Contact contact in accountContacts)
                     {
                         network.SendMessage(textBox1.Text.Trim(), contact);
                     }

@@ -42,23 +42,23 @@ namespace BradeVia.Cargo
 
         private void btnAddAccount_Click(object sender, RoutedEventArgs e)
         {
-            AccountSet Set = new AccountSet();
+            AccountSet accountSet = new AccountSet();
             // Mode "N" with type "MSN". A network is added only when the dialog reports success.
-            Set.mode = "N";
-            Set.type = "MSN";
-            Set.arMsnAccountExists = new System.Collections.ArrayList(connectionManager.Networks.Select(n => n.Credentials.Username).ToList());
-            Set.ShowDialog();
-            if (Set.IsResetSuccess)
+            accountSet.mode = "N";
+            accountSet.type = "MSN";
+            accountSet.arMsnAccountExists = new System.Collections.ArrayList(connectionManager.Networks.Select(n => n.Credentials.Username).ToList());
+            accountSet.ShowDialog();
+            if (accountSet.IsResetSuccess)
             {           
 
-                Credentials  CreTemp = new Credentials()
+                Credentials  newCredentials = new Credentials()
                    {
                        Network = "msnp",
-                       Username = Set.Account,
-                       Password = Set.Password
+                       Username = accountSet.Account,
+                       Password = accountSet.Password
                    };
 
-                   connectionManager.NewAccount(new CredentialsAdded(CreTemp));
+                   connectionManager.NewAccount(new CredentialsAdded(newCredentials));
                    // Storage is cleared and rewritten from every network, so the saved credentials
                    // always mirror Networks. Delete does the same.
                    storage.Clear<Credentials>();
@@ -78,23 +78,23 @@ namespace BradeVia.Cargo
             }
             else
             {
-                INetworkPlugin CreTemp;
+                INetworkPlugin selectedNetwork;
                 foreach (var network in connectionManager.Networks)
                 {
                     if (network.Equals(this.lstConfigured.SelectedItem))
                     {
-                        CreTemp = network;
+                        selectedNetwork = network;
                         // A connected network with an owner is disconnected before removal.
-                        if (CreTemp.Connected && CreTemp.Owner != null)
+                        if (selectedNetwork.Connected && selectedNetwork.Owner != null)
                         {
-                            CreTemp.Disconnect();
+                            selectedNetwork.Disconnect();
                         }
                         if (contactManager.ContactsList != null)
                         {
                             // The query is deferred and re-runs on each Count and ElementAt. Going
                             // from the last match down keeps the lower indices valid, e.g. matches
                             // 0,1,2 are removed as 2, 1, 0.
-                            var contactMatched = contactManager.ContactsList.Where(c => c.Owner.Credentials.Equals(CreTemp.Credentials));
+                            var contactMatched = contactManager.ContactsList.Where(c => c.Owner.Credentials.Equals(selectedNetwork.Credentials));
                             for (int i = contactMatched.Count() - 1; i >= 0; i--)
                             {
                                 contactManager.ContactsList.Remove(contactMatched.ElementAt(i));
@@ -102,7 +102,7 @@ namespace BradeVia.Cargo
                         }
                         // The break must follow this removal. Continuing the foreach after
                         // changing Networks would throw.
-                        connectionManager.Networks.Remove(CreTemp);                                                
+                        connectionManager.Networks.Remove(selectedNetwork);                                                
                         break;
                     }                
                 }
