@@ -637,13 +637,13 @@ namespace BradeVia.Cargo
         /// <returns></returns>
         public static DataSet GetMailSendLimitByCondition(string condition)
         {
-            // 联系人数据
-            string webCustomer = String.Empty;
+            // 邮件发送限制数据
+            string mailSendLimitXml = String.Empty;
             using (ServiceClient serviceClient = GetWCFServiceReference())
             {
                 try
                 {
-                    webCustomer = serviceClient.GetMailSendLimitByCondition(condition, CargoHelper.sessionID);
+                    mailSendLimitXml = serviceClient.GetMailSendLimitByCondition(condition, CargoHelper.sessionID);
                 }
                 catch (Exception e)
                 {
@@ -654,7 +654,7 @@ namespace BradeVia.Cargo
                     serviceClient.Close();
                 }
             }
-            return CargoHelper.ConvertXMLToDataSet(webCustomer);
+            return CargoHelper.ConvertXMLToDataSet(mailSendLimitXml);
         }
 
         /// <summary>
