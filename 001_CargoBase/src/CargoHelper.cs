@@ -355,7 +355,7 @@ namespace CargoBase
             try
             {
                 RNGCryptoServiceProvider r = new RNGCryptoServiceProvider();
-                byte[] SaltBytes = new byte[2];
+                byte[] SaltBytes = new byte[16];
                 r.GetBytes(SaltBytes);
                 SHA1CryptoServiceProvider sha = new SHA1CryptoServiceProvider();
                 byte[] SaltHash = sha.ComputeHash(SaltBytes);
@@ -1527,7 +1527,16 @@ namespace CargoBase
             DataSet ds = new DataSet();
             string path = Environment.CurrentDirectory;
             string xmlPath = Path.Combine(path , "LocalConfig.xml"); //获取默认保存位置
-            ds.ReadXml(xmlPath);
+            if (File.Exists(xmlPath))
+            {
+                ds.ReadXml(xmlPath);
+            }
+            if (ds.Tables["DefaultValue"] == null)
+            {
+                DataTable dtDefault = ds.Tables.Add("DefaultValue");
+                dtDefault.Columns.Add("KeyName", typeof(string));
+                dtDefault.Columns.Add("Value", typeof(string));
+            }
             DataRow[] drs = ds.Tables["DefaultValue"].Select("KeyName='" + containName + "." + key + "'");
             DataRow dr = null;
             if (drs.Length == 0)
@@ -1650,21 +1659,22 @@ namespace CargoBase
                     //压缩文件中的文件名称
                     string fileName = Path.GetFileName(theEntry.Name);
 
-                    if (directoryName != " ")  //创建根目录下的子目录  
+                    if (directoryName != "")  //创建根目录下的子目录  
                     {
-                        if (!Directory.Exists(fileDir + "\\" + directoryName))
+                        path = fileDir + "\\" + directoryName;
+                        if (!Directory.Exists(path))
                         {
-                            path = fileDir + "\\" + directoryName;
                             //在指定的路径创建目录
                             Directory.CreateDirectory(path);
                         }
                     }
-                    else if (directoryName == " " && fileName != "") //在根目录下创建文件
+                    else if (directoryName == "" && fileName != "") //在根目录下创建文件
                     {
                         path = fileDir;
                         rootFile = fileName;
+                        Directory.CreateDirectory(path);
                     }
-                    else if (directoryName != " " && fileName != "") //根目录下的第一级子目录的子目录中的文件
+                    else if (directoryName != "" && fileName != "") //根目录下的第一级子目录的子目录中的文件
                     {
                         if (directoryName.IndexOf("\\") > 0)
                         {

@@ -36,7 +36,7 @@ namespace BradeVia.Cargo
             try
             {
                 RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
-                byte[] SaltBytes = new byte[2];
+                byte[] SaltBytes = new byte[16];
                 rng.GetBytes(SaltBytes);
                 SHA1 sha1 = new SHA1CryptoServiceProvider();
                 byte[] saltedPasswordHashBytes = sha1.ComputeHash(SaltBytes);
