@@ -287,8 +287,8 @@ namespace CargoBase
             {
                 // The counter document is tracked by this session, so raising CurrentValue and
                 // calling SaveChanges writes the new value back without another Store.
-                IList<ClientSeq> list = session.Query<ClientSeq>().Where(x => x.IDKey == "OpportunityID").ToList();
-                if (list.Count == 1)
+                IList<ClientSeq> list = session.Query<ClientSeq>().Customize(x => x.WaitForNonStaleResults()).Where(x => x.IDKey == "OpportunityID").ToList().OrderByDescending(x => x.CurrentValue).ToList();
+                if (list.Count >= 1)
                 {
                     int number = list[0].CurrentValue + 1;
                     list[0].CurrentValue = number;
@@ -299,7 +299,7 @@ namespace CargoBase
                 }
                 else
                 {
-                    // Reached whenever the query does not return exactly one counter. A new
+                    // Reached only when the query returns no counter. A new
                     // counter starting at 1 is stored and "P00001" is returned.
                     ClientSeq item = new ClientSeq();
                     item.IDKey = "OpportunityID";
@@ -324,8 +324,8 @@ namespace CargoBase
             {
                 // Same scheme as the sales number, but on its own "OpportunityQuoteID" counter
                 // with a "Q" prefix, so quote and sales numbers advance independently.
-                IList<ClientSeq> list = session.Query<ClientSeq>().Where(x => x.IDKey == "OpportunityQuoteID").ToList();
-                if (list.Count == 1)
+                IList<ClientSeq> list = session.Query<ClientSeq>().Customize(x => x.WaitForNonStaleResults()).Where(x => x.IDKey == "OpportunityQuoteID").ToList().OrderByDescending(x => x.CurrentValue).ToList();
+                if (list.Count >= 1)
                 {
                     int number = list[0].CurrentValue + 1;
                     list[0].CurrentValue = number;
@@ -335,7 +335,7 @@ namespace CargoBase
                 }
                 else
                 {
-                    // Any count other than one lands here, storing a counter at 1 and returning
+                    // Only a count of zero lands here, storing a counter at 1 and returning
                     // "Q00001".
                     ClientSeq item = new ClientSeq();
                     item.IDKey = "OpportunityQuoteID";
@@ -396,9 +396,8 @@ namespace CargoBase
                 // A null or empty keyword returns every opportunity of this creator, unfiltered.
                 if (string.IsNullOrEmpty(queryString))
                 {
-                    List<Opportunity> result = session.Query<Opportunity>()
-                        .Where(x => x.CreaterID == createrID)
-                        .ToList();
+                    List<Opportunity> result = QueryAll(session.Query<Opportunity>()
+                        .Where(x => x.CreaterID == createrID));
 
                     return result;
                 }
@@ -406,9 +405,8 @@ namespace CargoBase
                 {
                     // All of the creator's opportunities are loaded first and then filtered in
                     // memory.
-                    List<Opportunity> result1 = session.Query<Opportunity>()
-                        .Where(x => x.CreaterID == createrID)
-                        .ToList();
+                    List<Opportunity> result1 = QueryAll(session.Query<Opportunity>()
+                        .Where(x => x.CreaterID == createrID));
 
                     // Lower-casing both sides makes the match ignore case, so "acme" finds "ACME
                     // Freight".
@@ -437,9 +435,8 @@ namespace CargoBase
             {
                 // Status must equal "Tracking" exactly. The date test runs in memory after this
                 // load.
-                List<Opportunity> result1 = session.Query<Opportunity>()
-                    .Where(x => x.Status == "Tracking" && x.CreaterID == operatorID)
-                    .ToList();
+                List<Opportunity> result1 = QueryAll(session.Query<Opportunity>()
+                    .Where(x => x.Status == "Tracking" && x.CreaterID == operatorID));
 
                 // A tracking item with no follow-up time always counts as overdue. Only the date
                 // part is compared, so a follow-up set for any hour today is not listed, while one
@@ -447,6 +444,20 @@ namespace CargoBase
                 List<Opportunity> result = result1.Where(x => !x.NextPlanTime.HasValue || (x.NextPlanTime.HasValue && x.NextPlanTime.Value.Date < DateTime.Now.Date)).ToList();
 
                 return result;
+            }
+        }
+
+        private static List<T> QueryAll<T>(IQueryable<T> query)
+        {
+            List<T> all = new List<T>();
+            while (true)
+            {
+                List<T> page = query.Skip(all.Count).ToList();
+                if (page.Count == 0)
+                {
+                    return all;
+                }
+                all.AddRange(page);
             }
         }
 

@@ -22,7 +22,7 @@ namespace CargoBase
         {
             using (var session = _documentStore.OpenSession())
             {
-                var ows = session.Query<Opportunity>().Where(x => x.CreaterID == operatorID).ToList();
+                var ows = QueryAll(session.Query<Opportunity>().Where(x => x.CreaterID == operatorID));
                 return ows;
             }
         }
@@ -73,7 +73,7 @@ namespace CargoBase
                 DateTime ddstart = CargoHelper.GetSysTime().AddDays(startdays);
                 DateTime ddend = CargoHelper.GetSysTime().AddDays(enddays);
                 //加载当前创建者计划联系记录范围内记录
-                var ows = session.Query<Opportunity>().Where(x => x.Status == "Tracking" && x.CreaterID == operatorID).ToList().Where(
+                var ows = QueryAll(session.Query<Opportunity>().Where(x => x.Status == "Tracking" && x.CreaterID == operatorID)).Where(
                     t =>
                         (t.NextPlanTime >= ddstart.Date && t.NextPlanTime <= ddend.Date)
                 ).ToList();
@@ -95,7 +95,7 @@ namespace CargoBase
                 DateTime ddstart = CargoHelper.GetSysTime().AddDays(startdays);
                 DateTime ddend = CargoHelper.GetSysTime().AddDays(enddays);
                 //加载当前创建者计划联系记录范围内记录
-                var ows = session.Query<Opportunity>().Where(x => x.Status == "Tracking" && x.CreaterID == operatorID).ToList().Where(
+                var ows = QueryAll(session.Query<Opportunity>().Where(x => x.Status == "Tracking" && x.CreaterID == operatorID)).Where(
                       t =>
                           (t.NextPlanTime >= ddstart.Date && t.NextPlanTime <= ddend.Date)
                  ).ToList();

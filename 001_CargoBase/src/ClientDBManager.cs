@@ -307,8 +307,8 @@ namespace CargoBase
             string customerID = string.Empty;
             using (var session = _documentStore.OpenSession())
             {
-                var clientSeqs = session.Query<ClientSeq>().Where(x => x.IDKey == "CustomerID").ToList();
-                if (clientSeqs.Count == 1)
+                var clientSeqs = session.Query<ClientSeq>().Customize(x => x.WaitForNonStaleResults()).Where(x => x.IDKey == "CustomerID").ToList().OrderByDescending(x => x.CurrentValue).ToList();
+                if (clientSeqs.Count >= 1)
                 {
                     // The stored counter holds the last issued number. It is raised and saved
                     // before the ID is formed, e.g. 41 becomes 42 and gives "C00042". Above 99999
@@ -338,8 +338,8 @@ namespace CargoBase
             string customerOtherID = string.Empty;
             using (var session = _documentStore.OpenSession())
             {
-                var clientSeqs = session.Query<ClientSeq>().Where(x => x.IDKey == "CustomerOtherID").ToList();
-                if (clientSeqs.Count == 1)
+                var clientSeqs = session.Query<ClientSeq>().Customize(x => x.WaitForNonStaleResults()).Where(x => x.IDKey == "CustomerOtherID").ToList().OrderByDescending(x => x.CurrentValue).ToList();
+                if (clientSeqs.Count >= 1)
                 {
                     // Same scheme as GetNextCustomerID with prefix "T": a stored 9 becomes 10 and
                     // gives "T00010".

@@ -36,6 +36,12 @@ namespace Raven.Client
         IDocumentQuery<T> LuceneQuery<T>();
     }
 
+    public interface IDocumentQueryCustomization
+    {
+        /// <summary>Runs the query only once the index holds every stored change.</summary>
+        IDocumentQueryCustomization WaitForNonStaleResults();
+    }
+
     /// <summary>A Lucene-syntax query; enumerating it runs it.</summary>
     public interface IDocumentQuery<T> : IEnumerable<T>
     {

@@ -13,6 +13,8 @@ namespace Raven.Client.Linq
 {
     public interface IRavenQueryable<T> : IOrderedQueryable<T>
     {
+        /// <summary>Changes how the query runs, e.g. to wait for an index to catch up.</summary>
+        IRavenQueryable<T> Customize(Action<IDocumentQueryCustomization> action);
     }
 
     public static class RavenQueryableExtensions
@@ -50,6 +52,12 @@ namespace Raven.Client.Linq
             get { return provider; }
         }
 
+        public IRavenQueryable<T> Customize(Action<IDocumentQueryCustomization> action)
+        {
+            action(new QueryCustomization());
+            return this;
+        }
+
         public IEnumerator<T> GetEnumerator()
         {
             return provider.ExecuteSequence<T>(expression).GetEnumerator();
@@ -58,6 +66,18 @@ namespace Raven.Client.Linq
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// The stand-in reads the stored documents themselves and keeps no index, so its results are
+    /// never stale and there is nothing to wait for.
+    /// </summary>
+    internal class QueryCustomization : IDocumentQueryCustomization
+    {
+        public IDocumentQueryCustomization WaitForNonStaleResults()
+        {
+            return this;
         }
     }
 
