@@ -163,11 +163,11 @@ namespace CargoBase
         {
             //统计本月的邮件记录
             DateTime dtStart = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-            DateTime dtEnd = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month));
+            DateTime dtEnd = dtStart.AddMonths(1);
 
             using (var ds = _documentStore.OpenSession())
             {
-                int ret = ds.Query<EmailSended>().Where(x => x.OperatorID == operatorID && x.SendedTime != null && x.SendedTime <= dtEnd && x.SendedTime >= dtStart).Count<EmailSended>();
+                int ret = ds.Query<EmailSended>().Where(x => x.OperatorID == operatorID && x.SendedTime != null && x.SendedTime < dtEnd && x.SendedTime >= dtStart).Count<EmailSended>();
                 return ret;
             }
         }
