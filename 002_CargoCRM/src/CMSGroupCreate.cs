@@ -46,7 +46,7 @@ namespace CargoCRM
                 string groupID = this.UGGroupList.Rows[i].Cells["CGroupID"].Value.ToString().Replace("'", "''");
                 string querCMD="Select count({0}) from RENRILIACargoCRM..CQuoteLibDetail CLD \r\n";
                 querCMD+= "                                                left join RENRILIACargoCRM..CQuoteLib CL on CL.CQuoteLibID=CLD.CQuoteLibID \r\n";
-                querCMD+="                                                left join RENRILIACargoCRM..CQuoteLibAuth CQA ON CQA.CQuoteLibID=CL.CQuoteLibID where CQA.CGroupID='{1}' AND CLD.{2}<='{3}'";
+                querCMD+="                                                left join RENRILIACargoCRM..CQuoteLibAuth CQA ON CQA.CQuoteLibID=CL.CQuoteLibID where CQA.CGroupID='{1}' AND CLD.{2}>='{3}'";
                 // {0} is the counted key, {1} the group, {2} the date column, and {3} the system
                 // time, compared as a quoted string.
                 string strSQLSea = string.Format(
@@ -65,7 +65,7 @@ namespace CargoCRM
                 }
 
                 string strSQLAir = string.Format(
-                                                    "Select count({0}) from RENRILIACargoCRM..CQuoteLibAirDetail CLD left join RENRILIACargoCRM..CQuoteLib CL on CL.CQuoteLibID=CLD.CQuoteLibID left join RENRILIACargoCRM..CQuoteLibAuth CQA ON CQA.CQuoteLibID=CL.CQuoteLibID where CQA.CGroupID='{1}' AND CLD.{2}<='{3}'",
+                                                    "Select count({0}) from RENRILIACargoCRM..CQuoteLibAirDetail CLD left join RENRILIACargoCRM..CQuoteLib CL on CL.CQuoteLibID=CLD.CQuoteLibID left join RENRILIACargoCRM..CQuoteLibAuth CQA ON CQA.CQuoteLibID=CL.CQuoteLibID where CQA.CGroupID='{1}' AND CLD.{2}>='{3}'",
                                                     "CQuoteLibAirDetailID",
                                                     groupID,
                                                     "ValidEndDate",
@@ -77,7 +77,7 @@ namespace CargoCRM
                     validQuoteNum += GHelper.GetDBInt(dsAir.Tables[0].Rows[0][0]);
                 }
 
-                string strCMDConsol = "Select count({0}) from RENRILIACargoCRM..CQuoteLibConsolDetail CLD left join RENRILIACargoCRM..CQuoteLib CL on CL.CQuoteLibID=CLD.CQuoteLibID left join RENRILIACargoCRM..CQuoteLibAuth CQA ON CQA.CQuoteLibID=CL.CQuoteLibID where CQA.CGroupID='{1}' AND CLD.{2}<='{3}'";
+                string strCMDConsol = "Select count({0}) from RENRILIACargoCRM..CQuoteLibConsolDetail CLD left join RENRILIACargoCRM..CQuoteLib CL on CL.CQuoteLibID=CLD.CQuoteLibID left join RENRILIACargoCRM..CQuoteLibAuth CQA ON CQA.CQuoteLibID=CL.CQuoteLibID where CQA.CGroupID='{1}' AND CLD.{2}>='{3}'";
                 string strSQLConsol = string.Format(
                                                         strCMDConsol,
                                                         "CQuoteLibConsolDetailID",
