@@ -1561,6 +1561,7 @@ namespace CargoCRM
                     }
                     else
                     {
+                        this.ClearControlValue();
                         this.SetMode(true);
                     }
 
