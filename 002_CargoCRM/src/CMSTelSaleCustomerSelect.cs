@@ -45,7 +45,7 @@ namespace CargoCRM {
 
         private void UBRemindTime_Click(object sender, EventArgs e) {
             // Customers with no NextPlanTime match too, as well as those due by the chosen date.
-            QueryString = string.Format("where {0} is null OR {0}<='{1}'", "NextPlanTime", UDTERemind.Value);
+            QueryString = string.Format("where {0} is null OR {0}<'{1} 00:00:00'", "NextPlanTime", Convert.ToDateTime(UDTERemind.Value).Date.AddDays(1d).ToString("yyyy-MM-dd"));
             Close();
         }
     }
