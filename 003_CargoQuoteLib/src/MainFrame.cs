@@ -1460,7 +1460,7 @@ namespace CargoQuoteLib
                                 // TotalSeconds is truncated to whole seconds by the cast, so a
                                 // 65.8-second call is stored as 65.
                                 c.phoneRecord.TimeLength = (Int64)c.phoneRecord.EndTime.Subtract(c.phoneRecord.StartTime).TotalSeconds;
-                                string filename = c.phoneRecord.RecordFileName;
+                                string filename = System.Environment.CurrentDirectory + "\\" + "Record" + "\\" + c.phoneRecord.RecordFileName;
                                 if ((!string.IsNullOrEmpty(filename)) && File.Exists(filename))
                                 {
                                     FileInfo fi = new FileInfo(filename);
@@ -1584,6 +1584,11 @@ namespace CargoQuoteLib
                 {
                     c._strDTMF = "";//DTMF键
                     c._ringCount = 0;
+                    if (c._bRecording)
+                    {
+                        CargoHelper.ocxPhoneFrom.axPhonic_usb.StopRecord(c._handle);
+                        c._bRecording = false;
+                    }
                     c.phoneRecord = null;
                 }
             }
