@@ -174,8 +174,9 @@ namespace CargoQuoteLib
                     CargoHelper.MsgInformation("修改失败！");
                 }
 	        }
-	        catch
+	        catch (Exception ex)
 	        {
+                CargoHelper.MsgInformation("修改失败！" + ex.Message);
 	        }
 
         }
