@@ -72,6 +72,7 @@ namespace CargoQuoteLib
                 OperatorRoleData operatorRoleData = new OperatorRoleData();
                 COperatorInfoData operatorInfoData = new COperatorInfoData();
                 System.Collections.ArrayList sendMails = new System.Collections.ArrayList();
+                System.Collections.ArrayList addedEmails = new System.Collections.ArrayList();
                 
                 for (int i = 0; i < this.UGMSNList.Rows.Count; i++)
                 {
@@ -99,11 +100,12 @@ namespace CargoQuoteLib
 
                     // One address already in the group aborts the whole batch before anything is
                     // saved or any mail is queued.
-                    if (invitedCGroupMemberData.Tables[0].Rows.Count > 0)
+                    if (invitedCGroupMemberData.Tables[0].Rows.Count > 0 || addedEmails.Contains(email))
                     {
                         CargoHelper.MsgInformation("您邀请的成员" + email + "已经在该群中,请检查！");
                         return;
                     } 
+                    addedEmails.Add(email);
 
                     DataRow row = newCGroupMemberData.Tables[0].NewRow();
                     newCGroupMemberData.Tables[0].Rows.Add(row);
@@ -162,6 +164,7 @@ namespace CargoQuoteLib
             }
             catch 
             {
+                CargoHelper.MsgInformation("很抱歉，本次邀请失败，请稍后再试或联系客服！");
             }
         }
 
