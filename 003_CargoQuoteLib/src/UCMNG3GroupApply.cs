@@ -156,8 +156,10 @@ namespace CargoQuoteLib
                     CargoHelper.MsgInformation("提交失败，请稍后再试！");
                 }
             }
-            catch
+            catch (Exception ee)
             {
+                CargoBase.Logger.ClientLog(ee);
+                CargoHelper.MsgInformation(ee.Message);
                 return;
             }
         }
@@ -261,8 +263,10 @@ namespace CargoQuoteLib
                     CargoHelper.MsgInformation("提交失败，请稍后再试！");
                 }
             }
-            catch
+            catch (Exception ee)
             {
+                CargoBase.Logger.ClientLog(ee);
+                CargoHelper.MsgInformation(ee.Message);
                 return;
             }
         }
