@@ -144,6 +144,12 @@ namespace CargoQuoteLib
                 //选择业务群群成员
                 if (this.UGChannelList.ActiveRow != null)
                 {
+                    if (string.IsNullOrEmpty(CargoHelper.GetDBString(this.UGChannelList.ActiveRow.Cells["OwnerID"].Value)))
+                    {
+                        CargoHelper.MsgInformation("该成员还不是正式会员，无法邀请加入业务群！");
+                        return;
+                    }
+
                     UCMNGMethod1Deal dealForm = new UCMNGMethod1Deal();
                     dealForm.OperatorID = this.UGChannelList.ActiveRow.Cells["OwnerID"].Value.ToString();
                     dealForm.ShowDialog();

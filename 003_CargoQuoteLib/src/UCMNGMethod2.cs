@@ -111,6 +111,13 @@ namespace CargoQuoteLib
             {
                 if (this.UGCQuoteViewed.ActiveRow != null)
                 {
+                    // An empty ViewerID means the viewer is not a registered member and cannot be invited.
+                    if (string.IsNullOrEmpty(CargoHelper.GetDBString(this.UGCQuoteViewed.ActiveRow.Cells["ViewerID"].Value)))
+                    {
+                        CargoHelper.MsgInformation("该成员还不是正式会员，无法邀请加入业务群！");
+                        return;
+                    }
+
                     UCMNGMethod1Deal m_UCMNGM1Deal = new UCMNGMethod1Deal();
                     m_UCMNGM1Deal.OperatorID = this.UGCQuoteViewed.ActiveRow.Cells["ViewerID"].Value.ToString();
                     m_UCMNGM1Deal.ShowDialog();
