@@ -62,6 +62,10 @@ namespace CargoQuoteLib
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CloseTimer();
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
@@ -639,6 +643,7 @@ namespace CargoQuoteLib
             {
                 timer = new System.Timers.Timer();
                 timer.Interval = 3000; // 3秒执行一次
+                timer.SynchronizingObject = this;
                 timer.Elapsed += new ElapsedEventHandler(timer_Elapsed);
             }
             else
