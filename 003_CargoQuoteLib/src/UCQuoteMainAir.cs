@@ -245,6 +245,11 @@ namespace CargoQuoteLib
             // nothing saved.
             foreach (DataRow row in dsCQuoteLibAirDetail.Tables[0].Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+
                 if (string.IsNullOrEmpty(GHelper.GetDBString(row["POL"])))
                 {
                     CargoHelper.MsgInformation("发布价格中存在起运港为空的记录，请检查！");
@@ -269,10 +274,6 @@ namespace CargoQuoteLib
                     return;
                 }
 
-                //发布人和发布时间处理
-                row["PublishDate"] = CargoHelper.GetSysTime();
-                row["PublisherID"] = CargoHelper.operatorID;
-
                 // SetAdded works only on Unchanged rows. Rows copied in for editing are Unchanged,
                 // so this marks them Added and the save writes them again. Rows typed in or
                 // imported are already Added.
@@ -280,6 +281,10 @@ namespace CargoQuoteLib
                 {
                     row.SetAdded();
                 }
+
+                //发布人和发布时间处理
+                row["PublishDate"] = CargoHelper.GetSysTime();
+                row["PublisherID"] = CargoHelper.operatorID;
             }
 
             //保存数据到数据库
