@@ -228,6 +228,10 @@ namespace CargoQuoteLib
                 }
                 foreach (DataRow dr in this.dsCQuoteLibConsolDetail.Tables[0].Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     if (string.IsNullOrEmpty(GHelper.GetDBString(dr["POL"])))
                     {
                         CargoHelper.MsgInformation("发布价格中存在起运港为空的记录，请检查！");
@@ -249,16 +253,16 @@ namespace CargoQuoteLib
                         CargoHelper.MsgInformation("发布价格中存在失效时间为空的记录，请检查！");
                         return;
                     }
-                    // Stamps are written during validation, so rows before a failing row are
-                    // already stamped. The next attempt overwrites those stamps.
-                    dr["PublishDate"] = CargoHelper.GetSysTime();
-                    dr["PublisherID"] = CargoHelper.operatorID;
                     // Rows copied from dsCQuoteLibConsolDetailData keep their row state. Unchanged
                     // rows are marked Added so the save receives every row as a new insert.
                     if (dr.RowState == DataRowState.Unchanged)
                     {
                         dr.SetAdded();
                     }
+                    // Stamps are written during validation, so rows before a failing row are
+                    // already stamped. The next attempt overwrites those stamps.
+                    dr["PublishDate"] = CargoHelper.GetSysTime();
+                    dr["PublisherID"] = CargoHelper.operatorID;
                 }
 
                 //发布
