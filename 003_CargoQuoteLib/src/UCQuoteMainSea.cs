@@ -210,6 +210,11 @@ namespace CargoQuoteLib
             // publish stamps when the method returns.
             foreach (DataRow dr in dsCQuoteLibDetail.Tables[0].Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+
                 if (String.IsNullOrEmpty(GHelper.GetDBString(dr["POL"])))
                 {
                     CargoHelper.MsgInformation("发布价格中存在起运港为空的记录，请检查！");
@@ -233,10 +238,6 @@ namespace CargoQuoteLib
                     CargoHelper.MsgInformation("发布价格中存在失效时间为空的记录，请检查！");
                     return;
                 }
-                // Every row gets the same operator and the current system time at publish.
-                dr["PublishDate"] = CargoHelper.GetSysTime();
-                dr["PublisherID"] = CargoHelper.operatorID;
-
                 if (dr.RowState == DataRowState.Unchanged)
                 {
                     // Copy() keeps each row's state, so rows carried over from
@@ -244,6 +245,10 @@ namespace CargoQuoteLib
                     // treat them as new records.
                     dr.SetAdded();
                 }
+
+                // Every row gets the same operator and the current system time at publish.
+                dr["PublishDate"] = CargoHelper.GetSysTime();
+                dr["PublisherID"] = CargoHelper.operatorID;
             }
 
             //保存记录
