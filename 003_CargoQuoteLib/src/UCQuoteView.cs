@@ -644,6 +644,11 @@ namespace CargoQuoteLib
                 CargoHelper.MsgInformation("请选择要加入业务群的成员！");
                 return;
             }
+            if (String.IsNullOrEmpty(CargoHelper.GetDBString(UGCQuoteViewed.ActiveRow.Cells["ViewerID"].Value)))
+            {
+                CargoHelper.MsgInformation("该成员还不是正式会员，无法邀请加入业务群！");
+                return;
+            }
             UCMNGMethod1Deal dlg = new UCMNGMethod1Deal();
             dlg.OperatorID = UGCQuoteViewed.ActiveRow.Cells["ViewerID"].Value.ToString();
             dlg.ShowDialog();
