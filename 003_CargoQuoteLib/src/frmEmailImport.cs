@@ -134,6 +134,7 @@ namespace CargoQuoteLib
             {
                 Logger.ClientLog(ee);
                 CargoHelper.IsOPEnd = true;
+                UCEJoinDB.Checked = false;
             }
         }
         #endregion
