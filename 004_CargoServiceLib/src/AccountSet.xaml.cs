@@ -137,7 +137,16 @@ namespace CargoServiceLib
 			RegistryKey LocalMachine = Registry.LocalMachine;
 			// Windows starts the path stored under this name in the Run key at sign-in. Writing to
 			// HKEY_LOCAL_MACHINE needs administrator rights.
-			RegistryKey rk = LocalMachine.CreateSubKey("SOFTWARE\\" + "Microsoft\\" + "Windows\\" + "CurrentVersion\\" + "Run\\");
+			RegistryKey rk;
+			try
+			{
+				rk = LocalMachine.CreateSubKey("SOFTWARE\\" + "Microsoft\\" + "Windows\\" + "CurrentVersion\\" + "Run\\");
+			}
+			catch
+			{
+				MessageBox.Show("该设置需要操作注册表,请检查您当前是否具有该权限!", "程序异常");
+				return;
+			}
 			// Both branches close the keys in finally, whether the registry call succeeds or
 			// fails.
 			if (started == true)
