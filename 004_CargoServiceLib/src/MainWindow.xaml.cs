@@ -428,8 +428,11 @@ namespace CargoServiceLib
                 {
                     // A successful login drops every queued and cycled message, so nothing from a
                     // previous account keeps scrolling.
-                    dicDisplayBack.Clear();
-                    dicDisplay.Clear();
+                    lock (MainWindow.obj)
+                    {
+                        dicDisplayBack.Clear();
+                        dicDisplay.Clear();
+                    }
 
                     DataSet ds = CargoLayer.GetOperatorRoleByOperatorID(CargoHelper.operatorID);
                     // The role is 56CRM only when the operator has exactly one role and that role
@@ -459,9 +462,12 @@ namespace CargoServiceLib
                     }
 
                     // Keeps the welcome text from being cycled again once it has scrolled.
-                    if (dicDisplayBack.ContainsKey(DISPLAY_TYPE_ACCOUNT))
+                    lock (MainWindow.obj)
                     {
-                        dicDisplayBack.Remove(DISPLAY_TYPE_ACCOUNT);
+                        if (dicDisplayBack.ContainsKey(DISPLAY_TYPE_ACCOUNT))
+                        {
+                            dicDisplayBack.Remove(DISPLAY_TYPE_ACCOUNT);
+                        }
                     }
                 }
             }
@@ -759,6 +765,8 @@ namespace CargoServiceLib
         {
             try
             {
+                lock (MainWindow.obj)
+                {
                 if (dicDisplay.Count > 0)
                 {
                     string type = dicDisplay.ElementAt(0).Key;
@@ -797,6 +805,7 @@ namespace CargoServiceLib
                 else
                 {
                     this.txtDisplay.Text = "";
+                }
                 }
 
                 // Begin is always called, even with blank text, so the loop never stops on its
