@@ -160,10 +160,18 @@ namespace BradeVia.Cargo
         public void AutoRunWhenStart(bool started, string name, string path)
         {
             RegistryKey HKLM = Registry.LocalMachine;
-            // Opening this key under HKEY_LOCAL_MACHINE usually needs administrator rights. The
-            // call sits outside the try blocks below, so a denied open is thrown to the caller
-            // instead of showing the permission message.
-            RegistryKey Run = HKLM.CreateSubKey(@"SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run\\");
+            // Opening this key under HKEY_LOCAL_MACHINE usually needs administrator rights. A
+            // denied open shows the permission message instead of being thrown to the caller.
+            RegistryKey Run;
+            try
+            {
+                Run = HKLM.CreateSubKey(@"SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run\\");
+            }
+            catch
+            {
+                MessageBox.Show("该设置需要操作注册表,请检查您当前是否具有该权限!", "程序异常");
+                return;
+            }
 
             if (started == true)
             {
@@ -245,9 +253,9 @@ namespace BradeVia.Cargo
             {
                 return;
             }
-            // The stored path is built from the current working directory at click time, so it
-            // points at CargoStart.exe only when the process was started from its own folder.
-            AutoRunWhenStart(true, "56Price", Environment.CurrentDirectory + "\\CargoStart.exe");
+            // The stored path is built from the application's base directory, so it points at
+            // CargoStart.exe whatever folder the process was started from.
+            AutoRunWhenStart(true, "56Price", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CargoStart.exe"));
         }
         private void UCEAutoStart_Unchecked(object sender, RoutedEventArgs e)
         {
