@@ -21,6 +21,24 @@ namespace CargoBase
             };
         }
 
+        /// <summary>
+        /// 关闭WCFService引用，通道出错时中止
+        /// </summary>
+        private static void CloseServiceClient(ServiceClient client)
+        {
+            try
+            {
+                if (client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else
+                    client.Close();
+            }
+            catch
+            {
+                client.Abort();
+            }
+        }
+
         public const string C_WEBSERVICEURI_KEY = "ServiceCargoCRM";
 
         #region 服务器时间
@@ -55,7 +73,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
 
@@ -90,7 +108,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsOperatorRole;
@@ -124,7 +142,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsOperator;
@@ -157,7 +175,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsOperator;
@@ -190,7 +208,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsSecuObj;
@@ -229,7 +247,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -263,7 +281,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
 
             }
@@ -303,7 +321,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsSysParm;
@@ -332,7 +350,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsSysParm;
@@ -366,7 +384,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsSession;
@@ -407,7 +425,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return saveSuccess;
@@ -446,7 +464,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return returnStr;
@@ -467,7 +485,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return clientIP;
@@ -496,7 +514,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return flag;
@@ -523,7 +541,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return isVertifySuccess;
@@ -552,7 +570,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -583,7 +601,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
 
@@ -616,7 +634,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -649,7 +667,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -673,7 +691,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -698,7 +716,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -719,7 +737,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -745,7 +763,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return newIDIndex;
@@ -771,7 +789,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return isSaveSuccess;
@@ -796,7 +814,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -820,7 +838,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -852,7 +870,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -873,7 +891,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return success;
@@ -905,7 +923,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -926,7 +944,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -952,7 +970,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return isSaveSuccess;
@@ -983,7 +1001,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1011,7 +1029,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return isSaveSuccess;
@@ -1033,7 +1051,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return isSaveSuccess;
@@ -1062,7 +1080,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return isSaveSuccess;
@@ -1091,7 +1109,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1112,7 +1130,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1143,7 +1161,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1164,7 +1182,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1193,7 +1211,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1215,7 +1233,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1244,7 +1262,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1265,7 +1283,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1294,7 +1312,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -1326,7 +1344,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1352,7 +1370,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -1382,7 +1400,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -1414,7 +1432,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1435,7 +1453,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -1456,7 +1474,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return nextID;
@@ -1480,7 +1498,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1501,7 +1519,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1527,7 +1545,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1553,7 +1571,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1579,7 +1597,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -1608,7 +1626,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -1639,7 +1657,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -1662,7 +1680,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return haveCreateGroupInfor;
@@ -1683,7 +1701,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return haveInviteInfor;
@@ -1704,7 +1722,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1733,7 +1751,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1754,7 +1772,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1775,7 +1793,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -1796,7 +1814,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSaveSuccess;
@@ -1828,7 +1846,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsCOperatorClientConfig;
@@ -1855,7 +1873,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSaveSuccess;
@@ -1885,7 +1903,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return nextUserNo;
@@ -1911,7 +1929,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsCOperatorInfo;
@@ -1937,7 +1955,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSaveSuccess;
@@ -1964,7 +1982,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSaveSuccess;
@@ -1994,7 +2012,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSaveSuccess;
@@ -2025,7 +2043,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2046,7 +2064,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2067,7 +2085,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -2098,7 +2116,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2124,7 +2142,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -2154,7 +2172,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2175,7 +2193,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;
@@ -2206,7 +2224,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2227,7 +2245,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSucess;
@@ -2258,7 +2276,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsCMailServer;
@@ -2289,7 +2307,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return dsQuoteLibCatalog;
@@ -2320,7 +2338,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2345,7 +2363,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2376,7 +2394,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2402,7 +2420,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return ds;
@@ -2428,7 +2446,7 @@ namespace CargoBase
                 }
                 finally
                 {
-                    client.Close();
+                    CloseServiceClient(client);
                 }
             }
             return bSuccess;

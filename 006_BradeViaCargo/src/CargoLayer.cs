@@ -28,6 +28,24 @@ namespace BradeVia.Cargo
         }
 
         /// <summary>
+        /// 关闭WCFService引用，通道出错时中止
+        /// </summary>
+        private static void CloseServiceClient(ServiceClient serviceClient)
+        {
+            try
+            {
+                if (serviceClient.State == System.ServiceModel.CommunicationState.Faulted)
+                    serviceClient.Abort();
+                else
+                    serviceClient.Close();
+            }
+            catch
+            {
+                serviceClient.Abort();
+            }
+        }
+
+        /// <summary>
         /// 按 信息员ID 取角色组数据
         /// </summary>
         /// <param name="OperatorID">操作员ID</param>
@@ -49,7 +67,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsOperatorRole;
@@ -77,7 +95,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsOperator;
@@ -105,7 +123,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsOperator;
@@ -133,7 +151,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsSecuObj;
@@ -160,7 +178,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return ds;
@@ -187,7 +205,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return ds;
@@ -214,7 +232,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return sysParmData;
@@ -242,7 +260,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return sysParmData;
@@ -270,7 +288,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return bIsSucc;
@@ -310,7 +328,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return result;
@@ -337,7 +355,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return result;
@@ -364,7 +382,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return result;
@@ -391,7 +409,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return result;
@@ -418,7 +436,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
 
@@ -444,7 +462,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
 
@@ -474,7 +492,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }  
             }
             System.IO.StringReader strReader = new System.IO.StringReader(webStatistic);
@@ -516,7 +534,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             DataSet ds = CargoHelper.ConvertXMLToDataSet(webCustomer);
@@ -556,7 +574,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
 
@@ -597,7 +615,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
 
@@ -623,7 +641,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
 
@@ -651,7 +669,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return CargoHelper.ConvertXMLToDataSet(mailSendLimitXml);
@@ -677,7 +695,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -705,7 +723,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsViewedRecord;
@@ -731,7 +749,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCShipping;
@@ -757,7 +775,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCPort;
@@ -783,7 +801,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCAirCorp;
@@ -808,7 +826,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCPortAir;
@@ -833,7 +851,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -859,7 +877,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteChannel;
@@ -885,7 +903,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteChannel;
@@ -910,7 +928,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -935,7 +953,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteLib;
@@ -962,7 +980,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -989,7 +1007,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1016,7 +1034,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1041,7 +1059,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsQuoteLibDetail;
@@ -1066,7 +1084,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteLibDetail;
@@ -1091,7 +1109,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteLibDetail;
@@ -1116,7 +1134,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteLibAirDetail;
@@ -1141,7 +1159,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteLibAirDetail;
@@ -1166,7 +1184,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteLibConsolDetail;
@@ -1191,7 +1209,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteLibConsolDetail;
@@ -1217,7 +1235,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1242,7 +1260,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCGroupJoinApply;
@@ -1268,7 +1286,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1293,7 +1311,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return nextID;
@@ -1318,7 +1336,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCGroup;
@@ -1343,7 +1361,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCGroup;
@@ -1369,7 +1387,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsMyCreateGroupStatistic;
@@ -1394,7 +1412,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsGroupMemberStatistic;
@@ -1419,7 +1437,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1445,7 +1463,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1473,7 +1491,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1498,7 +1516,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return NextJoinCode;
@@ -1523,7 +1541,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCGroupMember;
@@ -1548,7 +1566,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCGroupMember;
@@ -1573,7 +1591,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1598,7 +1616,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCOperatorInfo;
@@ -1626,7 +1644,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1652,7 +1670,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteBid;
@@ -1678,7 +1696,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteBid;
@@ -1703,7 +1721,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1729,7 +1747,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCPageDisplay;
@@ -1754,7 +1772,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1780,7 +1798,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCQuoteBidReply;
@@ -1805,7 +1823,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1830,7 +1848,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCInviteMember;
@@ -1854,7 +1872,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return Success;
@@ -1879,7 +1897,7 @@ namespace BradeVia.Cargo
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    CloseServiceClient(serviceClient);
                 }
             }
             return dsCMailServer;
