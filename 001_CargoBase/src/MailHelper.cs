@@ -77,6 +77,7 @@ namespace CargoBase
             {
                 timerSendMail.Stop();
                 timerSendMail.Dispose();
+                timerSendMail = null;
                 // Resetting the sentinel makes the next tick re-read the plan.
                 dtNextSender = new DateTime(2000, 1, 1);//时间心情为2000年01月01日
             }
@@ -238,6 +239,7 @@ namespace CargoBase
                         }
                         else
                         {
+                            dtNextSender = new DateTime(2000, 1, 1);
                             return;
                         }
                     }
@@ -720,7 +722,7 @@ namespace CargoBase
                         }
 
                         //按本日剩余时间计算每封邮件之间间隔
-                        int intTimeMinuit = minites / intMail;
+                        int intTimeMinuit = intMail > 0 ? minites / intMail : 0;
                         for (int k = 1; k <= intMail; k++)
                         {
                             if (k == 1)//设置第一封邮件发送时间
@@ -966,6 +968,7 @@ namespace CargoBase
                         FileInfo fi = new FileInfo(fullName);
                         if (!fi.Extension.ToLower().Equals(".xml")) continue;
 
+                        dsMailSenderData.Clear();
                         dsMailSenderData.ReadXml(fullName);//读出历史数据队列数据
                         if (dsMailSenderData != null && dsMailSenderData.Tables.Count > 0 && dsMailSenderData.Tables[0].Rows.Count > 0)
                         {

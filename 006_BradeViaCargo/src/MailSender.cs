@@ -71,6 +71,7 @@ namespace BradeVia.Cargo
             {
                 timerSendMail.Stop();
                 timerSendMail.Dispose();
+                timerSendMail = null;
                 // Resets the marker so the next start looks up the send time again.
                 dtNextSender = new DateTime(2000, 01, 01);
             }
@@ -143,8 +144,8 @@ namespace BradeVia.Cargo
                         // The span is negative while the next send is still ahead, so every tick
                         // before it re-reads the file.
                         double span = dtNow.Subtract(dtNextSender).TotalSeconds;
-                        // A tick more than 5 seconds after dtNextSender returns here without
-                        // touching the schedule.
+                        // A tick more than 5 seconds after dtNextSender resets the marker, so the
+                        // next tick looks up the next send time again.
                         if (span <= 5)
                         {
                             MailSenderData dtNew = GetMailSenderDataFromXML();
@@ -195,6 +196,7 @@ namespace BradeVia.Cargo
                         }
                         else
                         {
+                            dtNextSender = new DateTime(2000, 01, 01);
                             return;
                         }
                     }
@@ -678,7 +680,7 @@ namespace BradeVia.Cargo
 
 
                         //分配发送时间
-                        int timeinterval = totalminutes / todaysendnumtotal;                        
+                        int timeinterval = todaysendnumtotal > 0 ? totalminutes / todaysendnumtotal : 0;
                         // The first mail goes one minute after the window opens, the rest at i ×
                         // interval. Example: 90 minutes and 30 mails give an interval of 3, so the
                         // mails go at +1, +6, +9 … +90. Integer division keeps the last slot
@@ -906,6 +908,7 @@ namespace BradeVia.Cargo
                     FileInfo fi = new FileInfo(file);
                     if (fi.Extension.ToLower().Equals(".xml"))
                     {
+                        mailSenderData.Clear();
                         mailSenderData.ReadXml(file);
                         if (mailSenderData != null && mailSenderData.Tables.Count > 0 && mailSenderData.Tables[0].Rows.Count > 0)
                         {
@@ -1000,6 +1003,7 @@ namespace BradeVia.Cargo
                         else
                         {
                             MailSenderData temp = htOldData[key] as MailSenderData;
+                            Directory.CreateDirectory(sFolder + "Sended\\");
                             temp.WriteXml(sFolder + "Sended\\" + key + ".xml");
                         }
                     }
