@@ -165,6 +165,7 @@ namespace CargoServiceLib {
             }
             catch (System.Exception ex) {
                 CargoBase.Logger.StartLog(ex);
+                System.Windows.MessageBox.Show("很抱歉,注册失败,请稍后再试或与客服联系!\n" + ex.Message);
             }
         }
         

@@ -186,9 +186,9 @@ namespace BradeVia.Cargo
                     MessageBox.Show("很抱歉,注册失败,请稍后再试或与客服联系!");
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show("很抱歉,注册失败,请稍后再试或与客服联系!\n" + ex.Message);
             }
         }
 
