@@ -29,6 +29,11 @@ namespace BradeVia.Cargo
         }
         private void timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+            // A tick that is still running makes the next one skip.
+            if (!System.Threading.Monitor.TryEnter(tickLock))
+            {
+                return;
+            }
             try
             {
                 string sInfo = string.Empty;
@@ -75,7 +80,12 @@ namespace BradeVia.Cargo
             {
 
             }
+            finally
+            {
+                System.Threading.Monitor.Exit(tickLock);
+            }
         }
+        private readonly object tickLock = new object();
         private System.Timers.Timer timer = null;
 
 
