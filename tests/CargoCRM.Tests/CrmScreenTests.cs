@@ -156,6 +156,18 @@ namespace CargoCRM.Tests
                 UCBase uc = host.Open("CargoCRM.CMSTelSale", new Hashtable());
                 host.Click(uc, "UBGet");
                 Assert.StartsWith("创建成功", host.Messages.Single());
+                // 业务群 of a fetched login lists the groups it made with the number of their rates still valid.
+                SetText(uc, "UTEQuery", "price@cargocrm.test");
+                host.Click(uc, "UBQuery");
+                object validRates = null;
+                host.OnDialog = f =>
+                {
+                    UltraGrid groups = ScreenHost.Field<UltraGrid>(f, "UGGroupList");
+                    validRates = groups.Rows.Cast<UltraGridRow>().Single(r => "T00001".Equals(r.Cells["CGroupID"].Value)).Cells["QuoteNum"].Value;
+                    return false;
+                };
+                host.Click(uc, "UTBLeft2");
+                Assert.Equal(2, Convert.ToInt32(validRates));
                 SetText(uc, "UTEQuery", "price2@cargocrm.test");
                 host.Click(uc, "UBQuery");
                 UltraGrid list = ScreenHost.Field<UltraGrid>(uc, "UGCustomerList");
@@ -165,6 +177,8 @@ namespace CargoCRM.Tests
                 host.Click(uc, "UBSave");
                 Assert.Contains("保存成功！", host.Messages);
                 Assert.Equal(0, list.Rows.Count);
+                // With the list empty the form waits for a new customer, not on the saved one.
+                Assert.Equal("", ScreenHost.Field<UltraTextEditor>(uc, "UTEName").Text);
             });
             System.Data.DataRow saved = CargoLayer.GetCCustomerByCondition("where SysOPID='PRC0001'").Tables[0].Rows[0];
             Assert.Equal(CargoHelper.operatorID, saved["OwnerID"]);
