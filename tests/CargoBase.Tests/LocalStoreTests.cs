@@ -131,5 +131,17 @@ namespace Cargo.Tests
             var due = CargoHelper.DBManager.GetEmailByDays(7, "OP001");
             Assert.Equal(new[] { "a@x.com", "c@x.com" }, due.Select(x => x.EmailAdd).OrderBy(x => x));
         }
+
+        [Fact]
+        public void MailsSentThisMonth_CountTheLastDayOfTheMonth()
+        {
+            DateTime nextMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1);
+            Assert.True(CargoHelper.DBManager.UpdateEmailSendedList(new System.Collections.Generic.List<EmailSended>
+            {
+                new EmailSended { ReceiveMail = "a@x.com", OperatorID = "OP001", SendedTime = nextMonth.AddHours(-12) },
+                new EmailSended { ReceiveMail = "b@x.com", OperatorID = "OP001", SendedTime = nextMonth },
+            }));
+            Assert.Equal(1, CargoHelper.DBManager.GetEmailSendedNumMonth("OP001"));
+        }
     }
 }
