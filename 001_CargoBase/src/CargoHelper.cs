@@ -476,7 +476,7 @@ namespace CargoBase
         /// <returns></returns>
         public static void OperatorDataChangedToSaveXML(DataSet ds)
         {
-            lock (obj1)
+            lock (operatorDataWriteLock)
             {
                 if (ds != null)
                 {
@@ -502,7 +502,7 @@ namespace CargoBase
         /// <returns></returns>
         public static void DefaultDataChangedToSaveXML()
         {
-            lock (obj2)
+            lock (defaultDataWriteLock)
             {
                 if (GloableDataSet != null)
                 {
@@ -529,7 +529,7 @@ namespace CargoBase
         /// <returns></returns>
         public static void GetDefaultDataChangedFROMXML()
         {
-            lock (objread1)
+            lock (defaultDataReadLock)
             {
                 GloableDataSet = new DataSet();
                 string xmlPath = Environment.CurrentDirectory + "\\" + xmlDataDefaultFile;
@@ -546,7 +546,7 @@ namespace CargoBase
         /// <returns></returns>
         public static void GetOperatorDataChangedFROMXML()
         {
-            lock (objread2)
+            lock (operatorDataReadLock)
             {
                 GloableDataSet = new DataSet();
                 string xmlPath = Environment.CurrentDirectory + "\\" + operatorID + xmlDataFile;
@@ -560,10 +560,10 @@ namespace CargoBase
         /// <summary>
         /// 同步本地数据库锁
         /// </summary>
-        private static object obj1 = new object();
-        private static object obj2 = new object();
-        private static object objread1 = new object();
-        private static object objread2 = new object();
+        private static object operatorDataWriteLock = new object();
+        private static object defaultDataWriteLock = new object();
+        private static object defaultDataReadLock = new object();
+        private static object operatorDataReadLock = new object();
 
         /// <summary>
         /// 保存用户数据到本地
