@@ -405,7 +405,7 @@ namespace CargoBase
                 {
                     // All of the creator's opportunities are loaded first and then filtered in
                     // memory.
-                    List<Opportunity> result1 = QueryAll(session.Query<Opportunity>()
+                    List<Opportunity> creatorOpportunities = QueryAll(session.Query<Opportunity>()
                         .Where(x => x.CreaterID == createrID));
 
                     // Lower-casing both sides makes the match ignore case, so "acme" finds "ACME
@@ -414,7 +414,7 @@ namespace CargoBase
 
                     // Each field is checked for null or empty before use, so an opportunity with
                     // no company name can still match on its number or description.
-                    List<Opportunity> result = result1.Where(x =>
+                    List<Opportunity> result = creatorOpportunities.Where(x =>
                         (!string.IsNullOrEmpty(x.CorpName) && x.CorpName.ToLower().Contains(queryString)) ||
                         (!string.IsNullOrEmpty(x.OpportunityID) && x.OpportunityID.ToLower().Contains(queryString)) ||
                         (!string.IsNullOrEmpty(x.OpportunityDesc) && x.OpportunityDesc.ToLower().Contains(queryString))
@@ -435,13 +435,13 @@ namespace CargoBase
             {
                 // Status must equal "Tracking" exactly. The date test runs in memory after this
                 // load.
-                List<Opportunity> result1 = QueryAll(session.Query<Opportunity>()
+                List<Opportunity> tracking = QueryAll(session.Query<Opportunity>()
                     .Where(x => x.Status == "Tracking" && x.CreaterID == operatorID));
 
                 // A tracking item with no follow-up time always counts as overdue. Only the date
                 // part is compared, so a follow-up set for any hour today is not listed, while one
                 // dated yesterday is.
-                List<Opportunity> result = result1.Where(x => !x.NextPlanTime.HasValue || (x.NextPlanTime.HasValue && x.NextPlanTime.Value.Date < DateTime.Now.Date)).ToList();
+                List<Opportunity> result = tracking.Where(x => !x.NextPlanTime.HasValue || (x.NextPlanTime.HasValue && x.NextPlanTime.Value.Date < DateTime.Now.Date)).ToList();
 
                 return result;
             }

@@ -16,9 +16,9 @@ namespace CargoBase
             {
                 // A follow-up date counts as set only when it is neither null nor the default
                 // DateTime (DateTime.MinValue). Customers of any status count here.
-                var list1 = session.Query<Customer>().Where(x => x.CreaterID == operatorID && x.NextPlanTime != null && x.NextPlanTime != new DateTime());
+                var withPlanTime = session.Query<Customer>().Where(x => x.CreaterID == operatorID && x.NextPlanTime != null && x.NextPlanTime != new DateTime());
                 // ToList loads every matching customer just to test whether at least one exists.
-                if (null != list1 && list1.ToList().Count > 0)
+                if (null != withPlanTime && withPlanTime.ToList().Count > 0)
                 {
                     return true;
                 }

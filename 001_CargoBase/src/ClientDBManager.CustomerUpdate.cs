@@ -17,12 +17,12 @@ namespace CargoBase
                 // Only "Tracking" customers created by this operator are loaded. The date filter
                 // then runs in memory on this list, so the per-customer AddDays never has to be
                 // expressed in the store query.
-                var list0 = session.Query<Customer>().Where(x => x.Status == "Tracking" && x.CreaterID == operatorID).ToList();
+                var tracking = session.Query<Customer>().Where(x => x.Status == "Tracking" && x.CreaterID == operatorID).ToList();
                 // Overdue is judged by calendar day only. With a planned time, the customer is
                 // overdue once that day has passed. Without one, the due day is UpdateTime plus
                 // ContactCycle days: updated on day 1 with a cycle of 7 means due on day 8, listed
                 // from day 9 on. A customer due today is not yet listed.
-                var list = list0.Where(x => (!x.NextPlanTime.HasValue && x.UpdateTime.AddDays(x.ContactCycle).Date < DateTime.Now.Date) || (x.NextPlanTime.HasValue && x.NextPlanTime.Value.Date < DateTime.Now.Date)).ToList();
+                var list = tracking.Where(x => (!x.NextPlanTime.HasValue && x.UpdateTime.AddDays(x.ContactCycle).Date < DateTime.Now.Date) || (x.NextPlanTime.HasValue && x.NextPlanTime.Value.Date < DateTime.Now.Date)).ToList();
                 return list;
             }
         }

@@ -517,8 +517,8 @@ namespace CargoQuoteLib
                     if (data.Tables[0].Rows.Count == 0)
                     {
                         string strConditionDis = string.Format("where {0}='{1}'", "OperatorID", EscapeSql(CargoHelper.operatorID));
-                        DataSet data2 = CargoLayer.GetCGroupMemberByCondition(strConditionDis);
-                        if(data2.Tables[0].Rows.Count==0)
+                        DataSet memberships = CargoLayer.GetCGroupMemberByCondition(strConditionDis);
+                        if(memberships.Tables[0].Rows.Count==0)
                         {
                             // sender and e are not used by the handler, so nulls are passed.
                             UBNewUser_Click(null, null);
