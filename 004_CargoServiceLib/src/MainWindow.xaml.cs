@@ -767,45 +767,45 @@ namespace CargoServiceLib
             {
                 lock (MainWindow.obj)
                 {
-                if (dicDisplay.Count > 0)
-                {
-                    string type = dicDisplay.ElementAt(0).Key;
-                    string value = dicDisplay.ElementAt(0).Value.ToString();
-                    this.txtDisplay.Text = value;
-                    if (!dicDisplayBack.ContainsKey(type))
+                    if (dicDisplay.Count > 0)
                     {
-                        dicDisplayBack.Add(type, value);
+                        string type = dicDisplay.ElementAt(0).Key;
+                        string value = dicDisplay.ElementAt(0).Value.ToString();
+                        this.txtDisplay.Text = value;
+                        if (!dicDisplayBack.ContainsKey(type))
+                        {
+                            dicDisplayBack.Add(type, value);
+                        }
+                        else
+                        {
+                            dicDisplayBack[type] = value;
+                        }
+                        dicDisplayUpdate("Remove", type, "");
+                    }
+                    else if (dicDisplayBack.Count > 0)
+                    {
+                        for (int i = dicDisplayBack.Count - 1; i >= 0; i--)
+                        {
+                            dicDisplayUpdate("AddUpdate", dicDisplayBack.ElementAt(i).Key, dicDisplayBack.ElementAt(i).Value);
+                        }
+                        dicDisplayBack.Clear();
+                        string type = dicDisplay.ElementAt(0).Key;
+                        string value = dicDisplay.ElementAt(0).Value.ToString();
+                        this.txtDisplay.Text = value;
+                        if (!dicDisplayBack.ContainsKey(type))
+                        {
+                            dicDisplayBack.Add(type, value);
+                        }
+                        else
+                        {
+                            dicDisplayBack[type] = value;
+                        }
+                        dicDisplayUpdate("Remove", type, "");
                     }
                     else
                     {
-                        dicDisplayBack[type] = value;
+                        this.txtDisplay.Text = "";
                     }
-                    dicDisplayUpdate("Remove", type, "");
-                }
-                else if (dicDisplayBack.Count > 0)
-                {
-                    for (int i = dicDisplayBack.Count - 1; i >= 0; i--)
-                    {
-                        dicDisplayUpdate("AddUpdate", dicDisplayBack.ElementAt(i).Key, dicDisplayBack.ElementAt(i).Value);
-                    }
-                    dicDisplayBack.Clear();
-                    string type = dicDisplay.ElementAt(0).Key;
-                    string value = dicDisplay.ElementAt(0).Value.ToString();
-                    this.txtDisplay.Text = value;
-                    if (!dicDisplayBack.ContainsKey(type))
-                    {
-                        dicDisplayBack.Add(type, value);
-                    }
-                    else
-                    {
-                        dicDisplayBack[type] = value;
-                    }
-                    dicDisplayUpdate("Remove", type, "");
-                }
-                else
-                {
-                    this.txtDisplay.Text = "";
-                }
                 }
 
                 // Begin is always called, even with blank text, so the loop never stops on its
