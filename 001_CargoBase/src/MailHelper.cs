@@ -569,6 +569,7 @@ namespace CargoBase
             }
             //*在New文件夹中新建文件以后都要使用新发送配置
             MailSenderData dsMailNew = new MailSenderData();
+            List<FileInfo> queueFiles = new List<FileInfo>();
             //1、组织新的发送配置队列(New/*.xml)
             string strNewPath = Environment.CurrentDirectory + "\\" + CargoHelper.operatorID + "\\Mail\\New\\";
             if (Directory.Exists(strNewPath) && Directory.GetFiles(strNewPath).Length > 0)
@@ -581,9 +582,9 @@ namespace CargoBase
                     MailSenderData dsNew = new MailSenderData();
                     dsNew.ReadXml(fi.FullName);//读出新队列数据
                     dsMailNew.Merge(dsNew);
-                    // Each queue file is deleted right after its rows are merged into memory. The
-                    // merged rows reach disk only through the final save.
-                    fi.Delete();//删除新队列
+                    // Each queue file is deleted only after the final save, so a plan that fails
+                    // part way leaves its rows queued for the next tick.
+                    queueFiles.Add(fi);
                 }
             }
 
@@ -860,6 +861,10 @@ namespace CargoBase
 
             //保存发送计划
             SaveMailSenderDataToXML(dsMailSender);
+            foreach (FileInfo fi in queueFiles)
+            {
+                fi.Delete();//删除新队列
+            }
             return true;
         }
 

@@ -510,6 +510,7 @@ namespace BradeVia.Cargo
 
             //获取当前要发送邮件信息
             MailSenderData mdAllSend = new MailSenderData();
+            List<FileInfo> newMailFiles = new List<FileInfo>();
             string sNewMailFolder = Environment.CurrentDirectory + "\\" + CargoHelper.operatorID + "\\Mail\\New\\";
             if (Directory.Exists(sNewMailFolder) && Directory.GetFiles(sNewMailFolder).Length > 0)
             {
@@ -522,9 +523,9 @@ namespace BradeVia.Cargo
                         MailSenderData mdNew = new MailSenderData();
                         mdNew.ReadXml(fi.FullName);
                         mdAllSend.Merge(mdNew);
-                        // Each file is deleted once it is merged, so its rows enter the plan only
-                        // once.
-                        fi.Delete();
+                        // Each file is deleted once the plan holding its rows is saved, so its
+                        // rows enter the plan only once and a failed plan leaves them queued.
+                        newMailFiles.Add(fi);
                     }
 
                 }
@@ -817,6 +818,10 @@ namespace BradeVia.Cargo
                         
             //保存
             SaveMailSenderDataToXML(mdXML);
+            foreach (FileInfo fi in newMailFiles)
+            {
+                fi.Delete();
+            }
 
             return true;
 

@@ -212,6 +212,29 @@ namespace CargoServiceLib.Tests
             }
         }
 
+        [Fact]
+        public void MailQueuedWhileNoMailboxPasses_StaysQueuedForALaterPlan()
+        {
+            string mailDir = QueueMail();
+            MailHelper.GetMailServer();
+            // The mailbox check failed (CheckMailServer writes Nopass).
+            MailHelper.MailServer.Tables[0].Rows[0]["Status"] = "Nopass";
+            DataTable request = new DataSet().Tables.Add();
+            request.Columns.Add("EmailContentPath");
+            request.Columns.Add("OperatorID");
+            request.Columns.Add("Email");
+            request.Rows.Add("T1", "C0001", "buyer@example.test");
+            Assert.True(MailHelper.CreateNewMail(request.DataSet));
+            var sender = new MailHelper();
+            sender.StartMailSendThread();
+            Thread.Sleep(7000);
+            lock (MailHelper.obj)
+            {
+                sender.StopMailSendThread();
+                Assert.Single(Directory.GetFiles(Path.Combine(mailDir, "New"), "*.xml"));
+            }
+        }
+
         /// <summary>
         /// One mail in today's plan of operator Admin, due shortly after the sender's first tick
         /// (5 s): the mailbox pool as 003's mailbox settings save it, the template folder with
