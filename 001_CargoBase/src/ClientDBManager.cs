@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Raven.Client;
 using Raven.Client.Document;
@@ -159,7 +160,7 @@ namespace CargoBase
         {
             using (var session = _documentStore.OpenSession())
             {
-                var result = session.Query<T>().ToList();
+                var result = QueryAll(session.Query<T>());
                 return result;
             }
         }
@@ -187,7 +188,11 @@ namespace CargoBase
 
                         if (result != null && result.Count == 1)
                         {
-                            result[0] = obj;
+                            // The tracked document takes obj's values, so SaveChanges writes them.
+                            foreach (PropertyInfo property in typeof(T).GetProperties().Where(p => p.CanWrite))
+                            {
+                                property.SetValue(result[0], property.GetValue(obj, null), null);
+                            }
                             session.SaveChanges();
                             return true;
                         }
