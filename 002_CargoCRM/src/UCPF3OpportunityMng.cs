@@ -269,7 +269,7 @@ namespace CargoCRM
                 opportunity.OpportunityID = CargoHelper.DBManager.GetNextOpportunityID();
                 opportunity.Source = "手工增加";
             }
-            // A customer must be selected. ToString on a null Value throws.
+            // CheckValue has made sure that a customer is selected.
             opportunity.CustomerID = UCCustomerID.Value.ToString();
             List<Customer> list = (UCCustomerID.DataSource as List<Customer> );
             List<Customer> newList = list.Where(x => x.CustomerID == UCCustomerID.Value.ToString()).ToList();
@@ -339,6 +339,17 @@ namespace CargoCRM
         /// <returns></returns>
         private bool CheckValue()
         {
+            // An opportunity that failed to load, or no chosen customer, leaves nothing to save.
+            if (opportunity == null && mode != "N")
+            {
+                CargoHelper.MsgInformation("获取商机资料失败，请与客服联系！");
+                return false;
+            }
+            if (UCCustomerID.Value == null)
+            {
+                CargoHelper.MsgInformation("请选择客户！");
+                return false;
+            }
             return true;
         }
 

@@ -389,6 +389,17 @@ namespace CargoCRM.Tests
                 Assert.Equal(1, quotes.Rows.Count);
                 Assert.Equal("USD1800/40HQ", quotes.Rows[0].Cells["QuotePrice"].Value);
             });
+
+            ScreenHost.Run(host =>
+            {
+                // Saving is refused with a message when there is nothing to save.
+                UCBase missing = host.Open("CargoCRM.UCPF3OpportunityMng", Parms("mode", "M", "id", "NOSUCHID"));
+                host.Click(missing, "UBSave");
+                Assert.Equal(new[] { "获取商机资料失败，请与客服联系！", "获取商机资料失败，请与客服联系！" }, host.Messages);
+                UCBase noCustomer = host.Open("CargoCRM.UCPF3OpportunityMng", Parms("mode", "N"));
+                host.Click(noCustomer, "UBSave");
+                Assert.Equal("请选择客户！", host.Messages.Last());
+            });
         }
 
         [Fact]
