@@ -148,9 +148,9 @@ namespace CargoCRM
                 // this point. A zero target shows "0" and avoids a DivideByZeroException.
                 if (Convert.ToDecimal(UL11.Text) != 0)
                 {
-                    // Shows actual divided by target, rounded up to a whole number: 7 against 10
-                    // gives 0.7, shown as 1; 25 against 10 gives 2.5, shown as 3.
-                    UL12.Text = Math.Ceiling((Convert.ToDecimal(UL10.Text) / Convert.ToDecimal(UL11.Text))).ToString();
+                    // Shows actual against target in percent, rounded up to a whole number: 7
+                    // against 10 shows 70%; 25 against 10 shows 250%.
+                    UL12.Text = Math.Ceiling((Convert.ToDecimal(UL10.Text) * 100 / Convert.ToDecimal(UL11.Text))) + "%";
                 }
                 else
                 {
@@ -159,7 +159,7 @@ namespace CargoCRM
 
                 if (Convert.ToDecimal(UL14.Text) != 0)
                 {
-                    UL15.Text = Math.Ceiling((Convert.ToDecimal(UL13.Text) / Convert.ToDecimal(UL14.Text))).ToString();
+                    UL15.Text = Math.Ceiling((Convert.ToDecimal(UL13.Text) * 100 / Convert.ToDecimal(UL14.Text))) + "%";
                 }
                 else
                 {
@@ -168,7 +168,7 @@ namespace CargoCRM
 
                 if (Convert.ToDecimal(UL17.Text) != 0)
                 {
-                    UL18.Text = Math.Ceiling((Convert.ToDecimal(UL16.Text) / Convert.ToDecimal(UL17.Text))).ToString();
+                    UL18.Text = Math.Ceiling((Convert.ToDecimal(UL16.Text) * 100 / Convert.ToDecimal(UL17.Text))) + "%";
                 }
                 else
                 {
@@ -177,7 +177,7 @@ namespace CargoCRM
 
                 if (Convert.ToDecimal(UL1A.Text) != 0)
                 {
-                    UL1B.Text = Math.Ceiling((Convert.ToDecimal(UL19.Text) / Convert.ToDecimal(UL1A.Text))).ToString();
+                    UL1B.Text = Math.Ceiling((Convert.ToDecimal(UL19.Text) * 100 / Convert.ToDecimal(UL1A.Text))) + "%";
                 }
                 else
                 {

@@ -284,13 +284,19 @@ namespace CargoCRM.Tests
             Assert.True(CargoHelper.DBManager.UpdateCustomer(new Customer { CustomerID = CargoHelper.DBManager.GetNextCustomerID(), Contacter = "线索", Status = "Developing", CreaterID = CargoHelper.operatorID }));
             ClientDBManager store = CargoHelper.DBManager;
             CargoHelper.DBManager = null;
+            int target = CargoHelper.OperatorConfig.TargetMonthCustomerNum;
+            CargoHelper.OperatorConfig.TargetMonthCustomerNum = 1000;
             ScreenHost.Run(host =>
             {
                 UCBase uc = host.Open("CargoCRM.UCCRMHome", new Hashtable());
                 CargoHelper.DBManager = store;
                 host.PumpUntil(() => ScreenHost.Field<Control>(uc, "UL2").Text == "电话营销:1");
                 Assert.Equal("电话营销:1", ScreenHost.Field<Control>(uc, "UL2").Text);
+                // This month's new customers against the target of 1000, in percent.
+                decimal added = Convert.ToDecimal(ScreenHost.Field<Control>(uc, "UL10").Text);
+                Assert.Equal(Math.Ceiling(added / 10) + "%", ScreenHost.Field<Control>(uc, "UL12").Text);
             });
+            CargoHelper.OperatorConfig.TargetMonthCustomerNum = target;
         }
 
         [Fact]
