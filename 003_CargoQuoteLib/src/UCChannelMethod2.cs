@@ -135,7 +135,11 @@ namespace CargoQuoteLib
                     CargoHelper.MsgInformation("很抱歉，您的本次推荐没有成功，请稍后再试或与客服联系！");
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Logger.ClientLog(ex);
+                CargoHelper.MsgInformation("很抱歉，您的本次推荐没有成功，请稍后再试或与客服联系！");
+            }
         }
         
         /// <summary>

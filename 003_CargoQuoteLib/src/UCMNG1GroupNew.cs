@@ -229,7 +229,11 @@ namespace CargoQuoteLib
                     CargoHelper.MsgInformation("很抱歉，创建业务群失败，请稍后再试。");
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Logger.ClientLog(ex);
+                CargoHelper.MsgInformation("很抱歉，创建业务群失败，请稍后再试。");
+            }
 
         }
 

@@ -356,6 +356,13 @@ namespace CargoQuoteLib.Tests
                 Assert.Contains("恭喜你，审核成功！", host.Messages);
                 members = CargoLayer.GetCGroupMemberByCondition(string.Format("where CGroupID='{0}' AND OperatorID='{1}'", groupID, applicant));
                 Assert.Equal(1, members.Tables[0].Rows.Count);
+
+                // With the server unreachable the new group fails and says so.
+                UCBase failing = host.Open("CargoQuoteLib.UCMNG1GroupNew", ScreenHost.Parms("JoinMode", "Apply"));
+                ScreenHost.SetText(failing, "UTEGroupName", groupName + "2");
+                host.Type(ScreenHost.Field<UltraGrid>(failing, "UGMSNList"), 0, "MSN", "third" + invitee);
+                WhileServerIsDown(() => host.Click(failing, "UBSubmit"));
+                Assert.Equal("很抱歉，创建业务群失败，请稍后再试。", host.Messages.Last());
             });
         }
 
@@ -521,7 +528,29 @@ namespace CargoQuoteLib.Tests
                 Assert.Contains("恭喜您，推荐成功！", host.Messages);
                 CInviteMemberData invites = CargoLayer.GetCInviteMemberByCondition(string.Format("where InviteEmail='{0}'", email));
                 Assert.Equal(1, invites.Tables[0].Rows.Count);
+
+                // With the server unreachable the recommendation fails and says so.
+                UCChannelMethod2 again = host.Show(new UCChannelMethod2());
+                ((DataView)ScreenHost.Field<UltraGrid>(again, "UGMSNList").DataSource).Table.Rows.Add("second" + email);
+                host.Pump(100);
+                WhileServerIsDown(() => host.Click(again, "UBOK"));
+                Assert.Equal("很抱歉，您的本次推荐没有成功，请稍后再试或与客服联系！", host.Messages.Last());
             });
+        }
+
+        /// <summary>Runs the step with the client pointed at a port where no server listens.</summary>
+        private static void WhileServerIsDown(Action step)
+        {
+            string address = System.Configuration.ConfigurationManager.AppSettings["ServiceCargoCRM"];
+            StandInServer.PointClientAt("http://127.0.0.1:9/CargoService");
+            try
+            {
+                step();
+            }
+            finally
+            {
+                StandInServer.PointClientAt(address);
+            }
         }
     }
 }
